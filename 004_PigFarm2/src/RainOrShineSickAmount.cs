@@ -1,0 +1,326 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+using PigFarm2.SRChartData;
+using PigFarm2.SRReport;
+using PigFarm2.SRRoomSize;
+using PigFarm2.SRPigStructure;
+using PigFarm2.SRChartTable;
+using PigFarm2.SRFarm;
+using PigFarm2.SRCorpBigCode;
+using PigFarm2.SRSupplier;
+using PigFarm2.SRCorpCode;
+
+namespace PigFarm2
+{
+    public class RainOrShineSickAmount : Form
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        SystemPlus myPlus;
+        DataSet Ds;
+
+        private GroupBox groupBox1;
+        private DataGridView dataGridView1;
+        private Button button1;
+        private Button button2;
+        private DateTimePicker dTPEndTime;
+        private Label label1;
+        private DateTimePicker dTPBeginTime;
+        private Label label3;
+        private Label labelDraneraCodu_SickName;
+        private ComboBox cbDraneraCodu_SickName;
+        private TextBox txtPigStyNumber;
+        private PictureBox pictureBoxPigStyID;
+        private TextBox txtPigStyID;
+
+        #region 构造方法
+
+        public RainOrShineSickAmount()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        ///  晴雨发病分析
+        /// </summary>
+        public RainOrShineSickAmount(SystemPlus _myPlus)
+        {
+            InitializeComponent();
+            myPlus = _myPlus;
+        }
+
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.txtPigStyID = new System.Windows.Forms.TextBox();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.button1 = new System.Windows.Forms.Button();
+            this.button2 = new System.Windows.Forms.Button();
+            this.dTPEndTime = new System.Windows.Forms.DateTimePicker();
+            this.label1 = new System.Windows.Forms.Label();
+            this.dTPBeginTime = new System.Windows.Forms.DateTimePicker();
+            this.label3 = new System.Windows.Forms.Label();
+            this.labelDraneraCodu_SickName = new System.Windows.Forms.Label();
+            this.cbDraneraCodu_SickName = new System.Windows.Forms.ComboBox();
+            this.txtPigStyNumber = new System.Windows.Forms.TextBox();
+            this.pictureBoxPigStyID = new System.Windows.Forms.PictureBox();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxPigStyID)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.txtPigStyID);
+            this.groupBox1.Controls.Add(this.dataGridView1);
+            this.groupBox1.Location = new System.Drawing.Point(12, 34);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(813, 416);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "晴雨发病分析";
+            // 
+            // txtPigStyID
+            // 
+            this.txtPigStyID.Location = new System.Drawing.Point(294, 270);
+            this.txtPigStyID.Name = "txtPigStyID";
+            this.txtPigStyID.Size = new System.Drawing.Size(100, 21);
+            this.txtPigStyID.TabIndex = 1;
+            this.txtPigStyID.Visible = false;
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.Location = new System.Drawing.Point(7, 20);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowTemplate.Height = 23;
+            this.dataGridView1.Size = new System.Drawing.Size(800, 390);
+            this.dataGridView1.TabIndex = 0;
+            // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(742, 13);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(38, 23);
+            this.button1.TabIndex = 9;
+            this.button1.Text = "刷新";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // button2
+            // 
+            this.button2.Location = new System.Drawing.Point(786, 14);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(39, 23);
+            this.button2.TabIndex = 10;
+            this.button2.Text = "输出";
+            this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new System.EventHandler(this.button2_Click);
+            // 
+            // dTPEndTime
+            // 
+            this.dTPEndTime.Location = new System.Drawing.Point(253, 10);
+            this.dTPEndTime.Name = "dTPEndTime";
+            this.dTPEndTime.Size = new System.Drawing.Size(104, 21);
+            this.dTPEndTime.TabIndex = 18;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(190, 16);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(65, 12);
+            this.label1.TabIndex = 17;
+            this.label1.Text = "结束时间：";
+            // 
+            // dTPBeginTime
+            // 
+            this.dTPBeginTime.Location = new System.Drawing.Point(81, 11);
+            this.dTPBeginTime.Name = "dTPBeginTime";
+            this.dTPBeginTime.Size = new System.Drawing.Size(103, 21);
+            this.dTPBeginTime.TabIndex = 16;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(10, 14);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(71, 12);
+            this.label3.TabIndex = 15;
+            this.label3.Text = " 起始时间：";
+            // 
+            // labelDraneraCodu_SickName
+            // 
+            this.labelDraneraCodu_SickName.AutoSize = true;
+            this.labelDraneraCodu_SickName.Location = new System.Drawing.Point(363, 17);
+            this.labelDraneraCodu_SickName.Name = "labelDraneraCodu_SickName";
+            this.labelDraneraCodu_SickName.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraCodu_SickName.TabIndex = 19;
+            this.labelDraneraCodu_SickName.Text = "疾病名称";
+            // 
+            // cbDraneraCodu_SickName
+            // 
+            this.cbDraneraCodu_SickName.FormattingEnabled = true;
+            this.cbDraneraCodu_SickName.Location = new System.Drawing.Point(426, 11);
+            this.cbDraneraCodu_SickName.Name = "cbDraneraCodu_SickName";
+            this.cbDraneraCodu_SickName.Size = new System.Drawing.Size(121, 20);
+            this.cbDraneraCodu_SickName.TabIndex = 20;
+            // 
+            // txtPigStyNumber
+            // 
+            this.txtPigStyNumber.Location = new System.Drawing.Point(553, 10);
+            this.txtPigStyNumber.Name = "txtPigStyNumber";
+            this.txtPigStyNumber.Size = new System.Drawing.Size(100, 21);
+            this.txtPigStyNumber.TabIndex = 21;
+            // 
+            // pictureBoxPigStyID
+            // 
+            this.pictureBoxPigStyID.Image = PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
+            this.pictureBoxPigStyID.Location = new System.Drawing.Point(661, 10);
+            this.pictureBoxPigStyID.Name = "pictureBoxPigStyID";
+            this.pictureBoxPigStyID.Size = new System.Drawing.Size(34, 24);
+            this.pictureBoxPigStyID.TabIndex = 22;
+            this.pictureBoxPigStyID.TabStop = false;
+            // 
+            // RainOrShineSickAmount
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(832, 462);
+            this.Controls.Add(this.txtPigStyNumber);
+            this.Controls.Add(this.pictureBoxPigStyID);
+            this.Controls.Add(this.labelDraneraCodu_SickName);
+            this.Controls.Add(this.cbDraneraCodu_SickName);
+            this.Controls.Add(this.dTPEndTime);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.dTPBeginTime);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.button2);
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this.groupBox1);
+            this.Name = "RainOrShineSickAmount";
+            this.Text = "晴雨发病分析";
+            this.Load += new System.EventHandler(this.RainOrShineSickAmount_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxPigStyID)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        public string PigStyNumber
+        {
+            get { return _PigStyNumber; }
+            set { _PigStyNumber = value; }
+        }
+
+        public string PigStyID
+        {
+            get { return _PigStyID; }
+            set { _PigStyID = value; }
+        }
+        private string _PigStyNumber;
+        private string _PigStyID;
+
+        private void pictureBoxPigStyID_Click(object sender, EventArgs e)
+        {
+            PigStyList f = new PigStyList(myPlus, "out");
+            f.Owner = this;
+            f.ShowDialog();
+            txtPigStyNumber.Text = PigStyNumber;
+            txtPigStyID.Text = PigStyID;
+        }
+
+        private void RainOrShineSickAmount_Load(object sender, EventArgs e)
+        {
+ 
+            DataBind();
+
+        }
+
+        private void DataBind()
+        {
+
+            DateTime BeginTime = DateTime.Parse(dTPBeginTime.Value.ToShortDateString());
+            DateTime EndTime = DateTime.Parse(dTPEndTime.Value.ToShortDateString());
+            object selectedSickName = this.cbDraneraCodu_SickName.SelectedValue;
+            SCorpCodeClient s = new SCorpCodeClient();
+            DataTable dt;
+            dt = s.getCorpCodeTable(myPlus.CorpID, " and  codetypecode = 'SickName'").Tables[0];
+            DataRow nullRow = dt.NewRow();
+            nullRow["CodeName"] = "不限";
+            nullRow["CodeCode"] = "";//选不限时查询全部
+            dt.Rows.InsertAt(nullRow, 0);
+            this.cbDraneraCodu_SickName.DataSource = dt;
+            this.cbDraneraCodu_SickName.DisplayMember = "CodeName";
+            this.cbDraneraCodu_SickName.ValueMember = "CodeCode";
+            if (selectedSickName != null)
+            {
+                this.cbDraneraCodu_SickName.SelectedValue = selectedSickName;
+                if (this.cbDraneraCodu_SickName.SelectedValue == null)
+                    this.cbDraneraCodu_SickName.SelectedIndex = 0;
+            }
+
+            string DraneraCodu_SickName = this.cbDraneraCodu_SickName.SelectedValue.ToString();
+            string PigStyID = this.txtPigStyID.Text.ToString().Trim();
+            int PigStyIDInt = 0;
+            if (CommonClass.Common.IsNumberic(PigStyID))
+            {
+                PigStyIDInt = int.Parse(PigStyID);
+            }
+
+            SReportClient ch = new SReportClient();
+            DataSet datesets = ch.WeatherSickAmount(myPlus.CorpID, myPlus.DeptID, BeginTime, EndTime, PigStyIDInt, DraneraCodu_SickName,"RainOrShine");
+            this.Ds = datesets;
+            ch.Close();
+
+            dataGridView1.DataSource = datesets.Tables[0];
+
+            dataGridView1.Columns["RainOrShine"].HeaderText = "晴雨";
+            dataGridView1.Columns["sickamount"].HeaderText = "发病头数";
+            dataGridView1.Columns["SickPercent"].HeaderText = "所占比例";
+
+        }
+ 
+        private void button1_Click(object sender, EventArgs e)
+        {
+            DataBind();
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            Dictionary<string, string> dicHeader = new Dictionary<string, string>();
+            dicHeader.Add("RainOrShine", "晴雨");
+            dicHeader.Add("sickamount", "发病头数");
+            dicHeader.Add("SickPercent", "所占比例");
+
+            Report_Sample rsample = new Report_Sample(Ds, "晴雨发病分析", dicHeader);
+            rsample.Show();
+        }
+
+    }
+
+
+
+}

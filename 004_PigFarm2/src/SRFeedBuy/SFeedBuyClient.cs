@@ -1,0 +1,73 @@
+namespace PigFarm2.SRFeedBuy {
+    using System;
+    using System.ServiceModel;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class SFeedBuyClient : System.ServiceModel.ClientBase<PigFarm2.SRFeedBuy.ISFeedBuy>, PigFarm2.SRFeedBuy.ISFeedBuy {
+        
+        public SFeedBuyClient() {
+        }
+        
+        public SFeedBuyClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public SFeedBuyClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public SFeedBuyClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public SFeedBuyClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public bool Exist(string CorpID, int DeptID, string WhereStr) {
+            return base.Channel.Exist(CorpID, DeptID, WhereStr);
+        }
+
+        public int GetPageCount(string CorpID, int DeptID, string WhereStr, int PageSize) {
+            return base.Channel.GetPageCount(CorpID, DeptID, WhereStr, PageSize);
+        }
+        
+        public int GetRecordCount(string CorpID, int DeptID, string WhereStr) {
+            return base.Channel.GetRecordCount(CorpID, DeptID, WhereStr);
+        }
+        
+        public System.Data.DataSet getFeedBuyTable(string CorpID, int DeptID, string WhereStr, int PageSize, int PageNo) {
+            return base.Channel.getFeedBuyTable(CorpID, DeptID, WhereStr, PageSize, PageNo);
+        }
+        
+        public PigFarm2.SRFeedBuy.FeedBuy GetFeedBuy(string CorpID, int DeptID, int ID) {
+            return base.Channel.GetFeedBuy(CorpID, DeptID, ID);
+        }
+        
+        public int Delete(string CorpID, int DeptID, string WhereStr) {
+            return base.Channel.Delete(CorpID, DeptID, WhereStr);
+        }
+        
+        public string Updates(int UserID, int ID, string CorpID, int DeptID, int NnjydID_Feed_FeedName, System.Nullable<System.DateTime> BuyTime, decimal Amount, decimal Price, decimal Money, int NnjydID_Company_CompanyName, string Remark) {
+            return base.Channel.Updates(UserID, ID, CorpID, DeptID, NnjydID_Feed_FeedName, BuyTime, Amount, Price, Money, NnjydID_Company_CompanyName, Remark);
+        }
+        
+        public int Update(int UserID, int ID, string CorpID, int DeptID, int NnjydID_Feed_FeedName, System.Nullable<System.DateTime> BuyTime, decimal Amount, decimal Price, decimal Money, int NnjydID_Company_CompanyName, string Remark) {
+            return base.Channel.Update(UserID, ID, CorpID, DeptID, NnjydID_Feed_FeedName, BuyTime, Amount, Price, Money, NnjydID_Company_CompanyName, Remark);
+        }
+        
+        public string Inserts(int UserID, string CorpID, int DeptID, int NnjydID_Feed_FeedName, System.Nullable<System.DateTime> BuyTime, decimal Amount, decimal Price, decimal Money, int NnjydID_Company_CompanyName, string Remark) {
+            return base.Channel.Inserts(UserID, CorpID, DeptID, NnjydID_Feed_FeedName, BuyTime, Amount, Price, Money, NnjydID_Company_CompanyName, Remark);
+        }
+        
+        public int Insert(int UserID, string CorpID, int DeptID, int NnjydID_Feed_FeedName, System.Nullable<System.DateTime> BuyTime, decimal Amount, decimal Price, decimal Money, int NnjydID_Company_CompanyName, string Remark) {
+            return base.Channel.Insert(UserID, CorpID, DeptID, NnjydID_Feed_FeedName, BuyTime, Amount, Price, Money, NnjydID_Company_CompanyName, Remark);
+        }
+
+        public int GetNewID(string CorpID) {
+            return base.Channel.GetNewID(CorpID);
+        }
+    }
+}
