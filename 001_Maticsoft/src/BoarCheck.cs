@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRBoarCheck
+{
 /// <summary>
 /// 公猪精液检查
 ///	_ID	Int	ID,自增Id,主键
@@ -136,4 +138,5 @@ public class BoarCheck
 		set { _SemenDeformity = value; }
 	}
 	#endregion
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRChange
+{
 public class Change
 {
         private int _ID;
@@ -165,4 +167,5 @@ public class Change
                 get { return _REMARK; }
                 set { _REMARK = value; }
     }
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRPigType
+{
 public class ChangeType
 {
     public int ID { get; set; }
@@ -24,4 +26,5 @@ public class ChangeType
     /// </summary>
     public string DraneraCodd_NumberAdd { get; set; }
 
+}
 }

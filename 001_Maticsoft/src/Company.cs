@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRCompany
+{
 public class Company
 {
     private int id;
@@ -129,4 +131,5 @@ public class Company
         }
     }
 
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRConsumables
+{
 /// <summary>
 ///低值易耗品信息实体
 /// 低值易耗品管理》》低值易耗品信息》添加、修改
@@ -65,4 +67,5 @@ public class Consumables
 
 
 
+}
 }

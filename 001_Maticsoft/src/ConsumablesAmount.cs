@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRConsumablesAmount
+{
 /// <summary>
 /// 低值易耗品盘点实体
 /// 耳标库存管理》》低值易耗品盘点》添加、修改
@@ -81,4 +83,5 @@ public class ConsumablesAmount
 
 
 
+}
 }

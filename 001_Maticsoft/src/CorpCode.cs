@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRCorpCode
+{
 public class CorpCode
 {
     /// <summary>
@@ -24,4 +26,5 @@ public class CorpCode
     public string CodeName { get; set; }
 
     public string CorpID { get; set; }
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRDrugAmount
+{
 /// <summary>
 /// 药品库存
 ///	_ID	Int	ID,自增Id,主键
@@ -103,4 +105,5 @@ public class DrugAmount
 		set { _RealAmount = value; }
 	}
 	#endregion
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRDrugBuy
+{
 /// <summary>
 /// 药品入库
 ///	_UserId	Int	实体创建用户ID,索引
@@ -135,4 +137,5 @@ public class DrugBuy
 		set { _Remark = value; }
 	}
 	#endregion
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRDrugConsume
+{
 public class DrugConsume
 {
         private int _ID;
@@ -120,4 +122,5 @@ public class DrugConsume
                 get { return _REMARK; }
                 set { _REMARK = value; }
     }
+}
 }

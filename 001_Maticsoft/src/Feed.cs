@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRFeed
+{
 public class Feed
 {
         private int _ID;
@@ -66,4 +68,5 @@ public class Feed
                 get { return _UNIT_NAME; }
                 set { _UNIT_NAME = value; }
     }
+}
 }

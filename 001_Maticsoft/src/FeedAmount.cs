@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRFeedAmount
+{
 public class FeedAmount
 {
     private int id;
@@ -128,4 +130,5 @@ public class FeedAmount
             realamount = value;
         }
     }
+}
 }

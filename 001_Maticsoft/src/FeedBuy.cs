@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRFeedBuy
+{
 public class FeedBuy
 {
     /// <summary>
@@ -61,4 +63,5 @@ public class FeedBuy
     /// 备注
     /// </summary>
     public string Remark { get; set; }
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRFeedConsume
+{
 public class FeedConsume
 {
     /// <summary>
@@ -63,4 +65,5 @@ public class FeedConsume
     public string Remark { get; set; }
 
     public string DraneraCodd_IsPiggy { get; set; }
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRFeedTower
+{
 public class FeedTower
 {
     private int id;
@@ -100,4 +102,5 @@ public class FeedTower
             remark = value;
         }
     }
+}
 }

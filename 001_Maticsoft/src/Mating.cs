@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRMating
+{
 /// <summary>
 /// 配种登记实体
 /// IBMS》》基础数据管理》》配种登记》添加、修改
@@ -161,4 +163,5 @@ public class Mating
 
 
 
+}
 }

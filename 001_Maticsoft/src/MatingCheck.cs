@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRMatingCheck
+{
 public class MatingCheck
 {
     public int ID { get; set; }
@@ -42,4 +44,5 @@ public class MatingCheck
     public string Remark { get; set; }
 
     public int MatingID { get; set; }
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRCode
+{
 public class Code
 {
     private int _ID;
@@ -57,6 +59,7 @@ public class Code
             _CodeName = value;
         }
     }
+}
 }
 
 public class Channel
@@ -1104,6 +1107,8 @@ public class Role
     }
 }
 
+namespace PigFarm2.SRPigSty
+{
 public class PigSty
 {
     private int _ID;
@@ -1343,6 +1348,7 @@ public class PigSty
             _Piggysweight = value;
         }
     }
+}
 }
 
 public class MoveGroup

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRPigAmount
+{
 public class PigAmount
 {
     public int ID { get; set; }
@@ -80,4 +82,5 @@ public class PigAmount
     /// 母猪状态FK表
     /// </summary>
     public string StateName { get; set; }
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRPigSaleDetail
+{
 /// <summary>
 /// 商品猪销售明细
 ///	_ID	Int	ID,自增Id,主键
@@ -169,4 +171,5 @@ public class PigSaleDetail
 		set { _Money = value; }
 	}
 	#endregion
+}
 }

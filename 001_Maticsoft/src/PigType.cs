@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRPigType
+{
 public class PigType
 {
 
@@ -38,4 +40,5 @@ public class PigType
     /// </summary>
     public string DraneraCodd_BreederStatus { get; set; }
 
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRPiggyMoveSty
+{
 /// <summary>
 /// 小猪移栏
 ///	_ID	Int	ID,自增Id,主键
@@ -158,4 +160,5 @@ public class PiggyMoveSty
 		set { _Remark = value; }
 	}
 	#endregion
+}
 }

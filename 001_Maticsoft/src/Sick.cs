@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRSick
+{
 public class Sick
 {
 	private int id;
@@ -184,4 +186,5 @@ public class Sick
             remark = value;
         }
     }
+}
 }

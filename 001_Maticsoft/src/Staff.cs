@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SStaff
+{
 public class Staff
 {
     /// <summary>
@@ -56,4 +58,5 @@ public class Staff
     /// AD账号
     /// </summary>
     public AD AD { get; set; }
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRVaccine
+{
 public class Vaccine
 {
     private int id;
@@ -100,4 +102,5 @@ public class Vaccine
             unitname = value;
         }
     }
+}
 }

@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRVaccineBuy
+{
 public class VaccineBuy
 {
     private int id;
@@ -171,4 +173,5 @@ public class VaccineBuy
         }
     }
 
+}
 }

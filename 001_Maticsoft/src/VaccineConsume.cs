@@ -1,5 +1,7 @@
 using System;
 
+namespace PigFarm2.SRVaccineConsume
+{
 public class VaccineConsume
 {
     private int id;
@@ -185,4 +187,5 @@ public class VaccineConsume
         }
     }
 
+}
 }

@@ -5,6 +5,7 @@ using System.Collections;
 using System.ComponentModel;
 using PigFarm2.SRBreeder;
 using PigFarm2.SRPigSty;
+using CommonClass;
 
 namespace PigFarm2
 {

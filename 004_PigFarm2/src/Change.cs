@@ -97,11 +97,11 @@ namespace PigFarm2
             get { return _Price; }
             set { _Price = value; }
         }
-        private int _NnjydID_Company_CompanyName;
-        public int NnjydID_Company_CompanyName
+        private int _DraneraID_Company_CompanyName;
+        public int DraneraID_Company_CompanyName
         {
-            get { return _NnjydID_Company_CompanyName; }
-            set { _NnjydID_Company_CompanyName = value; }
+            get { return _DraneraID_Company_CompanyName; }
+            set { _DraneraID_Company_CompanyName = value; }
         }
         private string _Remark;
         public string Remark

@@ -102,7 +102,7 @@ namespace PigFarm2
             if (this.Owner.Name == "EditDrugBuy")
             {
                 EditDrugBuy Owner1 = (EditDrugBuy)this.Owner;
-                Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
 
 
                 Owner1.CompanyName = name;
@@ -111,42 +111,42 @@ namespace PigFarm2
                 if (this.Owner.Name == "EditFeedBuy")
                 {
                     EditFeedBuy Owner1 = (EditFeedBuy)this.Owner;
-                    Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                    Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                     Owner1.CompanyName = name;
                 }
                 else
                     if (this.Owner.Name == "EditVaccineBuy")
                     {
                         EditVaccineBuy Owner1 = (EditVaccineBuy)this.Owner;
-                        Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                        Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                         Owner1.CompanyName = name;
                     }
                     else
                         if (this.Owner.Name == "EditConsumablesBuy")
                         {
                             EditConsumablesBuy Owner1 = (EditConsumablesBuy)this.Owner;
-                            Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                            Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                             Owner1.CompanyName = name;
                         }
                         else
                             if (this.Owner.Name == "EditChange")   //  EditChange ，价格调整编辑界面
                             {
                                 EditChange Owner1 = (EditChange)this.Owner;
-                                Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                                Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                                 Owner1.CompanyName = name;
                             }
                             else
                                 if (this.Owner.Name == "EditPiggyChange")
                                 {
                                     EditPiggyChange Owner1 = (EditPiggyChange)this.Owner;
-                                    Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                                    Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                                     Owner1.CompanyName = name;
                                 }
                                 else
                                     if (this.Owner.Name == "EditPigSale")
                                     {
                                         EditPigSale Owner1 = (EditPigSale)this.Owner;
-                                        Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                                        Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                                         Owner1.CompanyName = name;
                                     }
 
@@ -154,7 +154,7 @@ namespace PigFarm2
                                         if (this.Owner.Name == "SearchDrugBuy")
                                         {
                                             SearchDrugBuy Owner1 = (SearchDrugBuy)this.Owner;
-                                            Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                                            Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                                             Owner1.CompanyName = name;
                                         }
 
@@ -162,7 +162,7 @@ namespace PigFarm2
                                             if (this.Owner.Name == "SearchFeedBuy")
                                             {
                                                 SearchFeedBuy Owner1 = (SearchFeedBuy)this.Owner;
-                                                Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                                                Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                                                 Owner1.CompanyName = name;
                                             }
 
@@ -170,7 +170,7 @@ namespace PigFarm2
                                                 if (this.Owner.Name == "SearchVaccineBuy")
                                                 {
                                                     SearchVaccineBuy Owner1 = (SearchVaccineBuy)this.Owner;
-                                                    Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                                                    Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                                                     Owner1.CompanyName = name;
                                                 }
 
@@ -178,7 +178,7 @@ namespace PigFarm2
                                                     if (this.Owner.Name == "SearchConsumablesBuy")
                                                     {
                                                         SearchConsumablesBuy Owner1 = (SearchConsumablesBuy)this.Owner;
-                                                        Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                                                        Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                                                         Owner1.CompanyName = name;
                                                     }
 
@@ -186,7 +186,7 @@ namespace PigFarm2
                                                         if (this.Owner.Name == "SearchChange")
                                                         {
                                                             SearchChange Owner1 = (SearchChange)this.Owner;
-                                                            Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                                                            Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                                                             Owner1.CompanyName = name;
                                                         }
 
@@ -194,14 +194,14 @@ namespace PigFarm2
                                                             if (this.Owner.Name == "SearchPiggyChange")
                                                             {
                                                                 SearchPiggyChange Owner1 = (SearchPiggyChange)this.Owner;
-                                                                Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                                                                Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                                                                 Owner1.CompanyName = name;
                                                             }
                                                             else
                                                                 if (this.Owner.Name == "SearchPigSale")
                                                                 {
                                                                     SearchPigSale Owner1 = (SearchPigSale)this.Owner;
-                                                                    Owner1.NnjydID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
+                                                                    Owner1.DraneraID_Company_CompanyName = id.ToString();//////////保存往来单位的名字和ID
                                                                     Owner1.CompanyName = name;
                                                                 }
 
@@ -382,49 +382,49 @@ namespace PigFarm2
                 if (this.Owner.Name == "EditDrugBuy")
                 {
                     EditDrugBuy Owner1 = (EditDrugBuy)this.Owner;
-                    Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                    Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                     Owner1.CompanyName = NameID;
                 }
                 else
                     if (this.Owner.Name == "EditFeedBuy")
                 {
                     EditFeedBuy Owner1 = (EditFeedBuy)this.Owner;
-                    Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                    Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                     Owner1.CompanyName = NameID;
                 }
                 else
                         if (this.Owner.Name == "EditVaccineBuy")
                 {
                     EditVaccineBuy Owner1 = (EditVaccineBuy)this.Owner;
-                    Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                    Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                     Owner1.CompanyName = NameID;
                 }
                 else
                             if (this.Owner.Name == "EditConsumablesBuy")
                 {
                     EditConsumablesBuy Owner1 = (EditConsumablesBuy)this.Owner;
-                    Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                    Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                     Owner1.CompanyName = NameID;
                 }
                 else
                     if (this.Owner.Name == "EditChange")   //  EditChange ，价格调整编辑界面
                         {
                     EditChange Owner1 = (EditChange)this.Owner;
-                    Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                    Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                     Owner1.CompanyName = NameID;
                 }
                 else
                         if (this.Owner.Name == "EditPiggyChange")
                         {
                     EditPiggyChange Owner1 = (EditPiggyChange)this.Owner;
-                    Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                    Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                     Owner1.CompanyName = NameID;
                 }
                 else
                     if (this.Owner.Name == "EditPigSale")
                     {
                     EditPigSale Owner1 = (EditPigSale)this.Owner;
-                    Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                    Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                     Owner1.CompanyName = NameID;
                 }
 
@@ -432,7 +432,7 @@ namespace PigFarm2
                     if (this.Owner.Name == "SearchDrugBuy")
                             {
                         SearchDrugBuy Owner1 = (SearchDrugBuy)this.Owner;
-                        Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                        Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                         Owner1.CompanyName = NameID;
                     }
 
@@ -440,7 +440,7 @@ namespace PigFarm2
                         if (this.Owner.Name == "SearchFeedBuy")
                             {
                         SearchFeedBuy Owner1 = (SearchFeedBuy)this.Owner;
-                        Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                        Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                         Owner1.CompanyName = NameID;
                     }
 
@@ -448,7 +448,7 @@ namespace PigFarm2
                     if (this.Owner.Name == "SearchVaccineBuy")
                         {
                             SearchVaccineBuy Owner1 = (SearchVaccineBuy)this.Owner;
-                            Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                            Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                             Owner1.CompanyName = NameID;
                         }
 
@@ -456,7 +456,7 @@ namespace PigFarm2
                             if (this.Owner.Name == "SearchConsumablesBuy")
                     {
                         SearchConsumablesBuy Owner1 = (SearchConsumablesBuy)this.Owner;
-                        Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                        Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                         Owner1.CompanyName = NameID;
                     }
 
@@ -464,7 +464,7 @@ namespace PigFarm2
                            if (this.Owner.Name == "SearchChange")
                                {
                         SearchChange Owner1 = (SearchChange)this.Owner;
-                        Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                        Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                         Owner1.CompanyName = NameID;
                     }
 
@@ -472,14 +472,14 @@ namespace PigFarm2
                                 if (this.Owner.Name == "SearchPiggyChange")
                     {
                         SearchPiggyChange Owner1 = (SearchPiggyChange)this.Owner;
-                        Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                        Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                         Owner1.CompanyName = NameID;
                     }
                     else
                         if (this.Owner.Name == "SearchPigSale")
                         {
                     SearchPigSale Owner1 = (SearchPigSale)this.Owner;
-                    Owner1.NnjydID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
+                    Owner1.DraneraID_Company_CompanyName = Name.ToString();//////////保存往来单位的名字和ID
                             Owner1.CompanyName = NameID;
                         }
 

@@ -71,14 +71,14 @@ namespace PigFarm2
         /// <summary>
         /// Backs DraneraID_Drug_DrugName; the getter and setter pass the int through unchanged.
         /// </summary>
-        private int nnjydid_drug_drugname;
+        private int draneraid_drug_drugname;
         /// <summary>
         /// 药品ID
         /// </summary>
         public int DraneraID_Drug_DrugName
         {
-            get { return nnjydid_drug_drugname; }
-            set { nnjydid_drug_drugname = value; }
+            get { return draneraid_drug_drugname; }
+            set { draneraid_drug_drugname = value; }
         }
         /// <summary>
         /// Nullable, so a purchase may carry no date; readers must check HasValue before using it.
@@ -127,14 +127,14 @@ namespace PigFarm2
         /// Backs DraneraID_Company_CompanyName, the supplier's integer key, passed through
         /// unchanged.
         /// </summary>
-        private int nnjydid_company_companyname;
+        private int draneraid_company_companyname;
         /// <summary>
         /// 采购厂家ID
         /// </summary>
         public int DraneraID_Company_CompanyName
         {
-            get { return nnjydid_company_companyname; }
-            set { nnjydid_company_companyname = value; }
+            get { return draneraid_company_companyname; }
+            set { draneraid_company_companyname = value; }
         }
         /// <summary>
         /// Null until assigned, since string fields start unset.

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using CommonClass;
-using Model;
 using PigFarm2.SRCorpCode;
 using PigFarm2.SRDrug;
 using System.Collections;

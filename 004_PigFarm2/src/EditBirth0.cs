@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Threading;
+using PigFarm2.SRBirth;
+using CommonClass;
 
 namespace PigFarm2
 {
@@ -46,7 +48,7 @@ namespace PigFarm2
             {
                 date = DateTime.Parse(DateTime.Parse(dtdate).ToShortDateString());
             }
-            BreederList _SelectForm = new BreederList(myPlus, " and NnjydCodd_Sex = '0' and EarNumber not in (" + BalanceSql.SowsBalanced(myPlus.CorpID, myPlus.DeptID, date) + ") ");
+            BreederList _SelectForm = new BreederList(myPlus, " and DraneraCodd_Sex = '0' and EarNumber not in (" + BalanceSql.SowsBalanced(myPlus.CorpID, myPlus.DeptID, date) + ") ");
             _SelectForm.Owner = this;
             _SelectForm.ShowDialog();
             txtSowEarNumber.Text = _strValue;
@@ -464,7 +466,7 @@ namespace PigFarm2
             {
                 date = DateTime.Parse(DateTime.Parse(dtdate).ToShortDateString());
             }
-            BreederList _SelectForm = new BreederList(myPlus, " and NnjydCodd_Sex = '1' ");
+            BreederList _SelectForm = new BreederList(myPlus, " and DraneraCodd_Sex = '1' ");
             _SelectForm.Owner = this;
             _SelectForm.ShowDialog();
             txtBoarEarNumber.Text = _strValue;

@@ -4,6 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using System.Threading;
 using PigFarm2;
+using PigFarm2.SRBoarCheck;
+using CommonClass;
 
 namespace PigFarm2
 {
@@ -38,7 +40,7 @@ namespace PigFarm2
 
         private void pictureBoxEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList frm = new BreederList(this.myPlus, " and NnjydCodd_Sex = '1' ");
+            BreederList frm = new BreederList(this.myPlus, " and DraneraCodd_Sex = '1' ");
             frm.Owner = this;
             frm.ShowDialog();
             this.txtEarNumber.Text = this._strValue;
@@ -64,7 +66,7 @@ namespace PigFarm2
                 txtSemenDeformity.Text = Dr[0]["SemenDeformity"].ToString();
             }
 
-            string stCheck = "  and NnjydCodd_Sex = '1'  ";
+            string stCheck = "  and DraneraCodd_Sex = '1'  ";
 
             SRBreeder.SBreederClient myServer = new SRBreeder.SBreederClient();
             DtBoar = myServer.getBreederTable(myPlus.CorpID, myPlus.DeptID, stCheck, 5000, 1).Tables[0];

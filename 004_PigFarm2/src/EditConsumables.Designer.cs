@@ -29,8 +29,8 @@ namespace PigFarm2
         private void InitializeComponent()
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.labelNnjydCodu_ConsumablesClass = new System.Windows.Forms.Label();
-            this.cbNnjydCodu_ConsumablesClass = new System.Windows.Forms.ComboBox();
+            this.labelDraneraCodu_ConsumablesClass = new System.Windows.Forms.Label();
+            this.cbDraneraCodu_ConsumablesClass = new System.Windows.Forms.ComboBox();
             this.labelConsumablesName = new System.Windows.Forms.Label();
             this.txtConsumablesName = new System.Windows.Forms.TextBox();
             this.labelUnitName = new System.Windows.Forms.Label();
@@ -41,8 +41,8 @@ namespace PigFarm2
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.labelNnjydCodu_ConsumablesClass);
-            this.groupBox1.Controls.Add(this.cbNnjydCodu_ConsumablesClass);
+            this.groupBox1.Controls.Add(this.labelDraneraCodu_ConsumablesClass);
+            this.groupBox1.Controls.Add(this.cbDraneraCodu_ConsumablesClass);
             this.groupBox1.Controls.Add(this.labelConsumablesName);
             this.groupBox1.Controls.Add(this.txtConsumablesName);
             this.groupBox1.Controls.Add(this.labelUnitName);
@@ -55,22 +55,22 @@ namespace PigFarm2
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "易耗品管理";
             // 
-            // labelNnjydCodu_ConsumablesClass
+            // labelDraneraCodu_ConsumablesClass
             // 
-            this.labelNnjydCodu_ConsumablesClass.AutoSize = true;
-            this.labelNnjydCodu_ConsumablesClass.Location = new System.Drawing.Point(6, 46);
-            this.labelNnjydCodu_ConsumablesClass.Name = "labelNnjydCodu_ConsumablesClass";
-            this.labelNnjydCodu_ConsumablesClass.Size = new System.Drawing.Size(65, 12);
-            this.labelNnjydCodu_ConsumablesClass.TabIndex = 1;
-            this.labelNnjydCodu_ConsumablesClass.Text = "易耗品分类";
+            this.labelDraneraCodu_ConsumablesClass.AutoSize = true;
+            this.labelDraneraCodu_ConsumablesClass.Location = new System.Drawing.Point(6, 46);
+            this.labelDraneraCodu_ConsumablesClass.Name = "labelDraneraCodu_ConsumablesClass";
+            this.labelDraneraCodu_ConsumablesClass.Size = new System.Drawing.Size(65, 12);
+            this.labelDraneraCodu_ConsumablesClass.TabIndex = 1;
+            this.labelDraneraCodu_ConsumablesClass.Text = "易耗品分类";
             // 
-            // cbNnjydCodu_ConsumablesClass
+            // cbDraneraCodu_ConsumablesClass
             // 
-            this.cbNnjydCodu_ConsumablesClass.FormattingEnabled = true;
-            this.cbNnjydCodu_ConsumablesClass.Location = new System.Drawing.Point(72, 40);
-            this.cbNnjydCodu_ConsumablesClass.Name = "cbNnjydCodu_ConsumablesClass";
-            this.cbNnjydCodu_ConsumablesClass.Size = new System.Drawing.Size(121, 20);
-            this.cbNnjydCodu_ConsumablesClass.TabIndex = 2;
+            this.cbDraneraCodu_ConsumablesClass.FormattingEnabled = true;
+            this.cbDraneraCodu_ConsumablesClass.Location = new System.Drawing.Point(72, 40);
+            this.cbDraneraCodu_ConsumablesClass.Name = "cbDraneraCodu_ConsumablesClass";
+            this.cbDraneraCodu_ConsumablesClass.Size = new System.Drawing.Size(121, 20);
+            this.cbDraneraCodu_ConsumablesClass.TabIndex = 2;
             // 
             // labelConsumablesName
             // 
@@ -132,8 +132,8 @@ namespace PigFarm2
         #endregion
 
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Label labelNnjydCodu_ConsumablesClass;
-        private System.Windows.Forms.ComboBox cbNnjydCodu_ConsumablesClass;
+        private System.Windows.Forms.Label labelDraneraCodu_ConsumablesClass;
+        private System.Windows.Forms.ComboBox cbDraneraCodu_ConsumablesClass;
         private System.Windows.Forms.Label labelConsumablesName;
         private System.Windows.Forms.TextBox txtConsumablesName;
         private System.Windows.Forms.Label labelUnitName;

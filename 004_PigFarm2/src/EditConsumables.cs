@@ -30,16 +30,16 @@ namespace PigFarm2
         {
             var svr = new SRCorpCode.SCorpCodeClient();
             var ds = svr.getCorpCodeTable(myPlus.CorpID, " and codetypecode = 'ConsumablesClass'");
-            cbNnjydCodu_ConsumablesClass.DataSource = ds.Tables[0];
-            cbNnjydCodu_ConsumablesClass.DisplayMember = "CodeName";
-            cbNnjydCodu_ConsumablesClass.ValueMember = "CodeCode";
+            cbDraneraCodu_ConsumablesClass.DataSource = ds.Tables[0];
+            cbDraneraCodu_ConsumablesClass.DisplayMember = "CodeName";
+            cbDraneraCodu_ConsumablesClass.ValueMember = "CodeCode";
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
             var myConsumables = new Consumables();
-            string NnjydCodu_ConsumablesClass = cbNnjydCodu_ConsumablesClass.SelectedValue.ToString();
-            myConsumables.NnjydCodu_ConsumablesClass = NnjydCodu_ConsumablesClass;
+            string DraneraCodu_ConsumablesClass = cbDraneraCodu_ConsumablesClass.SelectedValue.ToString();
+            myConsumables.DraneraCodu_ConsumablesClass = DraneraCodu_ConsumablesClass;
             string ConsumablesName = txtConsumablesName.Text.ToString().Replace("'", "''").Replace("=", "");
             if (ConsumablesName == "")
             {
@@ -71,7 +71,7 @@ namespace PigFarm2
         {
             var myConsumables = e.Argument as Consumables;
             var svr = new SConsumablesClient();
-            int resultint = svr.Insert(myPlus.StaffID, myPlus.CorpID, myConsumables.NnjydCodu_ConsumablesClass, myConsumables.ConsumablesName, myConsumables.UnitName);
+            int resultint = svr.Insert(myPlus.StaffID, myPlus.CorpID, myConsumables.DraneraCodu_ConsumablesClass, myConsumables.ConsumablesName, myConsumables.UnitName);
             svr.Close();
             if (resultint == 1)
             {

@@ -19,27 +19,27 @@ namespace PigFarm2
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.labelInventoryDate = new System.Windows.Forms.Label();
             this.dTPInventoryDate = new System.Windows.Forms.DateTimePicker();
-            this.labelNnjydID_Consumables_ConsumablesName = new System.Windows.Forms.Label();
+            this.labelDraneraID_Consumables_ConsumablesName = new System.Windows.Forms.Label();
             this.txtConsumablesName = new System.Windows.Forms.TextBox();
-            this.txtNnjydID_Consumables_ConsumablesName = new System.Windows.Forms.TextBox();
-            this.pictureBoxNnjydID_Consumables_ConsumablesName = new System.Windows.Forms.PictureBox();
+            this.txtDraneraID_Consumables_ConsumablesName = new System.Windows.Forms.TextBox();
+            this.pictureBoxDraneraID_Consumables_ConsumablesName = new System.Windows.Forms.PictureBox();
             this.labelAmount = new System.Windows.Forms.Label();
             this.txtAmount = new System.Windows.Forms.TextBox();
             this.labelRealAmount = new System.Windows.Forms.Label();
             this.txtRealAmount = new System.Windows.Forms.TextBox();
             this.button1 = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Consumables_ConsumablesName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Consumables_ConsumablesName)).BeginInit();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.labelInventoryDate);
             this.groupBox1.Controls.Add(this.dTPInventoryDate);
-            this.groupBox1.Controls.Add(this.labelNnjydID_Consumables_ConsumablesName);
+            this.groupBox1.Controls.Add(this.labelDraneraID_Consumables_ConsumablesName);
             this.groupBox1.Controls.Add(this.txtConsumablesName);
-            this.groupBox1.Controls.Add(this.txtNnjydID_Consumables_ConsumablesName);
-            this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Consumables_ConsumablesName);
+            this.groupBox1.Controls.Add(this.txtDraneraID_Consumables_ConsumablesName);
+            this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Consumables_ConsumablesName);
             this.groupBox1.Controls.Add(this.labelAmount);
             this.groupBox1.Controls.Add(this.txtAmount);
             this.groupBox1.Controls.Add(this.labelRealAmount);
@@ -70,14 +70,14 @@ namespace PigFarm2
             this.dTPInventoryDate.TabIndex = 2;
             this.dTPInventoryDate.ValueChanged += new System.EventHandler(this.dTPInventoryDate_ValueChanged);
             // 
-            // labelNnjydID_Consumables_ConsumablesName
+            // labelDraneraID_Consumables_ConsumablesName
             // 
-            this.labelNnjydID_Consumables_ConsumablesName.AutoSize = true;
-            this.labelNnjydID_Consumables_ConsumablesName.Location = new System.Drawing.Point(223, 46);
-            this.labelNnjydID_Consumables_ConsumablesName.Name = "labelNnjydID_Consumables_ConsumablesName";
-            this.labelNnjydID_Consumables_ConsumablesName.Size = new System.Drawing.Size(65, 12);
-            this.labelNnjydID_Consumables_ConsumablesName.TabIndex = 3;
-            this.labelNnjydID_Consumables_ConsumablesName.Text = "易耗品名称";
+            this.labelDraneraID_Consumables_ConsumablesName.AutoSize = true;
+            this.labelDraneraID_Consumables_ConsumablesName.Location = new System.Drawing.Point(223, 46);
+            this.labelDraneraID_Consumables_ConsumablesName.Name = "labelDraneraID_Consumables_ConsumablesName";
+            this.labelDraneraID_Consumables_ConsumablesName.Size = new System.Drawing.Size(65, 12);
+            this.labelDraneraID_Consumables_ConsumablesName.TabIndex = 3;
+            this.labelDraneraID_Consumables_ConsumablesName.Text = "易耗品名称";
             // 
             // txtConsumablesName
             // 
@@ -88,23 +88,23 @@ namespace PigFarm2
             this.txtConsumablesName.TabIndex = 5;
             this.txtConsumablesName.TextChanged += new System.EventHandler(this.txtConsumablesName_TextChanged);
             // 
-            // txtNnjydID_Consumables_ConsumablesName
+            // txtDraneraID_Consumables_ConsumablesName
             // 
-            this.txtNnjydID_Consumables_ConsumablesName.Location = new System.Drawing.Point(0, 800);
-            this.txtNnjydID_Consumables_ConsumablesName.Name = "txtNnjydID_Consumables_ConsumablesName";
-            this.txtNnjydID_Consumables_ConsumablesName.Size = new System.Drawing.Size(100, 21);
-            this.txtNnjydID_Consumables_ConsumablesName.TabIndex = 4;
-            this.txtNnjydID_Consumables_ConsumablesName.Visible = false;
+            this.txtDraneraID_Consumables_ConsumablesName.Location = new System.Drawing.Point(0, 800);
+            this.txtDraneraID_Consumables_ConsumablesName.Name = "txtDraneraID_Consumables_ConsumablesName";
+            this.txtDraneraID_Consumables_ConsumablesName.Size = new System.Drawing.Size(100, 21);
+            this.txtDraneraID_Consumables_ConsumablesName.TabIndex = 4;
+            this.txtDraneraID_Consumables_ConsumablesName.Visible = false;
             // 
-            // pictureBoxNnjydID_Consumables_ConsumablesName
+            // pictureBoxDraneraID_Consumables_ConsumablesName
             // 
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxNnjydID_Consumables_ConsumablesName.Image")));
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Location = new System.Drawing.Point(394, 40);
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Name = "pictureBoxNnjydID_Consumables_ConsumablesName";
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Size = new System.Drawing.Size(34, 24);
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.TabIndex = 6;
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.TabStop = false;
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Click += new System.EventHandler(this.pictureBoxNnjydID_Consumables_ConsumablesName_Click);
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxDraneraID_Consumables_ConsumablesName.Image")));
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Location = new System.Drawing.Point(394, 40);
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Name = "pictureBoxDraneraID_Consumables_ConsumablesName";
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Size = new System.Drawing.Size(34, 24);
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.TabIndex = 6;
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.TabStop = false;
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Click += new System.EventHandler(this.pictureBoxDraneraID_Consumables_ConsumablesName_Click);
             // 
             // labelAmount
             // 
@@ -160,7 +160,7 @@ namespace PigFarm2
             this.Load += new System.EventHandler(this.EditConsumablesAmount_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Consumables_ConsumablesName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Consumables_ConsumablesName)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -168,9 +168,9 @@ namespace PigFarm2
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Label labelInventoryDate;
         private System.Windows.Forms.DateTimePicker dTPInventoryDate;
-        private System.Windows.Forms.Label labelNnjydID_Consumables_ConsumablesName;
-        private System.Windows.Forms.PictureBox pictureBoxNnjydID_Consumables_ConsumablesName;
-        private System.Windows.Forms.TextBox txtNnjydID_Consumables_ConsumablesName;
+        private System.Windows.Forms.Label labelDraneraID_Consumables_ConsumablesName;
+        private System.Windows.Forms.PictureBox pictureBoxDraneraID_Consumables_ConsumablesName;
+        private System.Windows.Forms.TextBox txtDraneraID_Consumables_ConsumablesName;
         private System.Windows.Forms.TextBox txtConsumablesName;
         private System.Windows.Forms.Label labelAmount;
         private System.Windows.Forms.TextBox txtAmount;

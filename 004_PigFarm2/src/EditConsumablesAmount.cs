@@ -50,15 +50,15 @@ namespace PigFarm2
             get { return _ConsumablesName; }
         }
 
-        private string _NnjydID_Consumables_ConsumablesName;
-        public string NnjydID_Consumables_ConsumablesName
+        private string _DraneraID_Consumables_ConsumablesName;
+        public string DraneraID_Consumables_ConsumablesName
         {
-            set { _NnjydID_Consumables_ConsumablesName = value; }
-            get { return _NnjydID_Consumables_ConsumablesName; }
+            set { _DraneraID_Consumables_ConsumablesName = value; }
+            get { return _DraneraID_Consumables_ConsumablesName; }
         }
 
         //click
-        private void pictureBoxNnjydID_Consumables_ConsumablesName_Click(object sender, EventArgs e)
+        private void pictureBoxDraneraID_Consumables_ConsumablesName_Click(object sender, EventArgs e)
         {
             //选择易耗品
             ConsumablesList newForm = new ConsumablesList(myPlus);
@@ -67,7 +67,7 @@ namespace PigFarm2
             // The hidden ID box must be filled before the name box, because setting
             // txtConsumablesName.Text raises TextChanged, and autoSet then reads the ID box.
             // Re-picking the same item leaves the name text unchanged, so no refresh happens.
-            txtNnjydID_Consumables_ConsumablesName.Text = NnjydID_Consumables_ConsumablesName;
+            txtDraneraID_Consumables_ConsumablesName.Text = DraneraID_Consumables_ConsumablesName;
             txtConsumablesName.Text = ConsumablesName;
 
 
@@ -83,7 +83,7 @@ namespace PigFarm2
                 // overwrites txtAmount with live stock. The next-but-one line then restores the
                 // stored Amount.
                 dTPInventoryDate.Value = DateTime.Parse(DateTime.Parse(Dr[0]["InventoryDate"].ToString()).ToShortDateString());
-                txtNnjydID_Consumables_ConsumablesName.Text = Dr[0]["NnjydID_Consumables_ConsumablesName"].ToString();
+                txtDraneraID_Consumables_ConsumablesName.Text = Dr[0]["DraneraID_Consumables_ConsumablesName"].ToString();
                 txtConsumablesName.Text = Dr[0]["ConsumablesName"].ToString();
                 txtAmount.Text = Dr[0]["Amount"].ToString();
                 txtRealAmount.Text = Dr[0]["RealAmount"].ToString();
@@ -112,16 +112,16 @@ namespace PigFarm2
                 InventoryDateDefalut = System.DateTime.Parse(DateTime.Parse(InventoryDate).ToShortDateString() + " " + System.DateTime.Now.ToShortTimeString());
             }
 
-            string NnjydID_Consumables_ConsumablesName = txtNnjydID_Consumables_ConsumablesName.Text.ToString().Replace("'", "''").Replace("=", "");
+            string DraneraID_Consumables_ConsumablesName = txtDraneraID_Consumables_ConsumablesName.Text.ToString().Replace("'", "''").Replace("=", "");
             // An empty ID means no item was chosen, through either the picker or Dr.
-            if (NnjydID_Consumables_ConsumablesName == "")
+            if (DraneraID_Consumables_ConsumablesName == "")
             {
                 MessageBox.Show("请选择易耗品！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
             else
             {
-                int NnjydID_Consumables_ConsumablesNameInt_ = int.Parse(NnjydID_Consumables_ConsumablesName);
+                int DraneraID_Consumables_ConsumablesNameInt_ = int.Parse(DraneraID_Consumables_ConsumablesName);
 
                 string Amount = txtAmount.Text.ToString().Replace("'", "''").Replace("=", "");
                 // Text that is not a decimal, including an empty box, is saved as 0. For example,
@@ -139,7 +139,7 @@ namespace PigFarm2
                 }
                 SDataCheckClient sDataCheckClient = new SDataCheckClient();
                 // Both checks receive the timestamp with the time of day included, not midnight.
-                if (sDataCheckClient.ConsumablesAmountExistAfter(myPlus.CorpID, myPlus.DeptID, InventoryDateDefalut, NnjydID_Consumables_ConsumablesNameInt_) || sDataCheckClient.ConsumablesConsumeExistAfter(myPlus.CorpID, myPlus.DeptID, InventoryDateDefalut, NnjydID_Consumables_ConsumablesNameInt_) )
+                if (sDataCheckClient.ConsumablesAmountExistAfter(myPlus.CorpID, myPlus.DeptID, InventoryDateDefalut, DraneraID_Consumables_ConsumablesNameInt_) || sDataCheckClient.ConsumablesConsumeExistAfter(myPlus.CorpID, myPlus.DeptID, InventoryDateDefalut, DraneraID_Consumables_ConsumablesNameInt_) )
                 {
                     MessageBox.Show("该易耗品该时间之后已经有了盘点、消耗的记录!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
@@ -150,13 +150,13 @@ namespace PigFarm2
                 {
                     // The filter fragment compares InventoryDate against DateTime.ToString() in
                     // the current culture, time of day included.
-                    if (sConsumablesAmountClient.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + InventoryDateDefalut.ToString() + "' and  NnjydID_Consumables_ConsumablesName = " + NnjydID_Consumables_ConsumablesNameInt_))
+                    if (sConsumablesAmountClient.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + InventoryDateDefalut.ToString() + "' and  DraneraID_Consumables_ConsumablesName = " + DraneraID_Consumables_ConsumablesNameInt_))
                     {
                         MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
 
-                    sConsumablesAmountClient.Insert(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, InventoryDateDefalut, NnjydID_Consumables_ConsumablesNameInt_, AmountInt_, RealAmountInt_);
+                    sConsumablesAmountClient.Insert(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, InventoryDateDefalut, DraneraID_Consumables_ConsumablesNameInt_, AmountInt_, RealAmountInt_);
 
                     MessageBox.Show("添加完成！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // After an add, the dialog stays open and only the parent list is rebound,
@@ -170,13 +170,13 @@ namespace PigFarm2
                     ID = int.Parse(Dr[0]["ID"].ToString());
                     // "ID <>" excludes the edited row, so saving it on its own date and item does
                     // not report a duplicate.
-                    if (sConsumablesAmountClient.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate = '" + InventoryDateDefalut.ToString() + "' and  NnjydID_Consumables_ConsumablesName = " + NnjydID_Consumables_ConsumablesNameInt_ + " and ID <> " + ID.ToString()))
+                    if (sConsumablesAmountClient.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate = '" + InventoryDateDefalut.ToString() + "' and  DraneraID_Consumables_ConsumablesName = " + DraneraID_Consumables_ConsumablesNameInt_ + " and ID <> " + ID.ToString()))
                     {
                         MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
 
-                    sConsumablesAmountClient.Update(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, InventoryDateDefalut, NnjydID_Consumables_ConsumablesNameInt_, AmountInt_, RealAmountInt_);
+                    sConsumablesAmountClient.Update(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, InventoryDateDefalut, DraneraID_Consumables_ConsumablesNameInt_, AmountInt_, RealAmountInt_);
                     sConsumablesAmountClient.Close();
                     Close();
                 }
@@ -211,12 +211,12 @@ namespace PigFarm2
             {
                 InventoryDateDefalut = System.DateTime.Parse(DateTime.Parse(InventoryDate).ToShortDateString());
             }
-            string NnjydID_Consumables_ConsumablesName = txtNnjydID_Consumables_ConsumablesName.Text.ToString().Replace("'", "''").Replace("=", "");
+            string DraneraID_Consumables_ConsumablesName = txtDraneraID_Consumables_ConsumablesName.Text.ToString().Replace("'", "''").Replace("=", "");
             // With no item selected, nothing is fetched, and txtAmount keeps its previous text.
-            if (NnjydID_Consumables_ConsumablesName != "")
+            if (DraneraID_Consumables_ConsumablesName != "")
             {
-                int IntNnjydID_Consumables_ConsumablesName = int.Parse(NnjydID_Consumables_ConsumablesName);
-                string Amount = sDataCheckClient.ConsumablesAmount(myPlus.CorpID, myPlus.DeptID, InventoryDateDefalut, IntNnjydID_Consumables_ConsumablesName).ToString();
+                int IntDraneraID_Consumables_ConsumablesName = int.Parse(DraneraID_Consumables_ConsumablesName);
+                string Amount = sDataCheckClient.ConsumablesAmount(myPlus.CorpID, myPlus.DeptID, InventoryDateDefalut, IntDraneraID_Consumables_ConsumablesName).ToString();
                 // txtAmount is read-only, so this fetched value is what saving parses back as
                 // AmountInt_.
                 txtAmount.Text = Amount;

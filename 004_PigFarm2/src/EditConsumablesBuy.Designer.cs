@@ -29,10 +29,10 @@ namespace PigFarm2
         private void InitializeComponent()
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.labelNnjydID_Consumables_ConsumablesName = new System.Windows.Forms.Label();
+            this.labelDraneraID_Consumables_ConsumablesName = new System.Windows.Forms.Label();
             this.txtConsumablesName = new System.Windows.Forms.TextBox();
-            this.txtNnjydID_Consumables_ConsumablesName = new System.Windows.Forms.TextBox();
-            this.pictureBoxNnjydID_Consumables_ConsumablesName = new System.Windows.Forms.PictureBox();
+            this.txtDraneraID_Consumables_ConsumablesName = new System.Windows.Forms.TextBox();
+            this.pictureBoxDraneraID_Consumables_ConsumablesName = new System.Windows.Forms.PictureBox();
             this.labelBuyTime = new System.Windows.Forms.Label();
             this.dTPBuyTime = new System.Windows.Forms.DateTimePicker();
             this.labelAmount = new System.Windows.Forms.Label();
@@ -41,24 +41,24 @@ namespace PigFarm2
             this.txtPrice = new System.Windows.Forms.TextBox();
             this.labelMoney = new System.Windows.Forms.Label();
             this.txtMoney = new System.Windows.Forms.TextBox();
-            this.labelNnjydID_Company_CompanyName = new System.Windows.Forms.Label();
+            this.labelDraneraID_Company_CompanyName = new System.Windows.Forms.Label();
             this.txtCompanyName = new System.Windows.Forms.TextBox();
-            this.txtNnjydID_Company_CompanyName = new System.Windows.Forms.TextBox();
-            this.pictureBoxNnjydID_Company_CompanyName = new System.Windows.Forms.PictureBox();
+            this.txtDraneraID_Company_CompanyName = new System.Windows.Forms.TextBox();
+            this.pictureBoxDraneraID_Company_CompanyName = new System.Windows.Forms.PictureBox();
             this.labelRemark = new System.Windows.Forms.Label();
             this.txtRemark = new System.Windows.Forms.TextBox();
             this.button1 = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Consumables_ConsumablesName)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Company_CompanyName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Consumables_ConsumablesName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Company_CompanyName)).BeginInit();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.labelNnjydID_Consumables_ConsumablesName);
+            this.groupBox1.Controls.Add(this.labelDraneraID_Consumables_ConsumablesName);
             this.groupBox1.Controls.Add(this.txtConsumablesName);
-            this.groupBox1.Controls.Add(this.txtNnjydID_Consumables_ConsumablesName);
-            this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Consumables_ConsumablesName);
+            this.groupBox1.Controls.Add(this.txtDraneraID_Consumables_ConsumablesName);
+            this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Consumables_ConsumablesName);
             this.groupBox1.Controls.Add(this.labelBuyTime);
             this.groupBox1.Controls.Add(this.dTPBuyTime);
             this.groupBox1.Controls.Add(this.labelAmount);
@@ -67,10 +67,10 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.txtPrice);
             this.groupBox1.Controls.Add(this.labelMoney);
             this.groupBox1.Controls.Add(this.txtMoney);
-            this.groupBox1.Controls.Add(this.labelNnjydID_Company_CompanyName);
+            this.groupBox1.Controls.Add(this.labelDraneraID_Company_CompanyName);
             this.groupBox1.Controls.Add(this.txtCompanyName);
-            this.groupBox1.Controls.Add(this.txtNnjydID_Company_CompanyName);
-            this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Company_CompanyName);
+            this.groupBox1.Controls.Add(this.txtDraneraID_Company_CompanyName);
+            this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Company_CompanyName);
             this.groupBox1.Controls.Add(this.labelRemark);
             this.groupBox1.Controls.Add(this.txtRemark);
             this.groupBox1.Controls.Add(this.button1);
@@ -81,14 +81,14 @@ namespace PigFarm2
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "易耗品采购管理";
             // 
-            // labelNnjydID_Consumables_ConsumablesName
+            // labelDraneraID_Consumables_ConsumablesName
             // 
-            this.labelNnjydID_Consumables_ConsumablesName.AutoSize = true;
-            this.labelNnjydID_Consumables_ConsumablesName.Location = new System.Drawing.Point(6, 46);
-            this.labelNnjydID_Consumables_ConsumablesName.Name = "labelNnjydID_Consumables_ConsumablesName";
-            this.labelNnjydID_Consumables_ConsumablesName.Size = new System.Drawing.Size(65, 12);
-            this.labelNnjydID_Consumables_ConsumablesName.TabIndex = 1;
-            this.labelNnjydID_Consumables_ConsumablesName.Text = "易耗品名称";
+            this.labelDraneraID_Consumables_ConsumablesName.AutoSize = true;
+            this.labelDraneraID_Consumables_ConsumablesName.Location = new System.Drawing.Point(6, 46);
+            this.labelDraneraID_Consumables_ConsumablesName.Name = "labelDraneraID_Consumables_ConsumablesName";
+            this.labelDraneraID_Consumables_ConsumablesName.Size = new System.Drawing.Size(65, 12);
+            this.labelDraneraID_Consumables_ConsumablesName.TabIndex = 1;
+            this.labelDraneraID_Consumables_ConsumablesName.Text = "易耗品名称";
             // 
             // txtConsumablesName
             // 
@@ -98,23 +98,23 @@ namespace PigFarm2
             this.txtConsumablesName.Size = new System.Drawing.Size(100, 21);
             this.txtConsumablesName.TabIndex = 3;
             // 
-            // txtNnjydID_Consumables_ConsumablesName
+            // txtDraneraID_Consumables_ConsumablesName
             // 
-            this.txtNnjydID_Consumables_ConsumablesName.Location = new System.Drawing.Point(0, 800);
-            this.txtNnjydID_Consumables_ConsumablesName.Name = "txtNnjydID_Consumables_ConsumablesName";
-            this.txtNnjydID_Consumables_ConsumablesName.Size = new System.Drawing.Size(100, 21);
-            this.txtNnjydID_Consumables_ConsumablesName.TabIndex = 2;
-            this.txtNnjydID_Consumables_ConsumablesName.Visible = false;
+            this.txtDraneraID_Consumables_ConsumablesName.Location = new System.Drawing.Point(0, 800);
+            this.txtDraneraID_Consumables_ConsumablesName.Name = "txtDraneraID_Consumables_ConsumablesName";
+            this.txtDraneraID_Consumables_ConsumablesName.Size = new System.Drawing.Size(100, 21);
+            this.txtDraneraID_Consumables_ConsumablesName.TabIndex = 2;
+            this.txtDraneraID_Consumables_ConsumablesName.Visible = false;
             // 
-            // pictureBoxNnjydID_Consumables_ConsumablesName
+            // pictureBoxDraneraID_Consumables_ConsumablesName
             // 
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Location = new System.Drawing.Point(180, 40);
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Name = "pictureBoxNnjydID_Consumables_ConsumablesName";
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Size = new System.Drawing.Size(34, 24);
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.TabIndex = 4;
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.TabStop = false;
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Click += new System.EventHandler(this.pictureBoxNnjydID_Consumables_ConsumablesName_Click);
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Location = new System.Drawing.Point(180, 40);
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Name = "pictureBoxDraneraID_Consumables_ConsumablesName";
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Size = new System.Drawing.Size(34, 24);
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.TabIndex = 4;
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.TabStop = false;
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Click += new System.EventHandler(this.pictureBoxDraneraID_Consumables_ConsumablesName_Click);
             // 
             // labelBuyTime
             // 
@@ -184,14 +184,14 @@ namespace PigFarm2
             this.txtMoney.Size = new System.Drawing.Size(100, 21);
             this.txtMoney.TabIndex = 15;
             // 
-            // labelNnjydID_Company_CompanyName
+            // labelDraneraID_Company_CompanyName
             // 
-            this.labelNnjydID_Company_CompanyName.AutoSize = true;
-            this.labelNnjydID_Company_CompanyName.Location = new System.Drawing.Point(223, 114);
-            this.labelNnjydID_Company_CompanyName.Name = "labelNnjydID_Company_CompanyName";
-            this.labelNnjydID_Company_CompanyName.Size = new System.Drawing.Size(41, 12);
-            this.labelNnjydID_Company_CompanyName.TabIndex = 17;
-            this.labelNnjydID_Company_CompanyName.Text = "供应商";
+            this.labelDraneraID_Company_CompanyName.AutoSize = true;
+            this.labelDraneraID_Company_CompanyName.Location = new System.Drawing.Point(223, 114);
+            this.labelDraneraID_Company_CompanyName.Name = "labelDraneraID_Company_CompanyName";
+            this.labelDraneraID_Company_CompanyName.Size = new System.Drawing.Size(41, 12);
+            this.labelDraneraID_Company_CompanyName.TabIndex = 17;
+            this.labelDraneraID_Company_CompanyName.Text = "供应商";
             // 
             // txtCompanyName
             // 
@@ -201,23 +201,23 @@ namespace PigFarm2
             this.txtCompanyName.Size = new System.Drawing.Size(100, 21);
             this.txtCompanyName.TabIndex = 19;
             // 
-            // txtNnjydID_Company_CompanyName
+            // txtDraneraID_Company_CompanyName
             // 
-            this.txtNnjydID_Company_CompanyName.Location = new System.Drawing.Point(0, 800);
-            this.txtNnjydID_Company_CompanyName.Name = "txtNnjydID_Company_CompanyName";
-            this.txtNnjydID_Company_CompanyName.Size = new System.Drawing.Size(100, 21);
-            this.txtNnjydID_Company_CompanyName.TabIndex = 18;
-            this.txtNnjydID_Company_CompanyName.Visible = false;
+            this.txtDraneraID_Company_CompanyName.Location = new System.Drawing.Point(0, 800);
+            this.txtDraneraID_Company_CompanyName.Name = "txtDraneraID_Company_CompanyName";
+            this.txtDraneraID_Company_CompanyName.Size = new System.Drawing.Size(100, 21);
+            this.txtDraneraID_Company_CompanyName.TabIndex = 18;
+            this.txtDraneraID_Company_CompanyName.Visible = false;
             // 
-            // pictureBoxNnjydID_Company_CompanyName
+            // pictureBoxDraneraID_Company_CompanyName
             // 
-            this.pictureBoxNnjydID_Company_CompanyName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
-            this.pictureBoxNnjydID_Company_CompanyName.Location = new System.Drawing.Point(394, 108);
-            this.pictureBoxNnjydID_Company_CompanyName.Name = "pictureBoxNnjydID_Company_CompanyName";
-            this.pictureBoxNnjydID_Company_CompanyName.Size = new System.Drawing.Size(34, 24);
-            this.pictureBoxNnjydID_Company_CompanyName.TabIndex = 20;
-            this.pictureBoxNnjydID_Company_CompanyName.TabStop = false;
-            this.pictureBoxNnjydID_Company_CompanyName.Click += new System.EventHandler(this.pictureBoxNnjydID_Company_CompanyName_Click);
+            this.pictureBoxDraneraID_Company_CompanyName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
+            this.pictureBoxDraneraID_Company_CompanyName.Location = new System.Drawing.Point(394, 108);
+            this.pictureBoxDraneraID_Company_CompanyName.Name = "pictureBoxDraneraID_Company_CompanyName";
+            this.pictureBoxDraneraID_Company_CompanyName.Size = new System.Drawing.Size(34, 24);
+            this.pictureBoxDraneraID_Company_CompanyName.TabIndex = 20;
+            this.pictureBoxDraneraID_Company_CompanyName.TabStop = false;
+            this.pictureBoxDraneraID_Company_CompanyName.Click += new System.EventHandler(this.pictureBoxDraneraID_Company_CompanyName_Click);
             // 
             // labelRemark
             // 
@@ -256,8 +256,8 @@ namespace PigFarm2
             this.Load += new System.EventHandler(this.EditConsumablesBuy_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Consumables_ConsumablesName)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Company_CompanyName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Consumables_ConsumablesName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Company_CompanyName)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -265,9 +265,9 @@ namespace PigFarm2
         #endregion
 
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Label labelNnjydID_Consumables_ConsumablesName;
-        private System.Windows.Forms.PictureBox pictureBoxNnjydID_Consumables_ConsumablesName;
-        private System.Windows.Forms.TextBox txtNnjydID_Consumables_ConsumablesName;
+        private System.Windows.Forms.Label labelDraneraID_Consumables_ConsumablesName;
+        private System.Windows.Forms.PictureBox pictureBoxDraneraID_Consumables_ConsumablesName;
+        private System.Windows.Forms.TextBox txtDraneraID_Consumables_ConsumablesName;
         private System.Windows.Forms.TextBox txtConsumablesName;
         private System.Windows.Forms.Label labelBuyTime;
         private System.Windows.Forms.DateTimePicker dTPBuyTime;
@@ -277,9 +277,9 @@ namespace PigFarm2
         private System.Windows.Forms.TextBox txtPrice;
         private System.Windows.Forms.Label labelMoney;
         private System.Windows.Forms.TextBox txtMoney;
-        private System.Windows.Forms.Label labelNnjydID_Company_CompanyName;
-        private System.Windows.Forms.PictureBox pictureBoxNnjydID_Company_CompanyName;
-        private System.Windows.Forms.TextBox txtNnjydID_Company_CompanyName;
+        private System.Windows.Forms.Label labelDraneraID_Company_CompanyName;
+        private System.Windows.Forms.PictureBox pictureBoxDraneraID_Company_CompanyName;
+        private System.Windows.Forms.TextBox txtDraneraID_Company_CompanyName;
         private System.Windows.Forms.TextBox txtCompanyName;
         private System.Windows.Forms.Label labelRemark;
         private System.Windows.Forms.TextBox txtRemark;

@@ -9,9 +9,9 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Model;
 using System.Data;
 using CommonClass;
+using PigFarm2.SRConsumablesBuy;
 
 namespace PigFarm2
 {
@@ -74,25 +74,25 @@ namespace PigFarm2
         /// Id counterpart of ConsumablesName. It is copied into the hidden text box that
         /// button1_Click later parses as an integer.
         /// </summary>
-        public string NnjydID_Consumables_ConsumablesName
+        public string DraneraID_Consumables_ConsumablesName
         {
-            set { _NnjydID_Consumables_ConsumablesName = value; }
-            get { return _NnjydID_Consumables_ConsumablesName; }
+            set { _DraneraID_Consumables_ConsumablesName = value; }
+            get { return _DraneraID_Consumables_ConsumablesName; }
         }
-        private string _NnjydID_Consumables_ConsumablesName;
+        private string _DraneraID_Consumables_ConsumablesName;
 
         /// <summary>
         /// ShowDialog blocks until the lookup closes, so the properties are read only after the
         /// user has finished choosing. With Owner set to this form, the dialog has a reference back
         /// to it.
         /// </summary>
-        private void pictureBoxNnjydID_Consumables_ConsumablesName_Click(object sender, EventArgs e)
+        private void pictureBoxDraneraID_Consumables_ConsumablesName_Click(object sender, EventArgs e)
         {
             ConsumablesList objConsumablesList = new ConsumablesList(myPlus);
             objConsumablesList.Owner = this;
             objConsumablesList.ShowDialog();
             txtConsumablesName.Text = ConsumablesName;
-            txtNnjydID_Consumables_ConsumablesName.Text = NnjydID_Consumables_ConsumablesName;
+            txtDraneraID_Consumables_ConsumablesName.Text = DraneraID_Consumables_ConsumablesName;
         }
 
         #endregion
@@ -105,24 +105,24 @@ namespace PigFarm2
             get { return _CompanyName; }
         }
         private string _CompanyName;
-        public string NnjydID_Company_CompanyName
+        public string DraneraID_Company_CompanyName
         {
-            set { _NnjydID_Company_CompanyName = value; }
-            get { return _NnjydID_Company_CompanyName; }
+            set { _DraneraID_Company_CompanyName = value; }
+            get { return _DraneraID_Company_CompanyName; }
         }
-        private string _NnjydID_Company_CompanyName;
+        private string _DraneraID_Company_CompanyName;
 
         /// <summary>
         /// Follows the consumables lookup: the modal supplier dialog runs first, then the name box
         /// and the hidden id box are filled from the company properties.
         /// </summary>
-        private void pictureBoxNnjydID_Company_CompanyName_Click(object sender, EventArgs e)
+        private void pictureBoxDraneraID_Company_CompanyName_Click(object sender, EventArgs e)
         {
             CompanyList objCompanyList = new CompanyList(myPlus);
             objCompanyList.Owner = this;
             objCompanyList.ShowDialog();
             txtCompanyName.Text = CompanyName;
-            txtNnjydID_Company_CompanyName.Text = NnjydID_Company_CompanyName;
+            txtDraneraID_Company_CompanyName.Text = DraneraID_Company_CompanyName;
         }
 
         #endregion
@@ -133,7 +133,7 @@ namespace PigFarm2
             // date.
             if (Dr != null)
             {
-                txtNnjydID_Consumables_ConsumablesName.Text = Dr[0]["NnjydID_Consumables_ConsumablesName"].ToString();
+                txtDraneraID_Consumables_ConsumablesName.Text = Dr[0]["DraneraID_Consumables_ConsumablesName"].ToString();
                 txtConsumablesName.Text = Dr[0]["ConsumablesName"].ToString();
                 // Parsing the stored value and re-parsing its short date string drops the time of
                 // day, so the picker holds just the date.
@@ -144,7 +144,7 @@ namespace PigFarm2
                 // TextChanged handlers. This assignment replaces that result with the stored
                 // Money.
                 txtMoney.Text = Dr[0]["Money"].ToString();
-                txtNnjydID_Company_CompanyName.Text = Dr[0]["NnjydID_Company_CompanyName"].ToString();
+                txtDraneraID_Company_CompanyName.Text = Dr[0]["DraneraID_Company_CompanyName"].ToString();
                 txtCompanyName.Text = Dr[0]["CompanyName"].ToString();
                 txtRemark.Text = Dr[0]["Remark"].ToString();
             }
@@ -156,9 +156,9 @@ namespace PigFarm2
             // Every text has single quotes doubled and equals signs removed before use. The hidden
             // id box must hold an integer, so int.Parse throws unless an item was picked or
             // loaded.
-            string strNnjydID_Consumables_ConsumablesName = txtNnjydID_Consumables_ConsumablesName.Text.ToString().Replace("'", "''").Replace("=", "");
-            int NnjydID_Consumables_ConsumablesName = int.Parse(strNnjydID_Consumables_ConsumablesName);
-            consumablesBuy.NnjydID_Consumables_ConsumablesName = NnjydID_Consumables_ConsumablesName;
+            string strDraneraID_Consumables_ConsumablesName = txtDraneraID_Consumables_ConsumablesName.Text.ToString().Replace("'", "''").Replace("=", "");
+            int DraneraID_Consumables_ConsumablesName = int.Parse(strDraneraID_Consumables_ConsumablesName);
+            consumablesBuy.DraneraID_Consumables_ConsumablesName = DraneraID_Consumables_ConsumablesName;
             string strBuyTime = dTPBuyTime.Value.ToShortDateString();
             DateTime? BuyTime = null;
             if (Common.IsDatetime(strBuyTime))
@@ -190,11 +190,11 @@ namespace PigFarm2
                 Money = decimal.Parse(strMoney);
             }
             consumablesBuy.Money = Money;
-            string strNnjydID_Company_CompanyName = txtNnjydID_Company_CompanyName.Text.ToString().Replace("'", "''").Replace("=", "");
+            string strDraneraID_Company_CompanyName = txtDraneraID_Company_CompanyName.Text.ToString().Replace("'", "''").Replace("=", "");
             // As with the item id, a supplier must have been chosen, or int.Parse throws before
             // any request is sent.
-            int NnjydID_Company_CompanyName = int.Parse(strNnjydID_Company_CompanyName);
-            consumablesBuy.NnjydID_Company_CompanyName = NnjydID_Company_CompanyName;
+            int DraneraID_Company_CompanyName = int.Parse(strDraneraID_Company_CompanyName);
+            consumablesBuy.DraneraID_Company_CompanyName = DraneraID_Company_CompanyName;
             string Remark = txtRemark.Text.ToString().Replace("'", "''").Replace("=", "");
             consumablesBuy.Remark = Remark;
             // Both branches build the same worker. They differ only in the DoWork and completion
@@ -246,12 +246,12 @@ namespace PigFarm2
             myPlus.CorpID,
             myPlus.DeptID
 ,
-            consumablesBuy.NnjydID_Consumables_ConsumablesName
+            consumablesBuy.DraneraID_Consumables_ConsumablesName
             , consumablesBuy.BuyTime
             , consumablesBuy.Amount
             , consumablesBuy.Price
             , consumablesBuy.Money
-            , consumablesBuy.NnjydID_Company_CompanyName
+            , consumablesBuy.DraneraID_Company_CompanyName
             , consumablesBuy.Remark
 );
             sr.Close();
@@ -304,12 +304,12 @@ namespace PigFarm2
             string strResult = sr.Updates(myPlus.StaffID, ID,myPlus.CorpID,
             myPlus.DeptID
             ,
-            consumablesBuy.NnjydID_Consumables_ConsumablesName
+            consumablesBuy.DraneraID_Consumables_ConsumablesName
             , consumablesBuy.BuyTime
             , consumablesBuy.Amount
             , consumablesBuy.Price
             , consumablesBuy.Money
-            , consumablesBuy.NnjydID_Company_CompanyName
+            , consumablesBuy.DraneraID_Company_CompanyName
             , consumablesBuy.Remark
 );
             sr.Close();

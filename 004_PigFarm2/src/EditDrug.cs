@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Threading;
 using System;
 using CommonClass;
+using PigFarm2.SRDrug;
 
 namespace PigFarm2
 {

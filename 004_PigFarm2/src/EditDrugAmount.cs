@@ -19,7 +19,7 @@ namespace PigFarm2
         private DataRow[] Dr;
         private string _strValue;
         private string _DrugName;
-        private string _NnjydID_Drug_DrugName;
+        private string _DraneraID_Drug_DrugName;
         public string strValue
         {
             set { this._strValue = value; }
@@ -42,17 +42,17 @@ namespace PigFarm2
             get { return _DrugName; }
             set { _DrugName = value; }
         }
-        public string NnjydID_Drug_DrugName
+        public string DraneraID_Drug_DrugName
         {
-            get { return _NnjydID_Drug_DrugName; }
-            set { _NnjydID_Drug_DrugName = value; }
+            get { return _DraneraID_Drug_DrugName; }
+            set { _DraneraID_Drug_DrugName = value; }
         }
-        private void pictureBoxNnjydID_Drug_DrugName_Click(object sender, EventArgs e)
+        private void pictureBoxDraneraID_Drug_DrugName_Click(object sender, EventArgs e)
         {
             DrugList frmShow = new DrugList(myPlus);
             frmShow.Owner = this;
             frmShow.ShowDialog();
-            this.txtNnjydID_Drug_DrugName.Text = NnjydID_Drug_DrugName;
+            this.txtDraneraID_Drug_DrugName.Text = DraneraID_Drug_DrugName;
             this.txtDrugName.Text = DrugName;
         }
 
@@ -61,7 +61,7 @@ namespace PigFarm2
             if (this.Dr != null)
             {
                 this.dTPInventoryDate.Value = DateTime.Parse(DateTime.Parse(Dr[0]["InventoryDate"].ToString()).ToShortDateString());
-                this.txtNnjydID_Drug_DrugName.Text =Dr[0]["NnjydID_Drug_DrugName"].ToString();
+                this.txtDraneraID_Drug_DrugName.Text =Dr[0]["DraneraID_Drug_DrugName"].ToString();
                 this.txtDrugName.Text = Dr[0]["DrugName"].ToString();
                 this.txtAmount.Text = Dr[0]["Amount"].ToString();
                 this.txtRealAmount.Text = Dr[0]["RealAmount"].ToString();
@@ -76,7 +76,7 @@ namespace PigFarm2
             DateTime _InventoryDate = DateTime.Today;
             if (CommonClass.Common.IsDatetime(InventoryDate) == true)
             { _InventoryDate = DateTime.Parse(DateTime.Parse(InventoryDate).ToShortDateString()+" "+DateTime.Now.ToShortTimeString()); }
-            string a = txtNnjydID_Drug_DrugName.Text.ToString().Replace("'", "''").Replace("=", "");
+            string a = txtDraneraID_Drug_DrugName.Text.ToString().Replace("'", "''").Replace("=", "");
             if (a == "")
             {
                 MessageBox.Show("请选择药品！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -98,7 +98,7 @@ namespace PigFarm2
             }
             Cclient.Close();
             if (Dr == null) {
-                if (client.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + _InventoryDate.ToString() + "' and  NnjydID_Drug_DrugName = " + _a) == true)
+                if (client.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + _InventoryDate.ToString() + "' and  DraneraID_Drug_DrugName = " + _a) == true)
                 {
                     MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -113,7 +113,7 @@ namespace PigFarm2
             else
             {
                 ID =int.Parse( Dr[0]["ID"].ToString());
-                if (client.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate = '" + _InventoryDate.ToString() + "' and  NnjydID_Drug_DrugName = " + _a+" and ID <> "+ID.ToString()) == true)
+                if (client.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate = '" + _InventoryDate.ToString() + "' and  DraneraID_Drug_DrugName = " + _a+" and ID <> "+ID.ToString()) == true)
                 {
                     MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -144,7 +144,7 @@ namespace PigFarm2
             DateTime _InventoryDate = DateTime.Today;
             if (CommonClass.Common.IsDatetime(InventoryDate) == true)
             { _InventoryDate = DateTime.Parse(DateTime.Parse(InventoryDate).ToShortDateString()); }
-            string a = txtNnjydID_Drug_DrugName.Text.ToString().Replace("'", "''").Replace("=", "");
+            string a = txtDraneraID_Drug_DrugName.Text.ToString().Replace("'", "''").Replace("=", "");
             if (a != "")
             {
                 int _a = int.Parse(a);
@@ -160,27 +160,27 @@ namespace PigFarm2
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.labelInventoryDate = new System.Windows.Forms.Label();
             this.dTPInventoryDate = new System.Windows.Forms.DateTimePicker();
-            this.labelNnjydID_Drug_DrugName = new System.Windows.Forms.Label();
+            this.labelDraneraID_Drug_DrugName = new System.Windows.Forms.Label();
             this.txtDrugName = new System.Windows.Forms.TextBox();
-            this.txtNnjydID_Drug_DrugName = new System.Windows.Forms.TextBox();
-            this.pictureBoxNnjydID_Drug_DrugName = new System.Windows.Forms.PictureBox();
+            this.txtDraneraID_Drug_DrugName = new System.Windows.Forms.TextBox();
+            this.pictureBoxDraneraID_Drug_DrugName = new System.Windows.Forms.PictureBox();
             this.labelAmount = new System.Windows.Forms.Label();
             this.txtAmount = new System.Windows.Forms.TextBox();
             this.labelRealAmount = new System.Windows.Forms.Label();
             this.txtRealAmount = new System.Windows.Forms.TextBox();
             this.button1 = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Drug_DrugName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Drug_DrugName)).BeginInit();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.labelInventoryDate);
             this.groupBox1.Controls.Add(this.dTPInventoryDate);
-            this.groupBox1.Controls.Add(this.labelNnjydID_Drug_DrugName);
+            this.groupBox1.Controls.Add(this.labelDraneraID_Drug_DrugName);
             this.groupBox1.Controls.Add(this.txtDrugName);
-            this.groupBox1.Controls.Add(this.txtNnjydID_Drug_DrugName);
-            this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Drug_DrugName);
+            this.groupBox1.Controls.Add(this.txtDraneraID_Drug_DrugName);
+            this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Drug_DrugName);
             this.groupBox1.Controls.Add(this.labelAmount);
             this.groupBox1.Controls.Add(this.txtAmount);
             this.groupBox1.Controls.Add(this.labelRealAmount);
@@ -211,14 +211,14 @@ namespace PigFarm2
             this.dTPInventoryDate.TabIndex = 2;
             this.dTPInventoryDate.ValueChanged += new System.EventHandler(this.dTPInventoryDate_ValueChanged);
             // 
-            // labelNnjydID_Drug_DrugName
+            // labelDraneraID_Drug_DrugName
             // 
-            this.labelNnjydID_Drug_DrugName.AutoSize = true;
-            this.labelNnjydID_Drug_DrugName.Location = new System.Drawing.Point(223, 46);
-            this.labelNnjydID_Drug_DrugName.Name = "labelNnjydID_Drug_DrugName";
-            this.labelNnjydID_Drug_DrugName.Size = new System.Drawing.Size(53, 12);
-            this.labelNnjydID_Drug_DrugName.TabIndex = 3;
-            this.labelNnjydID_Drug_DrugName.Text = "药品名称";
+            this.labelDraneraID_Drug_DrugName.AutoSize = true;
+            this.labelDraneraID_Drug_DrugName.Location = new System.Drawing.Point(223, 46);
+            this.labelDraneraID_Drug_DrugName.Name = "labelDraneraID_Drug_DrugName";
+            this.labelDraneraID_Drug_DrugName.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraID_Drug_DrugName.TabIndex = 3;
+            this.labelDraneraID_Drug_DrugName.Text = "药品名称";
             // 
             // txtDrugName
             // 
@@ -229,23 +229,23 @@ namespace PigFarm2
             this.txtDrugName.TabIndex = 5;
             this.txtDrugName.TextChanged += new System.EventHandler(this.txtDrugName_TextChanged);
             // 
-            // txtNnjydID_Drug_DrugName
+            // txtDraneraID_Drug_DrugName
             // 
-            this.txtNnjydID_Drug_DrugName.Location = new System.Drawing.Point(0, 800);
-            this.txtNnjydID_Drug_DrugName.Name = "txtNnjydID_Drug_DrugName";
-            this.txtNnjydID_Drug_DrugName.Size = new System.Drawing.Size(100, 21);
-            this.txtNnjydID_Drug_DrugName.TabIndex = 4;
-            this.txtNnjydID_Drug_DrugName.Visible = false;
+            this.txtDraneraID_Drug_DrugName.Location = new System.Drawing.Point(0, 800);
+            this.txtDraneraID_Drug_DrugName.Name = "txtDraneraID_Drug_DrugName";
+            this.txtDraneraID_Drug_DrugName.Size = new System.Drawing.Size(100, 21);
+            this.txtDraneraID_Drug_DrugName.TabIndex = 4;
+            this.txtDraneraID_Drug_DrugName.Visible = false;
             // 
-            // pictureBoxNnjydID_Drug_DrugName
+            // pictureBoxDraneraID_Drug_DrugName
             // 
-            this.pictureBoxNnjydID_Drug_DrugName.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxNnjydID_Drug_DrugName.Image")));
-            this.pictureBoxNnjydID_Drug_DrugName.Location = new System.Drawing.Point(394, 40);
-            this.pictureBoxNnjydID_Drug_DrugName.Name = "pictureBoxNnjydID_Drug_DrugName";
-            this.pictureBoxNnjydID_Drug_DrugName.Size = new System.Drawing.Size(34, 24);
-            this.pictureBoxNnjydID_Drug_DrugName.TabIndex = 6;
-            this.pictureBoxNnjydID_Drug_DrugName.TabStop = false;
-            this.pictureBoxNnjydID_Drug_DrugName.Click += new System.EventHandler(this.pictureBoxNnjydID_Drug_DrugName_Click);
+            this.pictureBoxDraneraID_Drug_DrugName.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxDraneraID_Drug_DrugName.Image")));
+            this.pictureBoxDraneraID_Drug_DrugName.Location = new System.Drawing.Point(394, 40);
+            this.pictureBoxDraneraID_Drug_DrugName.Name = "pictureBoxDraneraID_Drug_DrugName";
+            this.pictureBoxDraneraID_Drug_DrugName.Size = new System.Drawing.Size(34, 24);
+            this.pictureBoxDraneraID_Drug_DrugName.TabIndex = 6;
+            this.pictureBoxDraneraID_Drug_DrugName.TabStop = false;
+            this.pictureBoxDraneraID_Drug_DrugName.Click += new System.EventHandler(this.pictureBoxDraneraID_Drug_DrugName_Click);
             // 
             // labelAmount
             // 
@@ -301,7 +301,7 @@ namespace PigFarm2
             this.Load += new System.EventHandler(this.EditDrugAmount_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Drug_DrugName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Drug_DrugName)).EndInit();
             this.ResumeLayout(false);
         }
         private System.ComponentModel.IContainer components = null;
@@ -322,9 +322,9 @@ namespace PigFarm2
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Label labelInventoryDate;
         private System.Windows.Forms.DateTimePicker dTPInventoryDate;
-        private System.Windows.Forms.Label labelNnjydID_Drug_DrugName;
-        private System.Windows.Forms.PictureBox pictureBoxNnjydID_Drug_DrugName;
-        private System.Windows.Forms.TextBox txtNnjydID_Drug_DrugName;
+        private System.Windows.Forms.Label labelDraneraID_Drug_DrugName;
+        private System.Windows.Forms.PictureBox pictureBoxDraneraID_Drug_DrugName;
+        private System.Windows.Forms.TextBox txtDraneraID_Drug_DrugName;
         private System.Windows.Forms.TextBox txtDrugName;
         private System.Windows.Forms.Label labelAmount;
         private System.Windows.Forms.TextBox txtAmount;

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using CommonClass;
 using System.ComponentModel;
 using System.Threading;
-using Model;
+using PigFarm2.SRDrugBuy;
 
 namespace PigFarm2
 {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using PigFarm2.SRCorpCode;
 using PigFarm2.SRFeed;
+using CommonClass;
 
 namespace PigFarm2
 {

@@ -35,27 +35,27 @@ namespace PigFarm2
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.labelInventoryDate = new System.Windows.Forms.Label();
             this.dTPInventoryDate = new System.Windows.Forms.DateTimePicker();
-            this.labelNnjydID_Feed_FeedName = new System.Windows.Forms.Label();
+            this.labelDraneraID_Feed_FeedName = new System.Windows.Forms.Label();
             this.txtFeedName = new System.Windows.Forms.TextBox();
-            this.txtNnjydID_Feed_FeedName = new System.Windows.Forms.TextBox();
-            this.pictureBoxNnjydID_Feed_FeedName = new System.Windows.Forms.PictureBox();
+            this.txtDraneraID_Feed_FeedName = new System.Windows.Forms.TextBox();
+            this.pictureBoxDraneraID_Feed_FeedName = new System.Windows.Forms.PictureBox();
             this.labelAmount = new System.Windows.Forms.Label();
             this.txtAmount = new System.Windows.Forms.TextBox();
             this.labelRealAmount = new System.Windows.Forms.Label();
             this.txtRealAmount = new System.Windows.Forms.TextBox();
             this.button1 = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Feed_FeedName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Feed_FeedName)).BeginInit();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.labelInventoryDate);
             this.groupBox1.Controls.Add(this.dTPInventoryDate);
-            this.groupBox1.Controls.Add(this.labelNnjydID_Feed_FeedName);
+            this.groupBox1.Controls.Add(this.labelDraneraID_Feed_FeedName);
             this.groupBox1.Controls.Add(this.txtFeedName);
-            this.groupBox1.Controls.Add(this.txtNnjydID_Feed_FeedName);
-            this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Feed_FeedName);
+            this.groupBox1.Controls.Add(this.txtDraneraID_Feed_FeedName);
+            this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Feed_FeedName);
             this.groupBox1.Controls.Add(this.labelAmount);
             this.groupBox1.Controls.Add(this.txtAmount);
             this.groupBox1.Controls.Add(this.labelRealAmount);
@@ -86,14 +86,14 @@ namespace PigFarm2
             this.dTPInventoryDate.TabIndex = 2;
             this.dTPInventoryDate.ValueChanged += new System.EventHandler(this.dTPInventoryDate_ValueChanged);
             // 
-            // labelNnjydID_Feed_FeedName
+            // labelDraneraID_Feed_FeedName
             // 
-            this.labelNnjydID_Feed_FeedName.AutoSize = true;
-            this.labelNnjydID_Feed_FeedName.Location = new System.Drawing.Point(223, 46);
-            this.labelNnjydID_Feed_FeedName.Name = "labelNnjydID_Feed_FeedName";
-            this.labelNnjydID_Feed_FeedName.Size = new System.Drawing.Size(53, 12);
-            this.labelNnjydID_Feed_FeedName.TabIndex = 3;
-            this.labelNnjydID_Feed_FeedName.Text = "饲料名称";
+            this.labelDraneraID_Feed_FeedName.AutoSize = true;
+            this.labelDraneraID_Feed_FeedName.Location = new System.Drawing.Point(223, 46);
+            this.labelDraneraID_Feed_FeedName.Name = "labelDraneraID_Feed_FeedName";
+            this.labelDraneraID_Feed_FeedName.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraID_Feed_FeedName.TabIndex = 3;
+            this.labelDraneraID_Feed_FeedName.Text = "饲料名称";
             // 
             // txtFeedName
             // 
@@ -104,23 +104,23 @@ namespace PigFarm2
             this.txtFeedName.TabIndex = 5;
             this.txtFeedName.TextChanged += new System.EventHandler(this.txtFeedName_TextChanged);
             // 
-            // txtNnjydID_Feed_FeedName
+            // txtDraneraID_Feed_FeedName
             // 
-            this.txtNnjydID_Feed_FeedName.Location = new System.Drawing.Point(0, 800);
-            this.txtNnjydID_Feed_FeedName.Name = "txtNnjydID_Feed_FeedName";
-            this.txtNnjydID_Feed_FeedName.Size = new System.Drawing.Size(100, 21);
-            this.txtNnjydID_Feed_FeedName.TabIndex = 4;
-            this.txtNnjydID_Feed_FeedName.Visible = false;
+            this.txtDraneraID_Feed_FeedName.Location = new System.Drawing.Point(0, 800);
+            this.txtDraneraID_Feed_FeedName.Name = "txtDraneraID_Feed_FeedName";
+            this.txtDraneraID_Feed_FeedName.Size = new System.Drawing.Size(100, 21);
+            this.txtDraneraID_Feed_FeedName.TabIndex = 4;
+            this.txtDraneraID_Feed_FeedName.Visible = false;
             // 
-            // pictureBoxNnjydID_Feed_FeedName
+            // pictureBoxDraneraID_Feed_FeedName
             // 
-            this.pictureBoxNnjydID_Feed_FeedName.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxNnjydID_Feed_FeedName.Image")));
-            this.pictureBoxNnjydID_Feed_FeedName.Location = new System.Drawing.Point(394, 40);
-            this.pictureBoxNnjydID_Feed_FeedName.Name = "pictureBoxNnjydID_Feed_FeedName";
-            this.pictureBoxNnjydID_Feed_FeedName.Size = new System.Drawing.Size(34, 24);
-            this.pictureBoxNnjydID_Feed_FeedName.TabIndex = 6;
-            this.pictureBoxNnjydID_Feed_FeedName.TabStop = false;
-            this.pictureBoxNnjydID_Feed_FeedName.Click += new System.EventHandler(this.pictureBoxNnjydID_Feed_FeedName_Click);
+            this.pictureBoxDraneraID_Feed_FeedName.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxDraneraID_Feed_FeedName.Image")));
+            this.pictureBoxDraneraID_Feed_FeedName.Location = new System.Drawing.Point(394, 40);
+            this.pictureBoxDraneraID_Feed_FeedName.Name = "pictureBoxDraneraID_Feed_FeedName";
+            this.pictureBoxDraneraID_Feed_FeedName.Size = new System.Drawing.Size(34, 24);
+            this.pictureBoxDraneraID_Feed_FeedName.TabIndex = 6;
+            this.pictureBoxDraneraID_Feed_FeedName.TabStop = false;
+            this.pictureBoxDraneraID_Feed_FeedName.Click += new System.EventHandler(this.pictureBoxDraneraID_Feed_FeedName_Click);
             // 
             // labelAmount
             // 
@@ -176,7 +176,7 @@ namespace PigFarm2
             this.Load += new System.EventHandler(this.EditFeedAmount_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Feed_FeedName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Feed_FeedName)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -186,9 +186,9 @@ namespace PigFarm2
         private GroupBox groupBox1;
         private Label labelInventoryDate;
         private DateTimePicker dTPInventoryDate;
-        private Label labelNnjydID_Feed_FeedName;
-        private PictureBox pictureBoxNnjydID_Feed_FeedName;
-        private TextBox txtNnjydID_Feed_FeedName;
+        private Label labelDraneraID_Feed_FeedName;
+        private PictureBox pictureBoxDraneraID_Feed_FeedName;
+        private TextBox txtDraneraID_Feed_FeedName;
         private TextBox txtFeedName;
         private Label labelAmount;
         private TextBox txtAmount;
@@ -230,19 +230,19 @@ namespace PigFarm2
             set { _FeedName = value; }
         }
 
-        private string _NnjydID_Feed_FeedName;
-        public string NnjydID_Feed_FeedName
+        private string _DraneraID_Feed_FeedName;
+        public string DraneraID_Feed_FeedName
         {
-            get { return _NnjydID_Feed_FeedName; }
-            set { _NnjydID_Feed_FeedName = value; }
+            get { return _DraneraID_Feed_FeedName; }
+            set { _DraneraID_Feed_FeedName = value; }
         }
 
-        private void pictureBoxNnjydID_Feed_FeedName_Click(object sender, EventArgs e)
+        private void pictureBoxDraneraID_Feed_FeedName_Click(object sender, EventArgs e)
         {
             FeedList oFeedList = new FeedList(myPlus);
             oFeedList.Owner = this;
             oFeedList.ShowDialog();
-            txtNnjydID_Feed_FeedName.Text = NnjydID_Feed_FeedName;
+            txtDraneraID_Feed_FeedName.Text = DraneraID_Feed_FeedName;
             txtFeedName.Text = FeedName;
         }
 
@@ -251,7 +251,7 @@ namespace PigFarm2
             if (Dr != null)
             {
                 dTPInventoryDate.Value = DateTime.Parse(DateTime.Parse(Dr[0]["InventoryDate"].ToString()).ToShortDateString());
-                txtNnjydID_Feed_FeedName.Text = Dr[0]["NnjydID_Feed_FeedName"].ToString();
+                txtDraneraID_Feed_FeedName.Text = Dr[0]["DraneraID_Feed_FeedName"].ToString();
                 txtFeedName.Text = Dr[0]["FeedName"].ToString();
                 txtAmount.Text = Dr[0]["Amount"].ToString();
                 txtRealAmount.Text = Dr[0]["RealAmount"].ToString();
@@ -272,15 +272,15 @@ namespace PigFarm2
                 dtInventoryDate = DateTime.Parse(DateTime.Parse(txtInventoryDate).ToShortDateString() + " " + DateTime.Now.ToShortTimeString());
             }
 
-            string txtNnjydID_Feed_FeedName = this.txtNnjydID_Feed_FeedName.Text.ToString().Replace("'", "''").Replace("=", "");
+            string txtDraneraID_Feed_FeedName = this.txtDraneraID_Feed_FeedName.Text.ToString().Replace("'", "''").Replace("=", "");
 
-            if (txtNnjydID_Feed_FeedName == "")
+            if (txtDraneraID_Feed_FeedName == "")
             {
                 MessageBox.Show("请选择饲料！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
 
-            int NnjydID_Feed_FeedName = int.Parse(txtNnjydID_Feed_FeedName);
+            int DraneraID_Feed_FeedName = int.Parse(txtDraneraID_Feed_FeedName);
 
             string txtAmount = this.txtAmount.Text.ToString().Replace("'", "''").Replace("=", "");
             decimal Amount = new decimal(0.00);
@@ -302,8 +302,8 @@ namespace PigFarm2
             //判断库存对应时间之后不能有盘点数量和消耗数量
             PigFarm2.SRDataCheck.SDataCheckClient serverDataCheck = new PigFarm2.SRDataCheck.SDataCheckClient();
 
-            if ((serverDataCheck.FeedAmountExistAfter(myPlus.CorpID, myPlus.DeptID, dtInventoryDate, NnjydID_Feed_FeedName) || 
-                (serverDataCheck.FeedConsumeExistAfter(myPlus.CorpID, myPlus.DeptID, dtInventoryDate, NnjydID_Feed_FeedName))))
+            if ((serverDataCheck.FeedAmountExistAfter(myPlus.CorpID, myPlus.DeptID, dtInventoryDate, DraneraID_Feed_FeedName) || 
+                (serverDataCheck.FeedConsumeExistAfter(myPlus.CorpID, myPlus.DeptID, dtInventoryDate, DraneraID_Feed_FeedName))))
             {
                 MessageBox.Show("该饲料该时间之后已经有了盘点、消耗的记录!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -312,13 +312,13 @@ namespace PigFarm2
 
             if (Dr == null)
             {
-                if (serverFeedAmount.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + dtInventoryDate + "' and  NnjydID_Feed_FeedName = " + NnjydID_Feed_FeedName))
+                if (serverFeedAmount.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + dtInventoryDate + "' and  DraneraID_Feed_FeedName = " + DraneraID_Feed_FeedName))
                 {
                     MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
                 serverFeedAmount.Insert(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, dtInventoryDate,
-                                        NnjydID_Feed_FeedName, Amount, RealAmount);
+                                        DraneraID_Feed_FeedName, Amount, RealAmount);
                 serverFeedAmount.Close();
                 MessageBox.Show("添加完成！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 upForm.DataBind("");
@@ -326,13 +326,13 @@ namespace PigFarm2
             else
             {
                 ID = int.Parse(Dr[0]["ID"].ToString());
-                if (serverFeedAmount.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate = '" + dtInventoryDate + "' and  NnjydID_Feed_FeedName = " + NnjydID_Feed_FeedName + " and ID <> " + ID.ToString()))
+                if (serverFeedAmount.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate = '" + dtInventoryDate + "' and  DraneraID_Feed_FeedName = " + DraneraID_Feed_FeedName + " and ID <> " + ID.ToString()))
                 {
                     MessageBox.Show("该时间该饲料库存已盘点", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
                 serverFeedAmount.Update(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, dtInventoryDate,
-                                        NnjydID_Feed_FeedName, Amount, RealAmount);
+                                        DraneraID_Feed_FeedName, Amount, RealAmount);
                 serverFeedAmount.Close();
 
                 MessageBox.Show("添加完成！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -363,14 +363,14 @@ namespace PigFarm2
                 dtInventoryDate = DateTime.Parse(DateTime.Parse(txtInventoryDate).ToShortDateString());
             }
 
-            string txtNnjydID_Feed_FeedName = this.txtNnjydID_Feed_FeedName.Text.ToString().Replace("'", "''").Replace("=", "");
+            string txtDraneraID_Feed_FeedName = this.txtDraneraID_Feed_FeedName.Text.ToString().Replace("'", "''").Replace("=", "");
 
-            if (txtNnjydID_Feed_FeedName != "")
+            if (txtDraneraID_Feed_FeedName != "")
             {
-                int NnjydID_Feed_FeedName = int.Parse(txtNnjydID_Feed_FeedName);
+                int DraneraID_Feed_FeedName = int.Parse(txtDraneraID_Feed_FeedName);
 
                 string txtPublicizeCode = oIInventoryManage.FeedAmount(myPlus.CorpID, myPlus.DeptID, 
-                    dtInventoryDate, NnjydID_Feed_FeedName).ToString();
+                    dtInventoryDate, DraneraID_Feed_FeedName).ToString();
                 this.txtAmount.Text = txtPublicizeCode;
             }
 

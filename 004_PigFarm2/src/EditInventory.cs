@@ -1,4 +1,3 @@
-using CommonUI;
 using PigFarm2.SRPigInventory;
 using System;
 using System.Windows.Forms;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using PigFarm2.SRMating;
 using PigFarm2.SRBreeder;
 using System.Threading;
-using PigFarm2.SRBaseData;
 using CommonClass;
 
 namespace PigFarm2
@@ -61,7 +60,7 @@ namespace PigFarm2
             }
             string s1 = BalanceSql.SowsToBirth(myPlus.CorpID, myPlus.DeptID, dt);
             string s2 = BalanceSql.SowsToWean(myPlus.CorpID, myPlus.DeptID, dt);
-            string strWhere = " and NnjydCodd_Sex = '0' and NnjydCodd_SowStatus = '0'";
+            string strWhere = " and DraneraCodd_Sex = '0' and DraneraCodd_SowStatus = '0'";
             BreederList f1 = new BreederList(myPlus, strWhere);
             f1.Owner = this;
             f1.ShowDialog();
@@ -71,7 +70,7 @@ namespace PigFarm2
         private void pictureBoxBoarEarNumber_Click(object sender, EventArgs e)
         {
 
-            BreederList f1 = new BreederList(myPlus, " and NnjydCodd_Sex = '1' and Not NnjydCodd_IsOut = '0' ");
+            BreederList f1 = new BreederList(myPlus, " and DraneraCodd_Sex = '1' and Not DraneraCodd_IsOut = '0' ");
             f1.Owner = this;
             f1.ShowDialog();
             txtBoarEarNumber.Text = _strValue;
@@ -80,7 +79,7 @@ namespace PigFarm2
         private void pictureBoxBoarEarNumber1_Click(object sender, EventArgs e)
         {
 
-            BreederList f1 = new BreederList(myPlus, " and NnjydCodd_Sex = '1' and Not NnjydCodd_IsOut = '0' ");
+            BreederList f1 = new BreederList(myPlus, " and DraneraCodd_Sex = '1' and Not DraneraCodd_IsOut = '0' ");
             f1.Owner = this;
             f1.ShowDialog();
             txtBoarEarNumber1.Text = _strValue;
@@ -105,7 +104,7 @@ namespace PigFarm2
             DateTime dt = DateTime.Today;
             string s1 = BalanceSql.SowsToBirth(myPlus.CorpID, myPlus.DeptID, dt);
             string s2 = BalanceSql.SowsToWean(myPlus.CorpID, myPlus.DeptID, dt);
-            string str = " and NnjydCodd_Sex = '0' and EarNumber Not in (" + s1 + ") and EarNumber Not in (" + s2 + ") and Not NnjydCodd_IsOut = '1' "; ;
+            string str = " and DraneraCodd_Sex = '0' and EarNumber Not in (" + s1 + ") and EarNumber Not in (" + s2 + ") and Not DraneraCodd_IsOut = '1' "; ;
             SBreederClient _Breeder = new SBreederClient();
 
             acSow.Clear();
@@ -115,7 +114,7 @@ namespace PigFarm2
                 string EarNumber = DtAc.Rows[i]["EarNumber"].ToString();
                 acSow.Add(EarNumber);
             }
-            string strBoar = " and NnjydCodd_Sex = '1' and Not NnjydCodd_IsOut = '1' ";
+            string strBoar = " and DraneraCodd_Sex = '1' and Not DraneraCodd_IsOut = '1' ";
             DtBoar = _Breeder.getBreederTable(myPlus.CorpID, myPlus.DeptID, strBoar, 2000, 1).Tables[0];
             acBoar.Clear();
             for (int i = 0; i < DtBoar.Rows.Count; i++)

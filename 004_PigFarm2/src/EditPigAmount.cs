@@ -62,7 +62,7 @@ namespace PigFarm2
         private void pictureBoxMatherEarNumber_Click(object sender, EventArgs e)
         {
             DateTime dtnow = System.DateTime.Now;
-            string strWhere = "and NnjydCodd_Sex = '0' and EarNumber in (" + BalanceSql.SowsToWean(myPlus.CorpID, myPlus.DeptID, dtnow) + ")";
+            string strWhere = "and DraneraCodd_Sex = '0' and EarNumber in (" + BalanceSql.SowsToWean(myPlus.CorpID, myPlus.DeptID, dtnow) + ")";
             BreederList TheForm = new BreederList(myPlus, strWhere);
             TheForm.Owner = this;
             TheForm.ShowDialog();
@@ -90,16 +90,16 @@ namespace PigFarm2
                 if (PigTypeID == 5 || PigTypeID == 7 || PigTypeID == 8 || PigTypeID == 9)
                 {
                     //种公猪 空怀后备母猪 配怀性舍母猪
-                    strWhere = " and NnjydCodd_Sex = '0' and NnjydCodd_OnlineStatus = '1' ";
+                    strWhere = " and DraneraCodd_Sex = '0' and DraneraCodd_OnlineStatus = '1' ";
                 }
                 else if (PigTypeID == 4 || PigTypeID == 6)
                 {
                     //种母猪 后备公猪
-                    strWhere = " and NnjydCodd_Sex = '1' and NnjydCodd_OnlineStatus = '1' ";
+                    strWhere = " and DraneraCodd_Sex = '1' and DraneraCodd_OnlineStatus = '1' ";
                 }
                 else
                 {
-                    strWhere = " and NnjydCodd_Sex = '2' and NnjydCodd_OnlineStatus = '1' ";
+                    strWhere = " and DraneraCodd_Sex = '2' and DraneraCodd_OnlineStatus = '1' ";
                 }
                 TheForm = new BreederList(myPlus, strWhere);
                 TheForm.Owner = this;
@@ -108,7 +108,7 @@ namespace PigFarm2
             else
             {
                 //查出全部的耳号
-                string strWhere = " and NnjydCodd_Sex = '0' and NnjydCodd_OnlineStatus = '0' ";
+                string strWhere = " and DraneraCodd_Sex = '0' and DraneraCodd_OnlineStatus = '0' ";
                 TheForm = new BreederList(myPlus, strWhere);
                 TheForm.Owner = this;
                 TheForm.ShowDialog();

@@ -41,12 +41,12 @@ namespace PigFarm2
             this.labelEarNumber = new System.Windows.Forms.Label();
             this.txtEarNumber = new System.Windows.Forms.TextBox();
             this.pictureBoxEarNumber = new System.Windows.Forms.PictureBox();
-            this.labelNnjydCodd_Sex = new System.Windows.Forms.Label();
-            this.cbNnjydCodd_Sex = new System.Windows.Forms.ComboBox();
+            this.labelDraneraCodd_Sex = new System.Windows.Forms.Label();
+            this.cbDraneraCodd_Sex = new System.Windows.Forms.ComboBox();
             this.labelBirthWeight = new System.Windows.Forms.Label();
             this.txtBirthWeight = new System.Windows.Forms.TextBox();
-            this.labelNnjydCodu_Variety = new System.Windows.Forms.Label();
-            this.cbNnjydCodu_Variety = new System.Windows.Forms.ComboBox();
+            this.labelDraneraCodu_Variety = new System.Windows.Forms.Label();
+            this.cbDraneraCodu_Variety = new System.Windows.Forms.ComboBox();
             this.labelFosterSowEarNumber = new System.Windows.Forms.Label();
             this.txtFosterSowEarNumber = new System.Windows.Forms.TextBox();
             this.pictureBoxFosterSowEarNumber = new System.Windows.Forms.PictureBox();
@@ -74,12 +74,12 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.labelEarNumber);
             this.groupBox1.Controls.Add(this.txtEarNumber);
             this.groupBox1.Controls.Add(this.pictureBoxEarNumber);
-            this.groupBox1.Controls.Add(this.labelNnjydCodd_Sex);
-            this.groupBox1.Controls.Add(this.cbNnjydCodd_Sex);
+            this.groupBox1.Controls.Add(this.labelDraneraCodd_Sex);
+            this.groupBox1.Controls.Add(this.cbDraneraCodd_Sex);
             this.groupBox1.Controls.Add(this.labelBirthWeight);
             this.groupBox1.Controls.Add(this.txtBirthWeight);
-            this.groupBox1.Controls.Add(this.labelNnjydCodu_Variety);
-            this.groupBox1.Controls.Add(this.cbNnjydCodu_Variety);
+            this.groupBox1.Controls.Add(this.labelDraneraCodu_Variety);
+            this.groupBox1.Controls.Add(this.cbDraneraCodu_Variety);
             this.groupBox1.Controls.Add(this.labelFosterSowEarNumber);
             this.groupBox1.Controls.Add(this.txtFosterSowEarNumber);
             this.groupBox1.Controls.Add(this.pictureBoxFosterSowEarNumber);
@@ -204,22 +204,22 @@ namespace PigFarm2
             this.pictureBoxEarNumber.TabStop = false;
             this.pictureBoxEarNumber.Click += new System.EventHandler(this.pictureBoxEarNumber_Click);
             // 
-            // labelNnjydCodd_Sex
+            // labelDraneraCodd_Sex
             // 
-            this.labelNnjydCodd_Sex.AutoSize = true;
-            this.labelNnjydCodd_Sex.Location = new System.Drawing.Point(6, 114);
-            this.labelNnjydCodd_Sex.Name = "labelNnjydCodd_Sex";
-            this.labelNnjydCodd_Sex.Size = new System.Drawing.Size(29, 12);
-            this.labelNnjydCodd_Sex.TabIndex = 16;
-            this.labelNnjydCodd_Sex.Text = "公母";
+            this.labelDraneraCodd_Sex.AutoSize = true;
+            this.labelDraneraCodd_Sex.Location = new System.Drawing.Point(6, 114);
+            this.labelDraneraCodd_Sex.Name = "labelDraneraCodd_Sex";
+            this.labelDraneraCodd_Sex.Size = new System.Drawing.Size(29, 12);
+            this.labelDraneraCodd_Sex.TabIndex = 16;
+            this.labelDraneraCodd_Sex.Text = "公母";
             // 
-            // cbNnjydCodd_Sex
+            // cbDraneraCodd_Sex
             // 
-            this.cbNnjydCodd_Sex.FormattingEnabled = true;
-            this.cbNnjydCodd_Sex.Location = new System.Drawing.Point(72, 108);
-            this.cbNnjydCodd_Sex.Name = "cbNnjydCodd_Sex";
-            this.cbNnjydCodd_Sex.Size = new System.Drawing.Size(121, 20);
-            this.cbNnjydCodd_Sex.TabIndex = 17;
+            this.cbDraneraCodd_Sex.FormattingEnabled = true;
+            this.cbDraneraCodd_Sex.Location = new System.Drawing.Point(72, 108);
+            this.cbDraneraCodd_Sex.Name = "cbDraneraCodd_Sex";
+            this.cbDraneraCodd_Sex.Size = new System.Drawing.Size(121, 20);
+            this.cbDraneraCodd_Sex.TabIndex = 17;
             // 
             // labelBirthWeight
             // 
@@ -237,22 +237,22 @@ namespace PigFarm2
             this.txtBirthWeight.Size = new System.Drawing.Size(100, 21);
             this.txtBirthWeight.TabIndex = 20;
             // 
-            // labelNnjydCodu_Variety
+            // labelDraneraCodu_Variety
             // 
-            this.labelNnjydCodu_Variety.AutoSize = true;
-            this.labelNnjydCodu_Variety.Location = new System.Drawing.Point(6, 148);
-            this.labelNnjydCodu_Variety.Name = "labelNnjydCodu_Variety";
-            this.labelNnjydCodu_Variety.Size = new System.Drawing.Size(29, 12);
-            this.labelNnjydCodu_Variety.TabIndex = 22;
-            this.labelNnjydCodu_Variety.Text = "品种";
+            this.labelDraneraCodu_Variety.AutoSize = true;
+            this.labelDraneraCodu_Variety.Location = new System.Drawing.Point(6, 148);
+            this.labelDraneraCodu_Variety.Name = "labelDraneraCodu_Variety";
+            this.labelDraneraCodu_Variety.Size = new System.Drawing.Size(29, 12);
+            this.labelDraneraCodu_Variety.TabIndex = 22;
+            this.labelDraneraCodu_Variety.Text = "品种";
             // 
-            // cbNnjydCodu_Variety
+            // cbDraneraCodu_Variety
             // 
-            this.cbNnjydCodu_Variety.FormattingEnabled = true;
-            this.cbNnjydCodu_Variety.Location = new System.Drawing.Point(72, 142);
-            this.cbNnjydCodu_Variety.Name = "cbNnjydCodu_Variety";
-            this.cbNnjydCodu_Variety.Size = new System.Drawing.Size(121, 20);
-            this.cbNnjydCodu_Variety.TabIndex = 23;
+            this.cbDraneraCodu_Variety.FormattingEnabled = true;
+            this.cbDraneraCodu_Variety.Location = new System.Drawing.Point(72, 142);
+            this.cbDraneraCodu_Variety.Name = "cbDraneraCodu_Variety";
+            this.cbDraneraCodu_Variety.Size = new System.Drawing.Size(121, 20);
+            this.cbDraneraCodu_Variety.TabIndex = 23;
             // 
             // labelFosterSowEarNumber
             // 
@@ -341,12 +341,12 @@ namespace PigFarm2
         private System.Windows.Forms.Label labelEarNumber;
         private System.Windows.Forms.TextBox txtEarNumber;
         private System.Windows.Forms.PictureBox pictureBoxEarNumber;
-        private System.Windows.Forms.Label labelNnjydCodd_Sex;
-        private System.Windows.Forms.ComboBox cbNnjydCodd_Sex;
+        private System.Windows.Forms.Label labelDraneraCodd_Sex;
+        private System.Windows.Forms.ComboBox cbDraneraCodd_Sex;
         private System.Windows.Forms.Label labelBirthWeight;
         private System.Windows.Forms.TextBox txtBirthWeight;
-        private System.Windows.Forms.Label labelNnjydCodu_Variety;
-        private System.Windows.Forms.ComboBox cbNnjydCodu_Variety;
+        private System.Windows.Forms.Label labelDraneraCodu_Variety;
+        private System.Windows.Forms.ComboBox cbDraneraCodu_Variety;
         private System.Windows.Forms.Label labelFosterSowEarNumber;
         private System.Windows.Forms.TextBox txtFosterSowEarNumber;
         private System.Windows.Forms.PictureBox pictureBoxFosterSowEarNumber;

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.ServiceModel;
 using CommonClass;
+using PigFarm2.SRPiggyBreeder;
 
 namespace PigFarm2
 {
@@ -74,7 +75,7 @@ namespace PigFarm2
             }
             else
             {
-                BreederList brlid = new BreederList(myPlus, " and NnjydCodd_Sex = '0' and EarNumber in (" + BalanceSql.PigStyEarNumbers(myPlus.CorpID, myPlus.DeptID, DateTime.Parse(bt.ToString()), int.Parse(PigStyID)) + ") ");
+                BreederList brlid = new BreederList(myPlus, " and DraneraCodd_Sex = '0' and EarNumber in (" + BalanceSql.PigStyEarNumbers(myPlus.CorpID, myPlus.DeptID, DateTime.Parse(bt.ToString()), int.Parse(PigStyID)) + ") ");
                 brlid.Owner = this;
                 brlid.ShowDialog();
                 txtSowEarNumber.Text = _strValue;
@@ -92,7 +93,7 @@ namespace PigFarm2
 
         private void pictureBoxFosterSowEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList brlid = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList brlid = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             brlid.Owner = this;
             brlid.ShowDialog();
             txtFosterSowEarNumber.Text = _strValue;
@@ -102,14 +103,14 @@ namespace PigFarm2
         {
             //画面加载
             PigFarm2.SRCode.SCodeClient SDLx0201 = new PigFarm2.SRCode.SCodeClient();
-            cbNnjydCodd_Sex.DataSource = SDLx0201.getCodeTable(" codetypecode = 'Sex'").Tables[0];
-            cbNnjydCodd_Sex.DisplayMember = "CodeName";
-            cbNnjydCodd_Sex.ValueMember = "CodeCode";
+            cbDraneraCodd_Sex.DataSource = SDLx0201.getCodeTable(" codetypecode = 'Sex'").Tables[0];
+            cbDraneraCodd_Sex.DisplayMember = "CodeName";
+            cbDraneraCodd_Sex.ValueMember = "CodeCode";
 
             PigFarm2.SRCorpCode.SCorpCodeClient SDLx0202 = new PigFarm2.SRCorpCode.SCorpCodeClient();
-            cbNnjydCodu_Variety.DataSource = SDLx0202.getCorpCodeTable(myPlus.CorpID, " and codetypecode = 'Variety'").Tables[0];
-            cbNnjydCodu_Variety.DisplayMember = "CodeName";
-            cbNnjydCodu_Variety.ValueMember = "CodeCode" ; 
+            cbDraneraCodu_Variety.DataSource = SDLx0202.getCorpCodeTable(myPlus.CorpID, " and codetypecode = 'Variety'").Tables[0];
+            cbDraneraCodu_Variety.DisplayMember = "CodeName";
+            cbDraneraCodu_Variety.ValueMember = "CodeCode" ; 
              //修改时，才执行
             if (Dr != null)
             {
@@ -118,9 +119,9 @@ namespace PigFarm2
                 txtPigStyNumber.Text = Dr[0]["PigStyNumber"].ToString();
                 txtSowEarNumber.Text = Dr[0]["SowEarNumber"].ToString();
                 txtEarNumber.Text = Dr[0]["EarNumber"].ToString();
-                cbNnjydCodd_Sex.SelectedValue = Dr[0]["NnjydCodd_Sex"].ToString();
+                cbDraneraCodd_Sex.SelectedValue = Dr[0]["DraneraCodd_Sex"].ToString();
                 txtBirthWeight.Text = Dr[0]["BirthWeight"].ToString();
-                cbNnjydCodu_Variety.SelectedValue = Dr[0]["NnjydCodu_Variety"].ToString();
+                cbDraneraCodu_Variety.SelectedValue = Dr[0]["DraneraCodu_Variety"].ToString();
                 txtFosterSowEarNumber.Text = Dr[0]["FosterSowEarNumber"].ToString();
                 txtRemark.Text = Dr[0]["Remark"].ToString();
                                                            
@@ -161,8 +162,8 @@ namespace PigFarm2
                 pr.SowEarNumber = _sowearnumber;
                 string _earnumber = txtEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
                 pr.EarNumber = _earnumber;
-                string _nnjydcodd_sex = cbNnjydCodd_Sex.SelectedValue.ToString();
-                pr.NnjydCodd_Sex = _nnjydcodd_sex;
+                string _draneracodd_sex = cbDraneraCodd_Sex.SelectedValue.ToString();
+                pr.DraneraCodd_Sex = _draneracodd_sex;
                 string _birthweight = txtBirthWeight.Text.ToString().Replace("'", "''").Replace("=", "");//判断是否是数字
                 decimal _birthweights = new decimal(0);
                 if (Common.IsDecimal(_birthweight))
@@ -170,8 +171,8 @@ namespace PigFarm2
                     _birthweights = decimal.Parse(_birthweight);
                 }
                 pr.BirthWeight = _birthweights;
-                string _nnjydcodu_variety = cbNnjydCodu_Variety.SelectedValue.ToString();
-                pr.NnjydCodu_Variety = _nnjydcodu_variety;
+                string _draneracodu_variety = cbDraneraCodu_Variety.SelectedValue.ToString();
+                pr.DraneraCodu_Variety = _draneracodu_variety;
                 string _fostersowearnumber = txtFosterSowEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
                 pr.FosterSowEarNumber = _fostersowearnumber;
                 pr.WeanTime = null;
@@ -219,7 +220,7 @@ namespace PigFarm2
             PigFarm2.SRPiggyBreeder.SPiggyBreederClient Siu0205 = new PigFarm2.SRPiggyBreeder.SPiggyBreederClient();
 
             string temp = Siu0205.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID,
-              pr.BreederTime, pr.PigStyID, pr.SowEarNumber, pr.EarNumber, pr.NnjydCodd_Sex, pr.BirthWeight, pr.NnjydCodu_Variety, pr.FosterSowEarNumber, pr.WeanTime, pr.Remark, 0);
+              pr.BreederTime, pr.PigStyID, pr.SowEarNumber, pr.EarNumber, pr.DraneraCodd_Sex, pr.BirthWeight, pr.DraneraCodu_Variety, pr.FosterSowEarNumber, pr.WeanTime, pr.Remark, 0);
 
             Siu0205.Close();
             if (temp != "")
@@ -265,7 +266,7 @@ namespace PigFarm2
 
             PigFarm2.SRPiggyBreeder.SPiggyBreederClient Siu0205 = new PigFarm2.SRPiggyBreeder.SPiggyBreederClient();
             string temp = Siu0205.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID,
-               pr.BreederTime, pr.PigStyID, pr.SowEarNumber, pr.EarNumber, pr.NnjydCodd_Sex, pr.BirthWeight, pr.NnjydCodu_Variety, pr.FosterSowEarNumber, pr.WeanTime, pr.Remark, pr.BirthID);
+               pr.BreederTime, pr.PigStyID, pr.SowEarNumber, pr.EarNumber, pr.DraneraCodd_Sex, pr.BirthWeight, pr.DraneraCodu_Variety, pr.FosterSowEarNumber, pr.WeanTime, pr.Remark, pr.BirthID);
             Siu0205.Close();
 
             if (temp != "")

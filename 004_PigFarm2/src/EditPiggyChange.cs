@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using PigFarm2.SRPiggyChange;
+using CommonClass;
 
 namespace PigFarm2
 {
@@ -216,7 +218,7 @@ namespace PigFarm2
             {
                 _DraneraID_Company_CompanyName = int.Parse(_strDraneraID_Company_CompanyName);
             }
-            _PiggyChange.PriceType = cmbPriceType.SelectedValue.ToString(); 
+            _PiggyChange.DraneraCodd_PriceType = cmbPriceType.SelectedValue.ToString(); 
             _PiggyChange.DraneraID_Company_CompanyName = _DraneraID_Company_CompanyName;
             _PiggyChange.PigStyID = int.Parse(this.PigStyID);
             string _Remark = txtRemark.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -259,7 +261,7 @@ namespace PigFarm2
             string ret = client.Inserts(myPlus.StaffID, myPlus.CorpID,
                 myPlus.DeptID, _PiggyChange.PigStyID, _PiggyChange.ChangeTime, _PiggyChange.ChangeTypeID,
                 _PiggyChange.ChangeReason, _PiggyChange.SowEarNumber, _PiggyChange.EarNumber, _PiggyChange.Amount,
-                _PiggyChange.Weight, _PiggyChange.Price, _PiggyChange.DraneraID_Company_CompanyName, _PiggyChange.PriceType,
+                _PiggyChange.Weight, _PiggyChange.Price, _PiggyChange.DraneraID_Company_CompanyName, _PiggyChange.DraneraCodd_PriceType,
                 _PiggyChange.Remark);
             client.Close();
 
@@ -304,7 +306,7 @@ namespace PigFarm2
             string ret = client.Updates(myPlus.StaffID, ID, myPlus.CorpID,
                 myPlus.DeptID, _PiggyChange.PigStyID, _PiggyChange.ChangeTime, _PiggyChange.ChangeTypeID,
                 _PiggyChange.ChangeReason, _PiggyChange.SowEarNumber, _PiggyChange.EarNumber, _PiggyChange.Amount,
-                _PiggyChange.Weight, _PiggyChange.Price, _PiggyChange.DraneraID_Company_CompanyName, _PiggyChange.PriceType,
+                _PiggyChange.Weight, _PiggyChange.Price, _PiggyChange.DraneraID_Company_CompanyName, _PiggyChange.DraneraCodd_PriceType,
                     _PiggyChange.Remark);
             client.Close();
 

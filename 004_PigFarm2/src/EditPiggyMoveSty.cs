@@ -4,7 +4,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.ComponentModel;
 using CommonClass;
-using Model;
 using PigFarm2.SRPiggyMoveSty;
 using PigFarm2.SRDataCheck;
 using PigFarm2.SRPiggyBreeder;
@@ -96,7 +95,7 @@ namespace PigFarm2
             }
             else
             {
-                BreederList breFrom = new BreederList(myPlus, " and NnjydCodd_Sex = '" + "0" + "' and EarNumber in ("
+                BreederList breFrom = new BreederList(myPlus, " and DraneraCodd_Sex = '" + "0" + "' and EarNumber in ("
                     + BalanceSql.SowsToWean(myPlus.CorpID, myPlus.DeptID, startDate) + ") and EarNumber in ("
                     + BalanceSql.PigStyEarNumbers(myPlus.CorpID, myPlus.DeptID, startDate, Int32.Parse(PigStyID)) + ")");
                 breFrom.Owner = this;
@@ -190,7 +189,7 @@ namespace PigFarm2
                     startDate = DateTime.Parse(DateTime.Parse(temDateTime).ToShortDateString());
                 }
 
-                BreederList breTo = new BreederList(myPlus, " and NnjydCodd_Sex = '" + "0" + "' and EarNumber in ("
+                BreederList breTo = new BreederList(myPlus, " and DraneraCodd_Sex = '" + "0" + "' and EarNumber in ("
                     + BalanceSql.SowsToFost(myPlus.CorpID, myPlus.DeptID, startDate) + ") and EarNumber in ("
                     + BalanceSql.PigStyEarNumbers(myPlus.CorpID, myPlus.DeptID, startDate, Int32.Parse(IntoPigStyID)) + ") ");
                 breTo.Owner = this;

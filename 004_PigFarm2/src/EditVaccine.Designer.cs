@@ -16,8 +16,8 @@ namespace PigFarm2
         private void InitializeComponent()
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.labelNnjydCodu_VaccineClass = new System.Windows.Forms.Label();
-            this.cbNnjydCodu_VaccineClass = new System.Windows.Forms.ComboBox();
+            this.labelDraneraCodu_VaccineClass = new System.Windows.Forms.Label();
+            this.cbDraneraCodu_VaccineClass = new System.Windows.Forms.ComboBox();
             this.labelVaccineName = new System.Windows.Forms.Label();
             this.txtVaccineName = new System.Windows.Forms.TextBox();
             this.labelUnitName = new System.Windows.Forms.Label();
@@ -28,8 +28,8 @@ namespace PigFarm2
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.labelNnjydCodu_VaccineClass);
-            this.groupBox1.Controls.Add(this.cbNnjydCodu_VaccineClass);
+            this.groupBox1.Controls.Add(this.labelDraneraCodu_VaccineClass);
+            this.groupBox1.Controls.Add(this.cbDraneraCodu_VaccineClass);
             this.groupBox1.Controls.Add(this.labelVaccineName);
             this.groupBox1.Controls.Add(this.txtVaccineName);
             this.groupBox1.Controls.Add(this.labelUnitName);
@@ -42,22 +42,22 @@ namespace PigFarm2
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "疫苗管理";
             // 
-            // labelNnjydCodu_VaccineClass
+            // labelDraneraCodu_VaccineClass
             // 
-            this.labelNnjydCodu_VaccineClass.AutoSize = true;
-            this.labelNnjydCodu_VaccineClass.Location = new System.Drawing.Point(6, 46);
-            this.labelNnjydCodu_VaccineClass.Name = "labelNnjydCodu_VaccineClass";
-            this.labelNnjydCodu_VaccineClass.Size = new System.Drawing.Size(53, 12);
-            this.labelNnjydCodu_VaccineClass.TabIndex = 1;
-            this.labelNnjydCodu_VaccineClass.Text = "疫苗分类";
+            this.labelDraneraCodu_VaccineClass.AutoSize = true;
+            this.labelDraneraCodu_VaccineClass.Location = new System.Drawing.Point(6, 46);
+            this.labelDraneraCodu_VaccineClass.Name = "labelDraneraCodu_VaccineClass";
+            this.labelDraneraCodu_VaccineClass.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraCodu_VaccineClass.TabIndex = 1;
+            this.labelDraneraCodu_VaccineClass.Text = "疫苗分类";
             // 
-            // cbNnjydCodu_VaccineClass
+            // cbDraneraCodu_VaccineClass
             // 
-            this.cbNnjydCodu_VaccineClass.FormattingEnabled = true;
-            this.cbNnjydCodu_VaccineClass.Location = new System.Drawing.Point(72, 40);
-            this.cbNnjydCodu_VaccineClass.Name = "cbNnjydCodu_VaccineClass";
-            this.cbNnjydCodu_VaccineClass.Size = new System.Drawing.Size(121, 20);
-            this.cbNnjydCodu_VaccineClass.TabIndex = 2;
+            this.cbDraneraCodu_VaccineClass.FormattingEnabled = true;
+            this.cbDraneraCodu_VaccineClass.Location = new System.Drawing.Point(72, 40);
+            this.cbDraneraCodu_VaccineClass.Name = "cbDraneraCodu_VaccineClass";
+            this.cbDraneraCodu_VaccineClass.Size = new System.Drawing.Size(121, 20);
+            this.cbDraneraCodu_VaccineClass.TabIndex = 2;
             // 
             // labelVaccineName
             // 
@@ -117,8 +117,8 @@ namespace PigFarm2
         }
 
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Label labelNnjydCodu_VaccineClass;
-        private System.Windows.Forms.ComboBox cbNnjydCodu_VaccineClass;
+        private System.Windows.Forms.Label labelDraneraCodu_VaccineClass;
+        private System.Windows.Forms.ComboBox cbDraneraCodu_VaccineClass;
         private System.Windows.Forms.Label labelVaccineName;
         private System.Windows.Forms.TextBox txtVaccineName;
         private System.Windows.Forms.Label labelUnitName;

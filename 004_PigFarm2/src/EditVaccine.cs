@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using PigFarm2.SRVaccine;
 using PigFarm2.SRCorpCode;
+using CommonClass;
 
 namespace PigFarm2
 {
@@ -42,17 +43,17 @@ namespace PigFarm2
         private void EditVaccine_Load(object sender, EventArgs e)
         {
             SCorpCodeClient sc = new SCorpCodeClient();
-            cbNnjydCodu_VaccineClass.DataSource = sc.getCorpCodeTable(myPlus.CorpID, " and codetypecode = 'VaccineClass'").Tables[0];
-            cbNnjydCodu_VaccineClass.DisplayMember = "CodeName";
-            cbNnjydCodu_VaccineClass.ValueMember = "CodeCode";
+            cbDraneraCodu_VaccineClass.DataSource = sc.getCorpCodeTable(myPlus.CorpID, " and codetypecode = 'VaccineClass'").Tables[0];
+            cbDraneraCodu_VaccineClass.DisplayMember = "CodeName";
+            cbDraneraCodu_VaccineClass.ValueMember = "CodeCode";
 
            
         }
         private void button1_Click(object sender, EventArgs e)
         {
             Vaccine Vaccine = new Vaccine();
-            string strVaccineClass = cbNnjydCodu_VaccineClass.SelectedValue.ToString();
-            Vaccine.NnjydCodu_VaccineClass = strVaccineClass;
+            string strVaccineClass = cbDraneraCodu_VaccineClass.SelectedValue.ToString();
+            Vaccine.DraneraCodu_VaccineClass = strVaccineClass;
             string strVaccineName = txtVaccineName.Text.ToString().Replace("'", "''").Replace("=", "");
             if (strVaccineName == "")
             {
@@ -85,7 +86,7 @@ namespace PigFarm2
         {
             Vaccine Vaccine = e.Argument as Vaccine;
             SVaccineClient sir = new SVaccineClient();
-            int result = sir.Insert(myPlus.StaffID, myPlus.CorpID,Vaccine.NnjydCodu_VaccineClass, Vaccine.VaccineName, Vaccine.UnitName);
+            int result = sir.Insert(myPlus.StaffID, myPlus.CorpID,Vaccine.DraneraCodu_VaccineClass, Vaccine.VaccineName, Vaccine.UnitName);
             sir.Close();
             if (result == 1)
             {

@@ -10,27 +10,27 @@ namespace PigFarm2
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.labelInventoryDate = new System.Windows.Forms.Label();
             this.dTPInventoryDate = new System.Windows.Forms.DateTimePicker();
-            this.labelNnjydID_Vaccine_VaccineName = new System.Windows.Forms.Label();
+            this.labelDraneraID_Vaccine_VaccineName = new System.Windows.Forms.Label();
             this.txtVaccineName = new System.Windows.Forms.TextBox();
-            this.txtNnjydID_Vaccine_VaccineName = new System.Windows.Forms.TextBox();
-            this.pictureBoxNnjydID_Vaccine_VaccineName = new System.Windows.Forms.PictureBox();
+            this.txtDraneraID_Vaccine_VaccineName = new System.Windows.Forms.TextBox();
+            this.pictureBoxDraneraID_Vaccine_VaccineName = new System.Windows.Forms.PictureBox();
             this.labelAmount = new System.Windows.Forms.Label();
             this.txtAmount = new System.Windows.Forms.TextBox();
             this.labelRealAmount = new System.Windows.Forms.Label();
             this.txtRealAmount = new System.Windows.Forms.TextBox();
             this.button1 = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Vaccine_VaccineName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Vaccine_VaccineName)).BeginInit();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.labelInventoryDate);
             this.groupBox1.Controls.Add(this.dTPInventoryDate);
-            this.groupBox1.Controls.Add(this.labelNnjydID_Vaccine_VaccineName);
+            this.groupBox1.Controls.Add(this.labelDraneraID_Vaccine_VaccineName);
             this.groupBox1.Controls.Add(this.txtVaccineName);
-            this.groupBox1.Controls.Add(this.txtNnjydID_Vaccine_VaccineName);
-            this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Vaccine_VaccineName);
+            this.groupBox1.Controls.Add(this.txtDraneraID_Vaccine_VaccineName);
+            this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Vaccine_VaccineName);
             this.groupBox1.Controls.Add(this.labelAmount);
             this.groupBox1.Controls.Add(this.txtAmount);
             this.groupBox1.Controls.Add(this.labelRealAmount);
@@ -61,14 +61,14 @@ namespace PigFarm2
             this.dTPInventoryDate.TabIndex = 2;
             this.dTPInventoryDate.ValueChanged += new System.EventHandler(this.dTPInventoryDate_ValueChanged);
             // 
-            // labelNnjydID_Vaccine_VaccineName
+            // labelDraneraID_Vaccine_VaccineName
             // 
-            this.labelNnjydID_Vaccine_VaccineName.AutoSize = true;
-            this.labelNnjydID_Vaccine_VaccineName.Location = new System.Drawing.Point(223, 46);
-            this.labelNnjydID_Vaccine_VaccineName.Name = "labelNnjydID_Vaccine_VaccineName";
-            this.labelNnjydID_Vaccine_VaccineName.Size = new System.Drawing.Size(53, 12);
-            this.labelNnjydID_Vaccine_VaccineName.TabIndex = 3;
-            this.labelNnjydID_Vaccine_VaccineName.Text = "疫苗名称";
+            this.labelDraneraID_Vaccine_VaccineName.AutoSize = true;
+            this.labelDraneraID_Vaccine_VaccineName.Location = new System.Drawing.Point(223, 46);
+            this.labelDraneraID_Vaccine_VaccineName.Name = "labelDraneraID_Vaccine_VaccineName";
+            this.labelDraneraID_Vaccine_VaccineName.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraID_Vaccine_VaccineName.TabIndex = 3;
+            this.labelDraneraID_Vaccine_VaccineName.Text = "疫苗名称";
             // 
             // txtVaccineName
             // 
@@ -79,23 +79,23 @@ namespace PigFarm2
             this.txtVaccineName.TabIndex = 5;
             this.txtVaccineName.TextChanged += new System.EventHandler(this.txtVaccineName_TextChanged);
             // 
-            // txtNnjydID_Vaccine_VaccineName
+            // txtDraneraID_Vaccine_VaccineName
             // 
-            this.txtNnjydID_Vaccine_VaccineName.Location = new System.Drawing.Point(0, 800);
-            this.txtNnjydID_Vaccine_VaccineName.Name = "txtNnjydID_Vaccine_VaccineName";
-            this.txtNnjydID_Vaccine_VaccineName.Size = new System.Drawing.Size(100, 21);
-            this.txtNnjydID_Vaccine_VaccineName.TabIndex = 4;
-            this.txtNnjydID_Vaccine_VaccineName.Visible = false;
+            this.txtDraneraID_Vaccine_VaccineName.Location = new System.Drawing.Point(0, 800);
+            this.txtDraneraID_Vaccine_VaccineName.Name = "txtDraneraID_Vaccine_VaccineName";
+            this.txtDraneraID_Vaccine_VaccineName.Size = new System.Drawing.Size(100, 21);
+            this.txtDraneraID_Vaccine_VaccineName.TabIndex = 4;
+            this.txtDraneraID_Vaccine_VaccineName.Visible = false;
             // 
-            // pictureBoxNnjydID_Vaccine_VaccineName
+            // pictureBoxDraneraID_Vaccine_VaccineName
             // 
-            this.pictureBoxNnjydID_Vaccine_VaccineName.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxNnjydID_Vaccine_VaccineName.Image")));
-            this.pictureBoxNnjydID_Vaccine_VaccineName.Location = new System.Drawing.Point(394, 40);
-            this.pictureBoxNnjydID_Vaccine_VaccineName.Name = "pictureBoxNnjydID_Vaccine_VaccineName";
-            this.pictureBoxNnjydID_Vaccine_VaccineName.Size = new System.Drawing.Size(34, 24);
-            this.pictureBoxNnjydID_Vaccine_VaccineName.TabIndex = 6;
-            this.pictureBoxNnjydID_Vaccine_VaccineName.TabStop = false;
-            this.pictureBoxNnjydID_Vaccine_VaccineName.Click += new System.EventHandler(this.pictureBoxNnjydID_Vaccine_VaccineName_Click);
+            this.pictureBoxDraneraID_Vaccine_VaccineName.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxDraneraID_Vaccine_VaccineName.Image")));
+            this.pictureBoxDraneraID_Vaccine_VaccineName.Location = new System.Drawing.Point(394, 40);
+            this.pictureBoxDraneraID_Vaccine_VaccineName.Name = "pictureBoxDraneraID_Vaccine_VaccineName";
+            this.pictureBoxDraneraID_Vaccine_VaccineName.Size = new System.Drawing.Size(34, 24);
+            this.pictureBoxDraneraID_Vaccine_VaccineName.TabIndex = 6;
+            this.pictureBoxDraneraID_Vaccine_VaccineName.TabStop = false;
+            this.pictureBoxDraneraID_Vaccine_VaccineName.Click += new System.EventHandler(this.pictureBoxDraneraID_Vaccine_VaccineName_Click);
             // 
             // labelAmount
             // 
@@ -151,16 +151,16 @@ namespace PigFarm2
             this.Load += new System.EventHandler(this.EditVaccineAmount_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Vaccine_VaccineName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Vaccine_VaccineName)).EndInit();
             this.ResumeLayout(false);
         }
 
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Label labelInventoryDate;
         private System.Windows.Forms.DateTimePicker dTPInventoryDate;
-        private System.Windows.Forms.Label labelNnjydID_Vaccine_VaccineName;
-        private System.Windows.Forms.PictureBox pictureBoxNnjydID_Vaccine_VaccineName;
-        private System.Windows.Forms.TextBox txtNnjydID_Vaccine_VaccineName;
+        private System.Windows.Forms.Label labelDraneraID_Vaccine_VaccineName;
+        private System.Windows.Forms.PictureBox pictureBoxDraneraID_Vaccine_VaccineName;
+        private System.Windows.Forms.TextBox txtDraneraID_Vaccine_VaccineName;
         private System.Windows.Forms.TextBox txtVaccineName;
         private System.Windows.Forms.Label labelAmount;
         private System.Windows.Forms.TextBox txtAmount;

@@ -52,25 +52,25 @@ namespace PigFarm2
             }
         }
 
-        private string _NnjydID_Vaccine_VaccineName;
-        public string NnjydID_Vaccine_VaccineName
+        private string _DraneraID_Vaccine_VaccineName;
+        public string DraneraID_Vaccine_VaccineName
         {
             get
             {
-                return _NnjydID_Vaccine_VaccineName;
+                return _DraneraID_Vaccine_VaccineName;
             }
             set
             {
-                _NnjydID_Vaccine_VaccineName = value;
+                _DraneraID_Vaccine_VaccineName = value;
             }
         }
 
-        private void pictureBoxNnjydID_Vaccine_VaccineName_Click(object sender, EventArgs e)
+        private void pictureBoxDraneraID_Vaccine_VaccineName_Click(object sender, EventArgs e)
         {
             VaccineList f = new VaccineList(myPlus);
             f.Owner = this;
             f.ShowDialog();
-            txtNnjydID_Vaccine_VaccineName.Text = NnjydID_Vaccine_VaccineName;
+            txtDraneraID_Vaccine_VaccineName.Text = DraneraID_Vaccine_VaccineName;
             txtVaccineName.Text = VaccineName;
         }
 
@@ -79,7 +79,7 @@ namespace PigFarm2
             if (Dr != null)
             {
                 dTPInventoryDate.Value = DateTime.Parse(DateTime.Parse(Dr[0]["InventoryDate"].ToString()).ToShortDateString());
-                txtNnjydID_Vaccine_VaccineName.Text = Dr[0]["NnjydID_Vaccine_VaccineName"].ToString();
+                txtDraneraID_Vaccine_VaccineName.Text = Dr[0]["DraneraID_Vaccine_VaccineName"].ToString();
                 txtVaccineName.Text = Dr[0]["VaccineName"].ToString();
                 txtAmount.Text = Dr[0]["Amount"].ToString();
                 txtRealAmount.Text = Dr[0]["RealAmount"].ToString();
@@ -100,15 +100,15 @@ namespace PigFarm2
                 inventorydate = DateTime.Parse(DateTime.Parse(strdt).ToShortDateString() + " " + System.DateTime.Now.ToShortTimeString());
             }
 
-            string _NnjydID_Vaccine_VaccineName = txtNnjydID_Vaccine_VaccineName.Text.ToString().Replace("'", "''").Replace("=", "");
+            string _DraneraID_Vaccine_VaccineName = txtDraneraID_Vaccine_VaccineName.Text.ToString().Replace("'", "''").Replace("=", "");
 
-            if (_NnjydID_Vaccine_VaccineName == "")
+            if (_DraneraID_Vaccine_VaccineName == "")
             {
                 MessageBox.Show("请选择疫苗！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
 
-            int NnjydID_Vaccine_VaccineName = int.Parse(_NnjydID_Vaccine_VaccineName);
+            int DraneraID_Vaccine_VaccineName = int.Parse(_DraneraID_Vaccine_VaccineName);
 
 
             string _amount = txtAmount.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -131,7 +131,7 @@ namespace PigFarm2
             }
             SRDataCheck.SDataCheckClient mat = new SRDataCheck.SDataCheckClient();
 
-            if (mat.VaccineAmountExistAfter(myPlus.CorpID, myPlus.DeptID, inventorydate, NnjydID_Vaccine_VaccineName) || mat.FeedConsumeExistAfter(myPlus.CorpID, myPlus.DeptID, inventorydate, NnjydID_Vaccine_VaccineName))
+            if (mat.VaccineAmountExistAfter(myPlus.CorpID, myPlus.DeptID, inventorydate, DraneraID_Vaccine_VaccineName) || mat.FeedConsumeExistAfter(myPlus.CorpID, myPlus.DeptID, inventorydate, DraneraID_Vaccine_VaccineName))
             {
                 MessageBox.Show("该药品该时间之后已经有了盘点、消耗的记录!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -141,13 +141,13 @@ namespace PigFarm2
             //新增
             if (Dr == null)
             {
-                if (serr.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + inventorydate.ToString() + "' and  NnjydID_Vaccine_VaccineName = " + NnjydID_Vaccine_VaccineName))
+                if (serr.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + inventorydate.ToString() + "' and  DraneraID_Vaccine_VaccineName = " + DraneraID_Vaccine_VaccineName))
                 {
                     MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
 
-                serr.Insert(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, inventorydate, NnjydID_Vaccine_VaccineName, Amount, RealAmount);
+                serr.Insert(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, inventorydate, DraneraID_Vaccine_VaccineName, Amount, RealAmount);
                 MessageBox.Show("添加完成！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 upForm.DataBind("");
                 serr.Close();
@@ -158,12 +158,12 @@ namespace PigFarm2
 
                 ID = int.Parse(Dr[0]["ID"].ToString());
 
-                if (serr.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate = '" + inventorydate.ToString() + "' and  NnjydID_Vaccine_VaccineName = " + NnjydID_Vaccine_VaccineName + " and ID <> " + ID.ToString()))
+                if (serr.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate = '" + inventorydate.ToString() + "' and  DraneraID_Vaccine_VaccineName = " + DraneraID_Vaccine_VaccineName + " and ID <> " + ID.ToString()))
                 {
                     MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
-                serr.Update(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, inventorydate, NnjydID_Vaccine_VaccineName, Amount, RealAmount);
+                serr.Update(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, inventorydate, DraneraID_Vaccine_VaccineName, Amount, RealAmount);
                 serr.Close();
                 Close();
             }
@@ -192,13 +192,13 @@ namespace PigFarm2
                 dt = DateTime.Parse(DateTime.Parse(strdt).ToShortDateString());
             }
 
-            string strid = txtNnjydID_Vaccine_VaccineName.Text.ToString().Replace("'", "''").Replace("=", "");
+            string strid = txtDraneraID_Vaccine_VaccineName.Text.ToString().Replace("'", "''").Replace("=", "");
 
             if (strid != "")
             {
-                int nnjydId = int.Parse(strid);
+                int draneraId = int.Parse(strid);
 
-                string myServiceStr = myServiceData.VaccineAmount(myPlus.CorpID, myPlus.DeptID, dt, nnjydId).ToString();
+                string myServiceStr = myServiceData.VaccineAmount(myPlus.CorpID, myPlus.DeptID, dt, draneraId).ToString();
                 txtAmount.Text = myServiceStr;
             }
 

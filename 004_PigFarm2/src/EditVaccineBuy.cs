@@ -11,6 +11,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using PigFarm2.SRVaccineBuy;
 
 namespace PigFarm2 {
     public partial class EditVaccineBuy : Form {

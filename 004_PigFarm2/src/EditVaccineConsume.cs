@@ -4,8 +4,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.ComponentModel;
 using CommonClass;
-using Model;
 using System.ServiceModel;
+using PigFarm2.SRVaccineConsume;
 
 namespace PigFarm2
 {
@@ -25,14 +25,14 @@ namespace PigFarm2
             upForm = _frmVaccineConsume;
             myPlus = _myPlus;
         }
-        public EditVaccineConsume(SystemPlus _myPlus, DataRow[] _Dr, string _SowEarNumber, string _PigStyID0, string _PigStyNumber0, string _NnjydID_Vaccine_VaccineName0, string _VaccineName0, string _Amount)
+        public EditVaccineConsume(SystemPlus _myPlus, DataRow[] _Dr, string _SowEarNumber, string _PigStyID0, string _PigStyNumber0, string _DraneraID_Vaccine_VaccineName0, string _VaccineName0, string _Amount)
         {
             Dr = _Dr;
             InitializeComponent();
             SowEarNumber = _SowEarNumber;
             PigStyID = _PigStyID0;
             PigStyNumber = _PigStyNumber0;
-            NnjydID_Vaccine_VaccineName = _NnjydID_Vaccine_VaccineName0;
+            DraneraID_Vaccine_VaccineName = _DraneraID_Vaccine_VaccineName0;
             VaccineName = _VaccineName0;
             ConsumeAmount = _Amount;
             myPlus = _myPlus;
@@ -71,23 +71,23 @@ namespace PigFarm2
             get { return _VaccineName; }
             set { _VaccineName = value; }
         }
-        private string _NnjydID_Vaccine_VaccineName;
-        public string NnjydID_Vaccine_VaccineName
+        private string _DraneraID_Vaccine_VaccineName;
+        public string DraneraID_Vaccine_VaccineName
         {
-            get { return _NnjydID_Vaccine_VaccineName; }
-            set { _NnjydID_Vaccine_VaccineName = value; }
+            get { return _DraneraID_Vaccine_VaccineName; }
+            set { _DraneraID_Vaccine_VaccineName = value; }
         }
-        private void pictureBoxNnjydID_Vaccine_VaccineName_Click(object sender, EventArgs e)
+        private void pictureBoxDraneraID_Vaccine_VaccineName_Click(object sender, EventArgs e)
         {
             VaccineList frm = new VaccineList(myPlus);
             frm.Owner = this;
             frm.ShowDialog();
             txtVaccineName.Text = VaccineName;
-            txtNnjydID_Vaccine_VaccineName.Text = NnjydID_Vaccine_VaccineName;
+            txtDraneraID_Vaccine_VaccineName.Text = DraneraID_Vaccine_VaccineName;
         }
         private void pictureBoxEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList frm = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList frm = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             frm.Owner = this;
             frm.ShowDialog();
             txtEarNumber.Text = _strValue;
@@ -98,14 +98,14 @@ namespace PigFarm2
             txtPigStyNumber.Text = PigStyNumber;
             txtPigStyID.Text = PigStyID;
             txtEarNumber.Text = SowEarNumber;
-            txtNnjydID_Vaccine_VaccineName.Text = NnjydID_Vaccine_VaccineName;
+            txtDraneraID_Vaccine_VaccineName.Text = DraneraID_Vaccine_VaccineName;
             txtVaccineName.Text = VaccineName;
             txtAmount.Text = ConsumeAmount;
             if (Dr != null)
             {
                 txtPigStyID.Text = Dr[0]["PigStyID"].ToString();
                 txtPigStyNumber.Text = Dr[0]["PigStyNumber"].ToString();
-                txtNnjydID_Vaccine_VaccineName.Text = Dr[0]["NnjydID_Vaccine_VaccineName"].ToString();
+                txtDraneraID_Vaccine_VaccineName.Text = Dr[0]["DraneraID_Vaccine_VaccineName"].ToString();
                 txtVaccineName.Text = Dr[0]["VaccineName"].ToString();
                 dTPConsumeTime.Value = System.DateTime.Parse(Dr[0]["ConsumeTime"].ToString());
                 txtEarNumber.Text = Dr[0]["EarNumber"].ToString();
@@ -156,9 +156,9 @@ namespace PigFarm2
 
             PigStyID = txtPigStyID.Text.ToString();
             vaccineConsume.PigStyID = Int32.Parse(PigStyID);
-            string strNnjydID_Vaccine_VaccineName = txtNnjydID_Vaccine_VaccineName.Text.ToString().Replace("'", "''").Replace("=", "");
-            Int32 NnjydID_Vaccine_VaccineName = Convert.ToInt32(strNnjydID_Vaccine_VaccineName);
-            vaccineConsume.NnjydID_Vaccine_VaccineName = NnjydID_Vaccine_VaccineName;
+            string strDraneraID_Vaccine_VaccineName = txtDraneraID_Vaccine_VaccineName.Text.ToString().Replace("'", "''").Replace("=", "");
+            Int32 DraneraID_Vaccine_VaccineName = Convert.ToInt32(strDraneraID_Vaccine_VaccineName);
+            vaccineConsume.DraneraID_Vaccine_VaccineName = DraneraID_Vaccine_VaccineName;
             string strConsumeTime;
             DateTime? ConsumeTime = null;
             strConsumeTime = dTPConsumeTime.Value.ToShortDateString();
@@ -240,7 +240,7 @@ namespace PigFarm2
         {
             VaccineConsume vaccineConsume = e.Argument as VaccineConsume;
             var CSVaccineConsume = new SRVaccineConsume.SVaccineConsumeClient();
-            string strReturn = CSVaccineConsume.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, vaccineConsume.PigStyID, vaccineConsume.NnjydID_Vaccine_VaccineName, vaccineConsume.ConsumeTime, vaccineConsume.EarNumber, vaccineConsume.PigAmount, vaccineConsume.Amount, vaccineConsume.Price, vaccineConsume.Remark);
+            string strReturn = CSVaccineConsume.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, vaccineConsume.PigStyID, vaccineConsume.DraneraID_Vaccine_VaccineName, vaccineConsume.ConsumeTime, vaccineConsume.EarNumber, vaccineConsume.PigAmount, vaccineConsume.Amount, vaccineConsume.Price, vaccineConsume.Remark);
             CSVaccineConsume.Close();
             if (strReturn != "")
             {
@@ -280,7 +280,7 @@ namespace PigFarm2
         {
             VaccineConsume vaccineConsume = e.Argument as VaccineConsume;
             var CSVaccineConsume = new SRVaccineConsume.SVaccineConsumeClient();
-            string strReturn = CSVaccineConsume.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, vaccineConsume.PigStyID, vaccineConsume.NnjydID_Vaccine_VaccineName, vaccineConsume.ConsumeTime, vaccineConsume.EarNumber, vaccineConsume.PigAmount, vaccineConsume.Amount, vaccineConsume.Price, vaccineConsume.Remark);
+            string strReturn = CSVaccineConsume.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, vaccineConsume.PigStyID, vaccineConsume.DraneraID_Vaccine_VaccineName, vaccineConsume.ConsumeTime, vaccineConsume.EarNumber, vaccineConsume.PigAmount, vaccineConsume.Amount, vaccineConsume.Price, vaccineConsume.Remark);
             CSVaccineConsume.Close();
             if (strReturn != "")
             {
@@ -319,9 +319,9 @@ namespace PigFarm2
         private SystemPlus myPlus;
         private void txtVaccineName_TextChanged(object sender, EventArgs e)
         {
-            Int32 NnjydID_Vaccine_VaccineName = Convert.ToInt32(this.NnjydID_Vaccine_VaccineName);
+            Int32 DraneraID_Vaccine_VaccineName = Convert.ToInt32(this.DraneraID_Vaccine_VaccineName);
             var CSVaccine = new SRVaccine.SVaccineClient();
-            txtPrice.Text = CSVaccine.GetPrice(myPlus.CorpID, myPlus.DeptID, NnjydID_Vaccine_VaccineName).ToString();
+            txtPrice.Text = CSVaccine.GetPrice(myPlus.CorpID, myPlus.DeptID, DraneraID_Vaccine_VaccineName).ToString();
             CSVaccine.Close();
         }
 

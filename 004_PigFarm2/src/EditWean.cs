@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CommonClass;
+using PigFarm2.SRWean;
 
 namespace PigFarm2
 {
@@ -524,7 +525,7 @@ namespace PigFarm2
                 MessageBox.Show("请选择猪舍", "提示" ,MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            BreederList frm = new BreederList(myPlus, " and NnjydCodd_Sex = '0' and NnjydCodd_IsOut = '0' and NnjydCodd_SowStatus = '2'");
+            BreederList frm = new BreederList(myPlus, " and DraneraCodd_Sex = '0' and DraneraCodd_IsOut = '0' and DraneraCodd_SowStatus = '2'");
             frm.Owner = this;
             frm.ShowDialog();
             txtSowEarNumber.Text = _strValue;

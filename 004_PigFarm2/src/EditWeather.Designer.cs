@@ -47,10 +47,10 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.labelWindForce);
             this.txtWindForce = new System.Windows.Forms.TextBox();
             this.groupBox1.Controls.Add(this.txtWindForce);
-            this.labelNnjydCodu_RainOrShine = new System.Windows.Forms.Label();
-            this.groupBox1.Controls.Add(this.labelNnjydCodu_RainOrShine);
-            this.cbNnjydCodu_RainOrShine = new System.Windows.Forms.ComboBox();
-            this.groupBox1.Controls.Add(this.cbNnjydCodu_RainOrShine);
+            this.labelDraneraCodu_RainOrShine = new System.Windows.Forms.Label();
+            this.groupBox1.Controls.Add(this.labelDraneraCodu_RainOrShine);
+            this.cbDraneraCodu_RainOrShine = new System.Windows.Forms.ComboBox();
+            this.groupBox1.Controls.Add(this.cbDraneraCodu_RainOrShine);
             this.labelRemark = new System.Windows.Forms.Label();
             this.groupBox1.Controls.Add(this.labelRemark);
             this.txtRemark = new System.Windows.Forms.TextBox();
@@ -124,22 +124,22 @@ namespace PigFarm2
             this.txtWindForce.Size = new System.Drawing.Size(100, 21);
             this.txtWindForce.TabIndex = 10;
             // 
-            // labelNnjydCodu_RainOrShine
+            // labelDraneraCodu_RainOrShine
             // 
-            this.labelNnjydCodu_RainOrShine.AutoSize = true;
-            this.labelNnjydCodu_RainOrShine.Location = new System.Drawing.Point(6, 114);
-            this.labelNnjydCodu_RainOrShine.Name = "labelNnjydCodu_RainOrShine";
-            this.labelNnjydCodu_RainOrShine.Size = new System.Drawing.Size(53, 12);
-            this.labelNnjydCodu_RainOrShine.TabIndex = 12;
-            this.labelNnjydCodu_RainOrShine.Text = "晴雨";
+            this.labelDraneraCodu_RainOrShine.AutoSize = true;
+            this.labelDraneraCodu_RainOrShine.Location = new System.Drawing.Point(6, 114);
+            this.labelDraneraCodu_RainOrShine.Name = "labelDraneraCodu_RainOrShine";
+            this.labelDraneraCodu_RainOrShine.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraCodu_RainOrShine.TabIndex = 12;
+            this.labelDraneraCodu_RainOrShine.Text = "晴雨";
             // 
-            // cbNnjydCodu_RainOrShine
+            // cbDraneraCodu_RainOrShine
             // 
-            this.cbNnjydCodu_RainOrShine.FormattingEnabled = true;
-            this.cbNnjydCodu_RainOrShine.Location = new System.Drawing.Point(72, 108);
-            this.cbNnjydCodu_RainOrShine.Name = "cbPigType";
-            this.cbNnjydCodu_RainOrShine.Size = new System.Drawing.Size(121, 20);
-            this.cbNnjydCodu_RainOrShine.TabIndex = 13;
+            this.cbDraneraCodu_RainOrShine.FormattingEnabled = true;
+            this.cbDraneraCodu_RainOrShine.Location = new System.Drawing.Point(72, 108);
+            this.cbDraneraCodu_RainOrShine.Name = "cbPigType";
+            this.cbDraneraCodu_RainOrShine.Size = new System.Drawing.Size(121, 20);
+            this.cbDraneraCodu_RainOrShine.TabIndex = 13;
             // 
             // labelRemark
             // 
@@ -201,8 +201,8 @@ namespace PigFarm2
         private System.Windows.Forms.TextBox txtHumidity;
         private System.Windows.Forms.Label labelWindForce;
         private System.Windows.Forms.TextBox txtWindForce;
-        private System.Windows.Forms.Label labelNnjydCodu_RainOrShine;
-        private System.Windows.Forms.ComboBox cbNnjydCodu_RainOrShine;
+        private System.Windows.Forms.Label labelDraneraCodu_RainOrShine;
+        private System.Windows.Forms.ComboBox cbDraneraCodu_RainOrShine;
         private System.Windows.Forms.Label labelRemark;
         private System.Windows.Forms.TextBox txtRemark;
         private System.Windows.Forms.PictureBox pictureBox1;

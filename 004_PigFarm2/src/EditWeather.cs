@@ -3,9 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using CommonClass;
-using CommonClass.ServiceReference1;
 using System.Data.SqlClient;
-using Model;
+using PigFarm2.SRWeather;
 
 namespace PigFarm2
 {
@@ -33,9 +32,9 @@ namespace PigFarm2
         private void EditWeather_Load(object sender, EventArgs e)
         {
             PigFarm2.SRCorpCode.SCorpCodeClient str = new PigFarm2.SRCorpCode.SCorpCodeClient();
-            this.cbNnjydCodu_RainOrShine.DataSource = str.getCorpCodeTable(myPlus.CorpID," and codetypecode = 'RainOrShine'").Tables[0];
-            this.cbNnjydCodu_RainOrShine.DisplayMember = "CodeName";
-            this.cbNnjydCodu_RainOrShine.ValueMember = "CodeCode";
+            this.cbDraneraCodu_RainOrShine.DataSource = str.getCorpCodeTable(myPlus.CorpID," and codetypecode = 'RainOrShine'").Tables[0];
+            this.cbDraneraCodu_RainOrShine.DisplayMember = "CodeName";
+            this.cbDraneraCodu_RainOrShine.ValueMember = "CodeCode";
 
             if (Dr != null)
             {
@@ -43,7 +42,7 @@ namespace PigFarm2
                 this.txtTemperature.Text = Dr[0]["Temperature"].ToString();
                 this.txtHumidity.Text = Dr[0]["Humidity"].ToString();
                 this.txtWindForce.Text = Dr[0]["WindForce"].ToString();
-                this.cbNnjydCodu_RainOrShine.SelectedValue = Dr[0]["NnjydCodu_RainOrShine"].ToString();
+                this.cbDraneraCodu_RainOrShine.SelectedValue = Dr[0]["DraneraCodu_RainOrShine"].ToString();
                 this.txtRemark.Text = Dr[0]["Remark"].ToString();
             }//if
         }//Load
@@ -74,8 +73,8 @@ namespace PigFarm2
             int _WindForce = 0;
             if (Common.IsDecimal(WindForce)) { _WindForce = int.Parse(WindForce); }
             Wea.WindForce = _WindForce;
-            string NnjydCodu_RainOrShine = this.cbNnjydCodu_RainOrShine.SelectedValue.ToString();
-            Wea.NnjydCodu_RainOrShine = NnjydCodu_RainOrShine;
+            string DraneraCodu_RainOrShine = this.cbDraneraCodu_RainOrShine.SelectedValue.ToString();
+            Wea.DraneraCodu_RainOrShine = DraneraCodu_RainOrShine;
             string _Remark = this.txtRemark.Text.ToString().Replace("'", "''").Replace("=", "");
             Wea.Remark = _Remark;
             if (Dr == null)
@@ -115,7 +114,7 @@ namespace PigFarm2
             Weather Wea = e.Argument as Weather;
             PigFarm2.SRWeather.SWeatherClient str = new PigFarm2.SRWeather.SWeatherClient();
             String Msg = str.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, Wea.WeatherTime
-                , Wea.Temperature, Wea.Humidity, Wea.WindForce, Wea.NnjydCodu_RainOrShine, Wea.Remark);
+                , Wea.Temperature, Wea.Humidity, Wea.WindForce, Wea.DraneraCodu_RainOrShine, Wea.Remark);
             str.Close();
 
             if (Msg != "")
@@ -158,7 +157,7 @@ namespace PigFarm2
             Weather Wea = e.Argument as Weather;
             PigFarm2.SRWeather.SWeatherClient str = new PigFarm2.SRWeather.SWeatherClient();
             String Msg = str.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, Wea.WeatherTime
-                , Wea.Temperature, Wea.Humidity, Wea.WindForce, Wea.NnjydCodu_RainOrShine, Wea.Remark);
+                , Wea.Temperature, Wea.Humidity, Wea.WindForce, Wea.DraneraCodu_RainOrShine, Wea.Remark);
             str.Close();
 
             if (Msg != "")

@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using PigFarm2.SRPigSty;
 using PigFarm2.SRPiggyBreeder;
+using CommonClass;
 
 namespace PigFarm2
 {

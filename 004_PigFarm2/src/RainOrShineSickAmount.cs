@@ -5,14 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using PigFarm2.SRChartData;
 using PigFarm2.SRReport;
-using PigFarm2.SRRoomSize;
-using PigFarm2.SRPigStructure;
-using PigFarm2.SRChartTable;
-using PigFarm2.SRFarm;
-using PigFarm2.SRCorpBigCode;
-using PigFarm2.SRSupplier;
 using PigFarm2.SRCorpCode;
 
 namespace PigFarm2

@@ -5,6 +5,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using PigFarm2.SRMating;
+using CommonClass;
 
 #endregion
 
@@ -61,7 +63,7 @@ namespace PigFarm2
             SRBreeder.SBreederClient sb = new SRBreeder.SBreederClient();
 
             acSow.Clear();
-            string wheresow = " and NnjydCodd_Sex = '0' and NnjydCodd_IsOut = '0' and NnjydCodd_OnlineStatus = '1'";
+            string wheresow = " and DraneraCodd_Sex = '0' and DraneraCodd_IsOut = '0' and DraneraCodd_OnlineStatus = '1'";
             dtSow = sb.getBreederTable(myPlus.CorpID, myPlus.DeptID, wheresow, 5000, 1).Tables[0];
             if (dtSow != null && dtSow.Rows.Count > 0)
             {
@@ -73,7 +75,7 @@ namespace PigFarm2
             }
 
             acBoar.Clear();
-            string whereboar = " and NnjydCodd_Sex = '1' and NnjydCodd_IsOut = '0' and NnjydCodd_OnlineStatus = '1'";//选择在线的猪
+            string whereboar = " and DraneraCodd_Sex = '1' and DraneraCodd_IsOut = '0' and DraneraCodd_OnlineStatus = '1'";//选择在线的猪
             dtBoar = sb.getBreederTable(myPlus.CorpID, myPlus.DeptID, whereboar, 5000, 1).Tables[0];
             if (dtBoar != null && dtBoar.Rows.Count > 0)
             {
@@ -90,7 +92,7 @@ namespace PigFarm2
         /// </summary>
         private void pictureBoxSowEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList bForm = new BreederList(myPlus, " and NnjydCodd_Sex = '0' and NnjydCodd_IsOut = '0' and NnjydCodd_OnlineStatus = '1'");//并且猪在线、未离场、母猪
+            BreederList bForm = new BreederList(myPlus, " and DraneraCodd_Sex = '0' and DraneraCodd_IsOut = '0' and DraneraCodd_OnlineStatus = '1'");//并且猪在线、未离场、母猪
             bForm.Owner = this;
             bForm.ShowDialog();
             txtSowEarNumber.Text = strValue;
@@ -101,7 +103,7 @@ namespace PigFarm2
         /// </summary>
         private void pictureBoxBoarEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList bForm = new BreederList(myPlus, " and NnjydCodd_Sex = '1' and NnjydCodd_IsOut = '0' and NnjydCodd_OnlineStatus = '1' ");//并且猪在线、未离场、公猪
+            BreederList bForm = new BreederList(myPlus, " and DraneraCodd_Sex = '1' and DraneraCodd_IsOut = '0' and DraneraCodd_OnlineStatus = '1' ");//并且猪在线、未离场、公猪
             bForm.Owner = this;
             bForm.ShowDialog();
             txtBoarEarNumber.Text = strValue;
@@ -112,7 +114,7 @@ namespace PigFarm2
         /// </summary>
         private void pictureBoxBoarEarNumber1_Click(object sender, EventArgs e)
         {
-            BreederList bForm = new BreederList(myPlus, " and NnjydCodd_Sex = '1' and NnjydCodd_IsOut = '0' and NnjydCodd_OnlineStatus = '1' ");//并且猪在线、未离场、公猪
+            BreederList bForm = new BreederList(myPlus, " and DraneraCodd_Sex = '1' and DraneraCodd_IsOut = '0' and DraneraCodd_OnlineStatus = '1' ");//并且猪在线、未离场、公猪
             bForm.Owner = this;
             bForm.ShowDialog();
             txtBoarEarNumber1.Text = strValue;

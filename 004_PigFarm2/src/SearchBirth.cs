@@ -25,7 +25,7 @@ namespace PigFarm2
 
         private void pictureBoxSowEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList con = new BreederList(myPlus," and NnjydCodd_Sex = '0' ");
+            BreederList con = new BreederList(myPlus," and DraneraCodd_Sex = '0' ");
             con.Owner = this;
             con.ShowDialog();
             txtSowEarNumber.Text = _strValue;

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Security.Cryptography;
 using CommonClass;
-using Model;
 
 namespace PigFarm2
 {
@@ -66,17 +65,17 @@ namespace PigFarm2
             this.txtPriceBegin = new System.Windows.Forms.TextBox();
             this.labelPriceEnd = new System.Windows.Forms.Label();
             this.txtPriceEnd = new System.Windows.Forms.TextBox();
-            this.labelNnjydID_Company_CompanyName = new System.Windows.Forms.Label();
+            this.labelDraneraID_Company_CompanyName = new System.Windows.Forms.Label();
             this.txtCompanyName = new System.Windows.Forms.TextBox();
-            this.txtNnjydID_Company_CompanyName = new System.Windows.Forms.TextBox();
-            this.pictureBoxNnjydID_Company_CompanyName = new System.Windows.Forms.PictureBox();
+            this.txtDraneraID_Company_CompanyName = new System.Windows.Forms.TextBox();
+            this.pictureBoxDraneraID_Company_CompanyName = new System.Windows.Forms.PictureBox();
             this.labelRemark = new System.Windows.Forms.Label();
             this.txtRemark = new System.Windows.Forms.TextBox();
             this.button1 = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxPigStyID)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxEarNumber)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Company_CompanyName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Company_CompanyName)).BeginInit();
             this.SuspendLayout();
             // 
             // groupBox1
@@ -108,10 +107,10 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.txtPriceBegin);
             this.groupBox1.Controls.Add(this.labelPriceEnd);
             this.groupBox1.Controls.Add(this.txtPriceEnd);
-            this.groupBox1.Controls.Add(this.labelNnjydID_Company_CompanyName);
+            this.groupBox1.Controls.Add(this.labelDraneraID_Company_CompanyName);
             this.groupBox1.Controls.Add(this.txtCompanyName);
-            this.groupBox1.Controls.Add(this.txtNnjydID_Company_CompanyName);
-            this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Company_CompanyName);
+            this.groupBox1.Controls.Add(this.txtDraneraID_Company_CompanyName);
+            this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Company_CompanyName);
             this.groupBox1.Controls.Add(this.labelRemark);
             this.groupBox1.Controls.Add(this.txtRemark);
             this.groupBox1.Controls.Add(this.button1);
@@ -346,14 +345,14 @@ namespace PigFarm2
             this.txtPriceEnd.Size = new System.Drawing.Size(100, 21);
             this.txtPriceEnd.TabIndex = 33;
             // 
-            // labelNnjydID_Company_CompanyName
+            // labelDraneraID_Company_CompanyName
             // 
-            this.labelNnjydID_Company_CompanyName.AutoSize = true;
-            this.labelNnjydID_Company_CompanyName.Location = new System.Drawing.Point(6, 250);
-            this.labelNnjydID_Company_CompanyName.Name = "labelNnjydID_Company_CompanyName";
-            this.labelNnjydID_Company_CompanyName.Size = new System.Drawing.Size(29, 12);
-            this.labelNnjydID_Company_CompanyName.TabIndex = 35;
-            this.labelNnjydID_Company_CompanyName.Text = "客户";
+            this.labelDraneraID_Company_CompanyName.AutoSize = true;
+            this.labelDraneraID_Company_CompanyName.Location = new System.Drawing.Point(6, 250);
+            this.labelDraneraID_Company_CompanyName.Name = "labelDraneraID_Company_CompanyName";
+            this.labelDraneraID_Company_CompanyName.Size = new System.Drawing.Size(29, 12);
+            this.labelDraneraID_Company_CompanyName.TabIndex = 35;
+            this.labelDraneraID_Company_CompanyName.Text = "客户";
             // 
             // txtCompanyName
             // 
@@ -363,23 +362,23 @@ namespace PigFarm2
             this.txtCompanyName.Size = new System.Drawing.Size(100, 21);
             this.txtCompanyName.TabIndex = 37;
             // 
-            // txtNnjydID_Company_CompanyName
+            // txtDraneraID_Company_CompanyName
             // 
-            this.txtNnjydID_Company_CompanyName.Location = new System.Drawing.Point(0, 800);
-            this.txtNnjydID_Company_CompanyName.Name = "txtNnjydID_Company_CompanyName";
-            this.txtNnjydID_Company_CompanyName.Size = new System.Drawing.Size(100, 21);
-            this.txtNnjydID_Company_CompanyName.TabIndex = 36;
-            this.txtNnjydID_Company_CompanyName.Visible = false;
+            this.txtDraneraID_Company_CompanyName.Location = new System.Drawing.Point(0, 800);
+            this.txtDraneraID_Company_CompanyName.Name = "txtDraneraID_Company_CompanyName";
+            this.txtDraneraID_Company_CompanyName.Size = new System.Drawing.Size(100, 21);
+            this.txtDraneraID_Company_CompanyName.TabIndex = 36;
+            this.txtDraneraID_Company_CompanyName.Visible = false;
             // 
-            // pictureBoxNnjydID_Company_CompanyName
+            // pictureBoxDraneraID_Company_CompanyName
             // 
-            this.pictureBoxNnjydID_Company_CompanyName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
-            this.pictureBoxNnjydID_Company_CompanyName.Location = new System.Drawing.Point(180, 244);
-            this.pictureBoxNnjydID_Company_CompanyName.Name = "pictureBoxNnjydID_Company_CompanyName";
-            this.pictureBoxNnjydID_Company_CompanyName.Size = new System.Drawing.Size(34, 24);
-            this.pictureBoxNnjydID_Company_CompanyName.TabIndex = 38;
-            this.pictureBoxNnjydID_Company_CompanyName.TabStop = false;
-            this.pictureBoxNnjydID_Company_CompanyName.Click += new System.EventHandler(this.pictureBoxNnjydID_Company_CompanyName_Click);
+            this.pictureBoxDraneraID_Company_CompanyName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
+            this.pictureBoxDraneraID_Company_CompanyName.Location = new System.Drawing.Point(180, 244);
+            this.pictureBoxDraneraID_Company_CompanyName.Name = "pictureBoxDraneraID_Company_CompanyName";
+            this.pictureBoxDraneraID_Company_CompanyName.Size = new System.Drawing.Size(34, 24);
+            this.pictureBoxDraneraID_Company_CompanyName.TabIndex = 38;
+            this.pictureBoxDraneraID_Company_CompanyName.TabStop = false;
+            this.pictureBoxDraneraID_Company_CompanyName.Click += new System.EventHandler(this.pictureBoxDraneraID_Company_CompanyName_Click);
             // 
             // labelRemark
             // 
@@ -420,7 +419,7 @@ namespace PigFarm2
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxPigStyID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxEarNumber)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Company_CompanyName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Company_CompanyName)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -461,10 +460,10 @@ namespace PigFarm2
         private TextBox txtPriceBegin;
         private Label labelPriceEnd;
         private TextBox txtPriceEnd;
-        private Label labelNnjydID_Company_CompanyName;
-        private PictureBox pictureBoxNnjydID_Company_CompanyName;
+        private Label labelDraneraID_Company_CompanyName;
+        private PictureBox pictureBoxDraneraID_Company_CompanyName;
         private TextBox txtCompanyName;
-        private TextBox txtNnjydID_Company_CompanyName;
+        private TextBox txtDraneraID_Company_CompanyName;
         private Label labelRemark;
         private TextBox txtRemark;
         private PictureBox pictureBox1;
@@ -514,20 +513,20 @@ namespace PigFarm2
             get { return _CompanyName; }
             set { _CompanyName = value; }
         }
-        private string _NnjydID_Company_CompanyName;
-        public string NnjydID_Company_CompanyName
+        private string _DraneraID_Company_CompanyName;
+        public string DraneraID_Company_CompanyName
         {
-            get { return _NnjydID_Company_CompanyName; }
-            set { _NnjydID_Company_CompanyName = value; }
+            get { return _DraneraID_Company_CompanyName; }
+            set { _DraneraID_Company_CompanyName = value; }
         }
 
-        private void pictureBoxNnjydID_Company_CompanyName_Click(object sender, EventArgs e)
+        private void pictureBoxDraneraID_Company_CompanyName_Click(object sender, EventArgs e)
         {
             CompanyList companyList = new CompanyList(myPlus);
             companyList.Owner = this;
             companyList.ShowDialog();
             txtCompanyName.Text = CompanyName;
-            txtNnjydID_Company_CompanyName.Text = NnjydID_Company_CompanyName;
+            txtDraneraID_Company_CompanyName.Text = DraneraID_Company_CompanyName;
         }
         private void SearchChange_Load(object sender, EventArgs e)
         {
@@ -639,10 +638,10 @@ namespace PigFarm2
             {
                 strWhere += " and Price <= " + decPriceEnd + " ";
             }
-            NnjydID_Company_CompanyName = txtNnjydID_Company_CompanyName.Text.ToString();
-            if (NnjydID_Company_CompanyName != "")
+            DraneraID_Company_CompanyName = txtDraneraID_Company_CompanyName.Text.ToString();
+            if (DraneraID_Company_CompanyName != "")
             {
-                strWhere += " and NnjydID_Company_CompanyName = '" + NnjydID_Company_CompanyName.Replace("'", "''") + "' ";
+                strWhere += " and DraneraID_Company_CompanyName = '" + DraneraID_Company_CompanyName.Replace("'", "''") + "' ";
             }
             string Remark = txtRemark.Text.ToString().Replace("'", "''").Replace("=", "");
             if (Remark != "")

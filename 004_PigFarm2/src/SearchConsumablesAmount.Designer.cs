@@ -22,10 +22,10 @@ namespace PigFarm2
             this.dTPInventoryDateBegin = new System.Windows.Forms.DateTimePicker();
             this.labelInventoryDateEnd = new System.Windows.Forms.Label();
             this.dTPInventoryDateEnd = new System.Windows.Forms.DateTimePicker();
-            this.labelNnjydID_Consumables_ConsumablesName = new System.Windows.Forms.Label();
+            this.labelDraneraID_Consumables_ConsumablesName = new System.Windows.Forms.Label();
             this.txtConsumablesName = new System.Windows.Forms.TextBox();
-            this.txtNnjydID_Consumables_ConsumablesName = new System.Windows.Forms.TextBox();
-            this.pictureBoxNnjydID_Consumables_ConsumablesName = new System.Windows.Forms.PictureBox();
+            this.txtDraneraID_Consumables_ConsumablesName = new System.Windows.Forms.TextBox();
+            this.pictureBoxDraneraID_Consumables_ConsumablesName = new System.Windows.Forms.PictureBox();
             this.labelAmount = new System.Windows.Forms.Label();
             this.txtAmountBegin = new System.Windows.Forms.TextBox();
             this.labelAmountEnd = new System.Windows.Forms.Label();
@@ -38,11 +38,11 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.dTPInventoryDateBegin);
             this.groupBox1.Controls.Add(this.labelInventoryDateEnd);
             this.groupBox1.Controls.Add(this.dTPInventoryDateEnd);
-            this.groupBox1.Controls.Add(this.labelNnjydID_Consumables_ConsumablesName);
+            this.groupBox1.Controls.Add(this.labelDraneraID_Consumables_ConsumablesName);
             this.groupBox1.Controls.Add(this.txtConsumablesName);
-            this.groupBox1.Controls.Add(this.txtNnjydID_Consumables_ConsumablesName);
-            this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Consumables_ConsumablesName);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Consumables_ConsumablesName)).BeginInit();
+            this.groupBox1.Controls.Add(this.txtDraneraID_Consumables_ConsumablesName);
+            this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Consumables_ConsumablesName);
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Consumables_ConsumablesName)).BeginInit();
             this.groupBox1.Controls.Add(this.labelAmount);
             this.groupBox1.Controls.Add(this.txtAmountBegin);
             this.groupBox1.Controls.Add(this.labelAmountEnd);
@@ -89,22 +89,22 @@ namespace PigFarm2
             this.dTPInventoryDateEnd.Size = new System.Drawing.Size(110, 21);
             this.dTPInventoryDateEnd.TabIndex = 4;
             // 
-            // labelNnjydID_Consumables_ConsumablesName
+            // labelDraneraID_Consumables_ConsumablesName
             // 
-            this.labelNnjydID_Consumables_ConsumablesName.AutoSize = true;
-            this.labelNnjydID_Consumables_ConsumablesName.Location = new System.Drawing.Point(6, 80);
-            this.labelNnjydID_Consumables_ConsumablesName.Name = "labelNnjydID_Consumables_ConsumablesName";
-            this.labelNnjydID_Consumables_ConsumablesName.Size = new System.Drawing.Size(53, 12);
-            this.labelNnjydID_Consumables_ConsumablesName.TabIndex = 5;
-            this.labelNnjydID_Consumables_ConsumablesName.Text = "易耗品名称";
+            this.labelDraneraID_Consumables_ConsumablesName.AutoSize = true;
+            this.labelDraneraID_Consumables_ConsumablesName.Location = new System.Drawing.Point(6, 80);
+            this.labelDraneraID_Consumables_ConsumablesName.Name = "labelDraneraID_Consumables_ConsumablesName";
+            this.labelDraneraID_Consumables_ConsumablesName.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraID_Consumables_ConsumablesName.TabIndex = 5;
+            this.labelDraneraID_Consumables_ConsumablesName.Text = "易耗品名称";
             // 
-            // txtNnjydID_Consumables_ConsumablesName
+            // txtDraneraID_Consumables_ConsumablesName
             // 
-            this.txtNnjydID_Consumables_ConsumablesName.Location = new System.Drawing.Point(0, 800);
-            this.txtNnjydID_Consumables_ConsumablesName.Name = "txtNnjydID_Consumables_ConsumablesName";
-            this.txtNnjydID_Consumables_ConsumablesName.Size = new System.Drawing.Size(100, 21);
-            this.txtNnjydID_Consumables_ConsumablesName.TabIndex = 6;
-            this.txtNnjydID_Consumables_ConsumablesName.Visible = false;
+            this.txtDraneraID_Consumables_ConsumablesName.Location = new System.Drawing.Point(0, 800);
+            this.txtDraneraID_Consumables_ConsumablesName.Name = "txtDraneraID_Consumables_ConsumablesName";
+            this.txtDraneraID_Consumables_ConsumablesName.Size = new System.Drawing.Size(100, 21);
+            this.txtDraneraID_Consumables_ConsumablesName.TabIndex = 6;
+            this.txtDraneraID_Consumables_ConsumablesName.Visible = false;
             // 
             // txtConsumablesName
             // 
@@ -113,15 +113,15 @@ namespace PigFarm2
             this.txtConsumablesName.Size = new System.Drawing.Size(100, 21);
             this.txtConsumablesName.TabIndex = 7;
             // 
-            // pictureBoxNnjydID_Consumables_ConsumablesName
+            // pictureBoxDraneraID_Consumables_ConsumablesName
             // 
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Location = new System.Drawing.Point(180, 74);
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Name = "pictureBoxNnjydID_Consumables_ConsumablesName";
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Size = new System.Drawing.Size(34, 24);
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.TabIndex = 8;
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.TabStop = false;
-            this.pictureBoxNnjydID_Consumables_ConsumablesName.Click += new System.EventHandler(this.pictureBoxNnjydID_Consumables_ConsumablesName_Click);
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Location = new System.Drawing.Point(180, 74);
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Name = "pictureBoxDraneraID_Consumables_ConsumablesName";
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Size = new System.Drawing.Size(34, 24);
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.TabIndex = 8;
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.TabStop = false;
+            this.pictureBoxDraneraID_Consumables_ConsumablesName.Click += new System.EventHandler(this.pictureBoxDraneraID_Consumables_ConsumablesName_Click);
             // 
             // labelAmount
             // 
@@ -225,10 +225,10 @@ namespace PigFarm2
         private System.Windows.Forms.DateTimePicker dTPInventoryDateBegin;
         private System.Windows.Forms.Label labelInventoryDateEnd;
         private System.Windows.Forms.DateTimePicker dTPInventoryDateEnd;
-        private System.Windows.Forms.Label labelNnjydID_Consumables_ConsumablesName;
-        private System.Windows.Forms.PictureBox pictureBoxNnjydID_Consumables_ConsumablesName;
+        private System.Windows.Forms.Label labelDraneraID_Consumables_ConsumablesName;
+        private System.Windows.Forms.PictureBox pictureBoxDraneraID_Consumables_ConsumablesName;
         private System.Windows.Forms.TextBox txtConsumablesName;
-        private System.Windows.Forms.TextBox txtNnjydID_Consumables_ConsumablesName;
+        private System.Windows.Forms.TextBox txtDraneraID_Consumables_ConsumablesName;
         private System.Windows.Forms.Label labelAmount;
         private System.Windows.Forms.TextBox txtAmountBegin;
         private System.Windows.Forms.Label labelAmountEnd;

@@ -1,7 +1,7 @@
 /*
  * Collects stock-taking search criteria and turns them into a condition string for the list window
  * that owns this dialog. The picture box opens a consumables list as a modal child. After that
- * list closes, the ConsumablesName and NnjydID_Consumables_ConsumablesName properties are copied
+ * list closes, the ConsumablesName and DraneraID_Consumables_ConsumablesName properties are copied
  * into the text boxes. On load the date pickers are pushed to their limits, which the search
  * button treats as no bound. The search button adds one clause per filled-in criterion, writes the
  * result to the owner's WhereStr and closes.
@@ -34,19 +34,19 @@ namespace PigFarm2
 
 
         string _ConsumablesName;
-        string _NnjydID_Consumables_ConsumablesName;
+        string _DraneraID_Consumables_ConsumablesName;
         public string ConsumablesName
         {
             set { _ConsumablesName = value; }
             get { return _ConsumablesName; }
         }
-        public string NnjydID_Consumables_ConsumablesName
+        public string DraneraID_Consumables_ConsumablesName
         {
-            set { _NnjydID_Consumables_ConsumablesName = value; }
-            get { return _NnjydID_Consumables_ConsumablesName; }
+            set { _DraneraID_Consumables_ConsumablesName = value; }
+            get { return _DraneraID_Consumables_ConsumablesName; }
         }
 
-        private void pictureBoxNnjydID_Consumables_ConsumablesName_Click(object sender, EventArgs e)
+        private void pictureBoxDraneraID_Consumables_ConsumablesName_Click(object sender, EventArgs e)
         {
             ConsumablesList Form = new ConsumablesList(myPlus);
             Form.Owner = this;
@@ -54,7 +54,7 @@ namespace PigFarm2
             // This runs only after the modal list closes, so the boxes show whatever the two
             // properties hold then, which may be values left from an earlier pick.
             txtConsumablesName.Text = ConsumablesName;
-            txtNnjydID_Consumables_ConsumablesName.Text = NnjydID_Consumables_ConsumablesName;
+            txtDraneraID_Consumables_ConsumablesName.Text = DraneraID_Consumables_ConsumablesName;
         }
 
         private void SearchConsumablesAmount_Load(object sender, EventArgs e)
@@ -86,12 +86,12 @@ namespace PigFarm2
             }
 
 
-            NnjydID_Consumables_ConsumablesName = txtNnjydID_Consumables_ConsumablesName.Text.ToString();
+            DraneraID_Consumables_ConsumablesName = txtDraneraID_Consumables_ConsumablesName.Text.ToString();
             // The id sits in a hidden box and is inserted unquoted, so it is used only when it is
             // non-empty and numeric.
-            if (NnjydID_Consumables_ConsumablesName != "" && CommonClass.Common.IsDecimal(NnjydID_Consumables_ConsumablesName))
+            if (DraneraID_Consumables_ConsumablesName != "" && CommonClass.Common.IsDecimal(DraneraID_Consumables_ConsumablesName))
             {
-                strWhere = strWhere + " and NnjydID_Consumables_ConsumablesName = " + NnjydID_Consumables_ConsumablesName + " ";
+                strWhere = strWhere + " and DraneraID_Consumables_ConsumablesName = " + DraneraID_Consumables_ConsumablesName + " ";
             }
 
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using CommonClass;
-using Model;
 
 namespace PigFarm2
 {
@@ -47,20 +46,20 @@ namespace PigFarm2
 			set { _ConsumablesName = value; }
 		}
 
-		string _NnjydID_Consumables_ConsumablesName;
-		public string NnjydID_Consumables_ConsumablesName
+		string _DraneraID_Consumables_ConsumablesName;
+		public string DraneraID_Consumables_ConsumablesName
 		{
-			get { return _NnjydID_Consumables_ConsumablesName; }
-			set { _NnjydID_Consumables_ConsumablesName = value; }
+			get { return _DraneraID_Consumables_ConsumablesName; }
+			set { _DraneraID_Consumables_ConsumablesName = value; }
 		}
 
-		private void pictureBoxNnjydID_Consumables_ConsumablesName_Click(object sender, EventArgs e)
+		private void pictureBoxDraneraID_Consumables_ConsumablesName_Click(object sender, EventArgs e)
 		{
             ConsumablesList f1 = new ConsumablesList(myPlus);
 			f1.Owner = this;
 			f1.ShowDialog();
 			txtConsumablesName.Text = ConsumablesName;
-			txtNnjydID_Consumables_ConsumablesName.Text = NnjydID_Consumables_ConsumablesName;
+			txtDraneraID_Consumables_ConsumablesName.Text = DraneraID_Consumables_ConsumablesName;
 		}
 
 		string _CompanyName;
@@ -70,20 +69,20 @@ namespace PigFarm2
 			set { _CompanyName = value; }
 		}
 
-		string _NnjydID_Company_CompanyName;
-		public string NnjydID_Company_CompanyName
+		string _DraneraID_Company_CompanyName;
+		public string DraneraID_Company_CompanyName
 		{
-			get { return _NnjydID_Company_CompanyName; }
-			set { _NnjydID_Company_CompanyName = value; }
+			get { return _DraneraID_Company_CompanyName; }
+			set { _DraneraID_Company_CompanyName = value; }
 		}
 
-		private void pictureBoxNnjydID_Company_CompanyName_Click(object sender, EventArgs e)
+		private void pictureBoxDraneraID_Company_CompanyName_Click(object sender, EventArgs e)
 		{
             CompanyList f2 = new CompanyList(myPlus);
 			f2.Owner = this;
 			f2.ShowDialog();
 			txtCompanyName.Text = CompanyName;
-			txtNnjydID_Company_CompanyName.Text = NnjydID_Company_CompanyName;
+			txtDraneraID_Company_CompanyName.Text = DraneraID_Company_CompanyName;
 		}
 
 		private void SearchConsumablesBuy_Load(object sender, EventArgs e)
@@ -98,10 +97,10 @@ namespace PigFarm2
 			PigFarm2.SRConsumablesBuy.ConsumablesBuy m_ConsumablesBuy = new SRConsumablesBuy.ConsumablesBuy();
 			string strWhere = "";
 			
-			NnjydID_Consumables_ConsumablesName = txtNnjydID_Consumables_ConsumablesName.Text.ToString();
-			if (NnjydID_Consumables_ConsumablesName != "")
+			DraneraID_Consumables_ConsumablesName = txtDraneraID_Consumables_ConsumablesName.Text.ToString();
+			if (DraneraID_Consumables_ConsumablesName != "")
 			{
-				strWhere = strWhere + " and NnjydID_Consumables_ConsumablesName = '" + NnjydID_Consumables_ConsumablesName.Replace("'", "''") + "' ";
+				strWhere = strWhere + " and DraneraID_Consumables_ConsumablesName = '" + DraneraID_Consumables_ConsumablesName.Replace("'", "''") + "' ";
 			}
 			
 			DateTime dTBuyTimeBegin = dTPBuyTimeBegin.Value;
@@ -176,10 +175,10 @@ namespace PigFarm2
 				strWhere = strWhere + " and Money <= " + dMoneyEnd + " ";
 			}
 
-			NnjydID_Company_CompanyName = txtNnjydID_Company_CompanyName.Text.ToString();
-			if (NnjydID_Company_CompanyName != "")
+			DraneraID_Company_CompanyName = txtDraneraID_Company_CompanyName.Text.ToString();
+			if (DraneraID_Company_CompanyName != "")
 			{
-				strWhere = strWhere + " and NnjydID_Company_CompanyName = '" + NnjydID_Company_CompanyName.Replace("'", "''") + "' ";
+				strWhere = strWhere + " and DraneraID_Company_CompanyName = '" + DraneraID_Company_CompanyName.Replace("'", "''") + "' ";
 			}
 			
             string strRemark = txtRemark.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -218,15 +217,15 @@ namespace PigFarm2
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SearchConsumablesBuy));
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
 			this.button1 = new System.Windows.Forms.Button();
-			this.labelNnjydID_Consumables_ConsumablesName = new System.Windows.Forms.Label();
-			this.groupBox1.Controls.Add(this.labelNnjydID_Consumables_ConsumablesName);
+			this.labelDraneraID_Consumables_ConsumablesName = new System.Windows.Forms.Label();
+			this.groupBox1.Controls.Add(this.labelDraneraID_Consumables_ConsumablesName);
 			this.txtConsumablesName = new System.Windows.Forms.TextBox();
 			this.groupBox1.Controls.Add(this.txtConsumablesName);
-			this.txtNnjydID_Consumables_ConsumablesName = new System.Windows.Forms.TextBox();
-			this.groupBox1.Controls.Add(this.txtNnjydID_Consumables_ConsumablesName);
-			this.pictureBoxNnjydID_Consumables_ConsumablesName = new System.Windows.Forms.PictureBox();
-			this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Consumables_ConsumablesName);
-			((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Consumables_ConsumablesName)).BeginInit();
+			this.txtDraneraID_Consumables_ConsumablesName = new System.Windows.Forms.TextBox();
+			this.groupBox1.Controls.Add(this.txtDraneraID_Consumables_ConsumablesName);
+			this.pictureBoxDraneraID_Consumables_ConsumablesName = new System.Windows.Forms.PictureBox();
+			this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Consumables_ConsumablesName);
+			((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Consumables_ConsumablesName)).BeginInit();
 			this.labelBuyTime = new System.Windows.Forms.Label();
 			this.groupBox1.Controls.Add(this.labelBuyTime);
 			this.dTPBuyTimeBegin = new System.Windows.Forms.DateTimePicker();
@@ -259,15 +258,15 @@ namespace PigFarm2
 			this.groupBox1.Controls.Add(this.labelMoneyEnd);
 			this.txtMoneyEnd = new System.Windows.Forms.TextBox();
 			this.groupBox1.Controls.Add(this.txtMoneyEnd);
-			this.labelNnjydID_Company_CompanyName = new System.Windows.Forms.Label();
-			this.groupBox1.Controls.Add(this.labelNnjydID_Company_CompanyName);
+			this.labelDraneraID_Company_CompanyName = new System.Windows.Forms.Label();
+			this.groupBox1.Controls.Add(this.labelDraneraID_Company_CompanyName);
 			this.txtCompanyName = new System.Windows.Forms.TextBox();
 			this.groupBox1.Controls.Add(this.txtCompanyName);
-			this.txtNnjydID_Company_CompanyName = new System.Windows.Forms.TextBox();
-			this.groupBox1.Controls.Add(this.txtNnjydID_Company_CompanyName);
-			this.pictureBoxNnjydID_Company_CompanyName = new System.Windows.Forms.PictureBox();
-			this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Company_CompanyName);
-			((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Company_CompanyName)).BeginInit();
+			this.txtDraneraID_Company_CompanyName = new System.Windows.Forms.TextBox();
+			this.groupBox1.Controls.Add(this.txtDraneraID_Company_CompanyName);
+			this.pictureBoxDraneraID_Company_CompanyName = new System.Windows.Forms.PictureBox();
+			this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Company_CompanyName);
+			((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Company_CompanyName)).BeginInit();
 			this.labelRemark = new System.Windows.Forms.Label();
 			this.groupBox1.Controls.Add(this.labelRemark);
 			this.txtRemark = new System.Windows.Forms.TextBox();
@@ -276,22 +275,22 @@ namespace PigFarm2
 			this.groupBox1.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// labelNnjydID_Consumables_ConsumablesName
+			// labelDraneraID_Consumables_ConsumablesName
 			// 
-			this.labelNnjydID_Consumables_ConsumablesName.AutoSize = true;
-			this.labelNnjydID_Consumables_ConsumablesName.Location = new System.Drawing.Point(6, 46);
-			this.labelNnjydID_Consumables_ConsumablesName.Name = "labelNnjydID_Consumables_ConsumablesName";
-			this.labelNnjydID_Consumables_ConsumablesName.Size = new System.Drawing.Size(53, 12);
-			this.labelNnjydID_Consumables_ConsumablesName.TabIndex = 1;
-			this.labelNnjydID_Consumables_ConsumablesName.Text = "易耗品名称";
+			this.labelDraneraID_Consumables_ConsumablesName.AutoSize = true;
+			this.labelDraneraID_Consumables_ConsumablesName.Location = new System.Drawing.Point(6, 46);
+			this.labelDraneraID_Consumables_ConsumablesName.Name = "labelDraneraID_Consumables_ConsumablesName";
+			this.labelDraneraID_Consumables_ConsumablesName.Size = new System.Drawing.Size(53, 12);
+			this.labelDraneraID_Consumables_ConsumablesName.TabIndex = 1;
+			this.labelDraneraID_Consumables_ConsumablesName.Text = "易耗品名称";
 			// 
-			// txtNnjydID_Consumables_ConsumablesName
+			// txtDraneraID_Consumables_ConsumablesName
 			// 
-			this.txtNnjydID_Consumables_ConsumablesName.Location = new System.Drawing.Point(0, 800);
-			this.txtNnjydID_Consumables_ConsumablesName.Name = "txtNnjydID_Consumables_ConsumablesName";
-			this.txtNnjydID_Consumables_ConsumablesName.Size = new System.Drawing.Size(100, 21);
-			this.txtNnjydID_Consumables_ConsumablesName.TabIndex = 2;
-			this.txtNnjydID_Consumables_ConsumablesName.Visible = false;
+			this.txtDraneraID_Consumables_ConsumablesName.Location = new System.Drawing.Point(0, 800);
+			this.txtDraneraID_Consumables_ConsumablesName.Name = "txtDraneraID_Consumables_ConsumablesName";
+			this.txtDraneraID_Consumables_ConsumablesName.Size = new System.Drawing.Size(100, 21);
+			this.txtDraneraID_Consumables_ConsumablesName.TabIndex = 2;
+			this.txtDraneraID_Consumables_ConsumablesName.Visible = false;
 			// 
 			// txtConsumablesName
 			// 
@@ -300,15 +299,15 @@ namespace PigFarm2
 			this.txtConsumablesName.Size = new System.Drawing.Size(100, 21);
 			this.txtConsumablesName.TabIndex = 3;
 			// 
-			// pictureBoxNnjydID_Consumables_ConsumablesName
+			// pictureBoxDraneraID_Consumables_ConsumablesName
 			// 
-			this.pictureBoxNnjydID_Consumables_ConsumablesName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
-			this.pictureBoxNnjydID_Consumables_ConsumablesName.Location = new System.Drawing.Point(180, 40);
-			this.pictureBoxNnjydID_Consumables_ConsumablesName.Name = "pictureBoxNnjydID_Consumables_ConsumablesName";
-			this.pictureBoxNnjydID_Consumables_ConsumablesName.Size = new System.Drawing.Size(34, 24);
-			this.pictureBoxNnjydID_Consumables_ConsumablesName.TabIndex = 4;
-			this.pictureBoxNnjydID_Consumables_ConsumablesName.TabStop = false;
-			this.pictureBoxNnjydID_Consumables_ConsumablesName.Click += new System.EventHandler(this.pictureBoxNnjydID_Consumables_ConsumablesName_Click);
+			this.pictureBoxDraneraID_Consumables_ConsumablesName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
+			this.pictureBoxDraneraID_Consumables_ConsumablesName.Location = new System.Drawing.Point(180, 40);
+			this.pictureBoxDraneraID_Consumables_ConsumablesName.Name = "pictureBoxDraneraID_Consumables_ConsumablesName";
+			this.pictureBoxDraneraID_Consumables_ConsumablesName.Size = new System.Drawing.Size(34, 24);
+			this.pictureBoxDraneraID_Consumables_ConsumablesName.TabIndex = 4;
+			this.pictureBoxDraneraID_Consumables_ConsumablesName.TabStop = false;
+			this.pictureBoxDraneraID_Consumables_ConsumablesName.Click += new System.EventHandler(this.pictureBoxDraneraID_Consumables_ConsumablesName_Click);
 			// 
 			// labelBuyTime
 			// 
@@ -440,22 +439,22 @@ namespace PigFarm2
 			this.txtMoneyEnd.Size = new System.Drawing.Size(100, 21);
 			this.txtMoneyEnd.TabIndex = 23;
 			// 
-			// labelNnjydID_Company_CompanyName
+			// labelDraneraID_Company_CompanyName
 			// 
-			this.labelNnjydID_Company_CompanyName.AutoSize = true;
-			this.labelNnjydID_Company_CompanyName.Location = new System.Drawing.Point(6, 216);
-			this.labelNnjydID_Company_CompanyName.Name = "labelNnjydID_Company_CompanyName";
-			this.labelNnjydID_Company_CompanyName.Size = new System.Drawing.Size(53, 12);
-			this.labelNnjydID_Company_CompanyName.TabIndex = 25;
-			this.labelNnjydID_Company_CompanyName.Text = "供应商";
+			this.labelDraneraID_Company_CompanyName.AutoSize = true;
+			this.labelDraneraID_Company_CompanyName.Location = new System.Drawing.Point(6, 216);
+			this.labelDraneraID_Company_CompanyName.Name = "labelDraneraID_Company_CompanyName";
+			this.labelDraneraID_Company_CompanyName.Size = new System.Drawing.Size(53, 12);
+			this.labelDraneraID_Company_CompanyName.TabIndex = 25;
+			this.labelDraneraID_Company_CompanyName.Text = "供应商";
 			// 
-			// txtNnjydID_Company_CompanyName
+			// txtDraneraID_Company_CompanyName
 			// 
-			this.txtNnjydID_Company_CompanyName.Location = new System.Drawing.Point(0, 800);
-			this.txtNnjydID_Company_CompanyName.Name = "txtNnjydID_Company_CompanyName";
-			this.txtNnjydID_Company_CompanyName.Size = new System.Drawing.Size(100, 21);
-			this.txtNnjydID_Company_CompanyName.TabIndex = 26;
-			this.txtNnjydID_Company_CompanyName.Visible = false;
+			this.txtDraneraID_Company_CompanyName.Location = new System.Drawing.Point(0, 800);
+			this.txtDraneraID_Company_CompanyName.Name = "txtDraneraID_Company_CompanyName";
+			this.txtDraneraID_Company_CompanyName.Size = new System.Drawing.Size(100, 21);
+			this.txtDraneraID_Company_CompanyName.TabIndex = 26;
+			this.txtDraneraID_Company_CompanyName.Visible = false;
 			// 
 			// txtCompanyName
 			// 
@@ -464,15 +463,15 @@ namespace PigFarm2
 			this.txtCompanyName.Size = new System.Drawing.Size(100, 21);
 			this.txtCompanyName.TabIndex = 27;
 			// 
-			// pictureBoxNnjydID_Company_CompanyName
+			// pictureBoxDraneraID_Company_CompanyName
 			// 
-			this.pictureBoxNnjydID_Company_CompanyName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
-			this.pictureBoxNnjydID_Company_CompanyName.Location = new System.Drawing.Point(180, 210);
-			this.pictureBoxNnjydID_Company_CompanyName.Name = "pictureBoxNnjydID_Company_CompanyName";
-			this.pictureBoxNnjydID_Company_CompanyName.Size = new System.Drawing.Size(34, 24);
-			this.pictureBoxNnjydID_Company_CompanyName.TabIndex = 28;
-			this.pictureBoxNnjydID_Company_CompanyName.TabStop = false;
-			this.pictureBoxNnjydID_Company_CompanyName.Click += new System.EventHandler(this.pictureBoxNnjydID_Company_CompanyName_Click);
+			this.pictureBoxDraneraID_Company_CompanyName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
+			this.pictureBoxDraneraID_Company_CompanyName.Location = new System.Drawing.Point(180, 210);
+			this.pictureBoxDraneraID_Company_CompanyName.Name = "pictureBoxDraneraID_Company_CompanyName";
+			this.pictureBoxDraneraID_Company_CompanyName.Size = new System.Drawing.Size(34, 24);
+			this.pictureBoxDraneraID_Company_CompanyName.TabIndex = 28;
+			this.pictureBoxDraneraID_Company_CompanyName.TabStop = false;
+			this.pictureBoxDraneraID_Company_CompanyName.Click += new System.EventHandler(this.pictureBoxDraneraID_Company_CompanyName_Click);
 			// 
 			// labelRemark
 			// 
@@ -525,10 +524,10 @@ namespace PigFarm2
 		#endregion
 
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Label labelNnjydID_Consumables_ConsumablesName;
-        private System.Windows.Forms.PictureBox pictureBoxNnjydID_Consumables_ConsumablesName;
+        private System.Windows.Forms.Label labelDraneraID_Consumables_ConsumablesName;
+        private System.Windows.Forms.PictureBox pictureBoxDraneraID_Consumables_ConsumablesName;
         private System.Windows.Forms.TextBox txtConsumablesName;
-        private System.Windows.Forms.TextBox txtNnjydID_Consumables_ConsumablesName;
+        private System.Windows.Forms.TextBox txtDraneraID_Consumables_ConsumablesName;
         private System.Windows.Forms.Label labelBuyTime;
 		private System.Windows.Forms.DateTimePicker dTPBuyTimeBegin;
 		private System.Windows.Forms.Label labelBuyTimeEnd;
@@ -545,10 +544,10 @@ namespace PigFarm2
 		private System.Windows.Forms.TextBox txtMoneyBegin;
 		private System.Windows.Forms.Label labelMoneyEnd;
 		private System.Windows.Forms.TextBox txtMoneyEnd;
-        private System.Windows.Forms.Label labelNnjydID_Company_CompanyName;
-        private System.Windows.Forms.PictureBox pictureBoxNnjydID_Company_CompanyName;
+        private System.Windows.Forms.Label labelDraneraID_Company_CompanyName;
+        private System.Windows.Forms.PictureBox pictureBoxDraneraID_Company_CompanyName;
         private System.Windows.Forms.TextBox txtCompanyName;
-        private System.Windows.Forms.TextBox txtNnjydID_Company_CompanyName;
+        private System.Windows.Forms.TextBox txtDraneraID_Company_CompanyName;
         private System.Windows.Forms.Label labelRemark;
         private System.Windows.Forms.TextBox txtRemark;
         private PictureBox pictureBox1;

@@ -12,10 +12,10 @@ namespace PigFarm2
         private System.Windows.Forms.DateTimePicker dTPInventoryDateBegin;
         private System.Windows.Forms.Label labelInventoryDateEnd;
         private System.Windows.Forms.DateTimePicker dTPInventoryDateEnd;
-        private System.Windows.Forms.Label labelNnjydID_Drug_DrugName;
-        private System.Windows.Forms.PictureBox pictureBoxNnjydID_Drug_DrugName;
+        private System.Windows.Forms.Label labelDraneraID_Drug_DrugName;
+        private System.Windows.Forms.PictureBox pictureBoxDraneraID_Drug_DrugName;
         private System.Windows.Forms.TextBox txtDrugName;
-        private System.Windows.Forms.TextBox txtNnjydID_Drug_DrugName;
+        private System.Windows.Forms.TextBox txtDraneraID_Drug_DrugName;
         private System.Windows.Forms.Label labelAmount;
         private System.Windows.Forms.TextBox txtAmountBegin;
         private System.Windows.Forms.Label labelAmountEnd;
@@ -51,15 +51,15 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.labelInventoryDateEnd);
             this.dTPInventoryDateEnd = new System.Windows.Forms.DateTimePicker();
             this.groupBox1.Controls.Add(this.dTPInventoryDateEnd);
-            this.labelNnjydID_Drug_DrugName = new System.Windows.Forms.Label();
-            this.groupBox1.Controls.Add(this.labelNnjydID_Drug_DrugName);
+            this.labelDraneraID_Drug_DrugName = new System.Windows.Forms.Label();
+            this.groupBox1.Controls.Add(this.labelDraneraID_Drug_DrugName);
             this.txtDrugName = new System.Windows.Forms.TextBox();
             this.groupBox1.Controls.Add(this.txtDrugName);
-            this.txtNnjydID_Drug_DrugName = new System.Windows.Forms.TextBox();
-            this.groupBox1.Controls.Add(this.txtNnjydID_Drug_DrugName);
-            this.pictureBoxNnjydID_Drug_DrugName = new System.Windows.Forms.PictureBox();
-            this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Drug_DrugName);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Drug_DrugName)).BeginInit();
+            this.txtDraneraID_Drug_DrugName = new System.Windows.Forms.TextBox();
+            this.groupBox1.Controls.Add(this.txtDraneraID_Drug_DrugName);
+            this.pictureBoxDraneraID_Drug_DrugName = new System.Windows.Forms.PictureBox();
+            this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Drug_DrugName);
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Drug_DrugName)).BeginInit();
             this.labelAmount = new System.Windows.Forms.Label();
             this.groupBox1.Controls.Add(this.labelAmount);
             this.txtAmountBegin = new System.Windows.Forms.TextBox();
@@ -115,35 +115,35 @@ namespace PigFarm2
             this.dTPInventoryDateEnd.Size = new System.Drawing.Size(110, 21);
             this.dTPInventoryDateEnd.TabIndex = 4;
             // 
-            // labelNnjydID_Drug_DrugName
+            // labelDraneraID_Drug_DrugName
             //  
-            this.labelNnjydID_Drug_DrugName.AutoSize = true;
-            this.labelNnjydID_Drug_DrugName.Location = new System.Drawing.Point(6, 80);
-            this.labelNnjydID_Drug_DrugName.Name = "labelNnjydID_Drug_DrugName";
-            this.labelNnjydID_Drug_DrugName.Size = new System.Drawing.Size(53, 12);
-            this.labelNnjydID_Drug_DrugName.TabIndex = 5;
-            this.labelNnjydID_Drug_DrugName.Text = "药品名称";
+            this.labelDraneraID_Drug_DrugName.AutoSize = true;
+            this.labelDraneraID_Drug_DrugName.Location = new System.Drawing.Point(6, 80);
+            this.labelDraneraID_Drug_DrugName.Name = "labelDraneraID_Drug_DrugName";
+            this.labelDraneraID_Drug_DrugName.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraID_Drug_DrugName.TabIndex = 5;
+            this.labelDraneraID_Drug_DrugName.Text = "药品名称";
 
-            this.txtNnjydID_Drug_DrugName.Location = new System.Drawing.Point(0, 800);
-            this.txtNnjydID_Drug_DrugName.Name = "txtNnjydID_Drug_DrugName";
-            this.txtNnjydID_Drug_DrugName.Size = new System.Drawing.Size(100, 21);
-            this.txtNnjydID_Drug_DrugName.TabIndex = 6;
-            this.txtNnjydID_Drug_DrugName.Visible = false;
+            this.txtDraneraID_Drug_DrugName.Location = new System.Drawing.Point(0, 800);
+            this.txtDraneraID_Drug_DrugName.Name = "txtDraneraID_Drug_DrugName";
+            this.txtDraneraID_Drug_DrugName.Size = new System.Drawing.Size(100, 21);
+            this.txtDraneraID_Drug_DrugName.TabIndex = 6;
+            this.txtDraneraID_Drug_DrugName.Visible = false;
 
             this.txtDrugName.Location = new System.Drawing.Point(72, 74);
             this.txtDrugName.Name = "txtDrugName";
             this.txtDrugName.Size = new System.Drawing.Size(100, 21);
             this.txtDrugName.TabIndex = 7;
             //
-            // pictureBoxNnjydID_Drug_DrugName
+            // pictureBoxDraneraID_Drug_DrugName
             // 
-            this.pictureBoxNnjydID_Drug_DrugName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
-            this.pictureBoxNnjydID_Drug_DrugName.Location = new System.Drawing.Point(180, 74);
-            this.pictureBoxNnjydID_Drug_DrugName.Name = "pictureBoxNnjydID_Drug_DrugName";
-            this.pictureBoxNnjydID_Drug_DrugName.Size = new System.Drawing.Size(34, 24);
-            this.pictureBoxNnjydID_Drug_DrugName.TabIndex = 8;
-            this.pictureBoxNnjydID_Drug_DrugName.TabStop = false;
-            this.pictureBoxNnjydID_Drug_DrugName.Click += new System.EventHandler(this.pictureBoxNnjydID_Drug_DrugName_Click);
+            this.pictureBoxDraneraID_Drug_DrugName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
+            this.pictureBoxDraneraID_Drug_DrugName.Location = new System.Drawing.Point(180, 74);
+            this.pictureBoxDraneraID_Drug_DrugName.Name = "pictureBoxDraneraID_Drug_DrugName";
+            this.pictureBoxDraneraID_Drug_DrugName.Size = new System.Drawing.Size(34, 24);
+            this.pictureBoxDraneraID_Drug_DrugName.TabIndex = 8;
+            this.pictureBoxDraneraID_Drug_DrugName.TabStop = false;
+            this.pictureBoxDraneraID_Drug_DrugName.Click += new System.EventHandler(this.pictureBoxDraneraID_Drug_DrugName_Click);
             
 
             // labelAmount
@@ -280,26 +280,26 @@ namespace PigFarm2
             }
         }
 
-        private string _NnjydID_Drug_DrugName;
-        public string NnjydID_Drug_DrugName
+        private string _DraneraID_Drug_DrugName;
+        public string DraneraID_Drug_DrugName
         {
             get
             {
-                return _NnjydID_Drug_DrugName;
+                return _DraneraID_Drug_DrugName;
             }
             set
             {
-                _NnjydID_Drug_DrugName = value;
+                _DraneraID_Drug_DrugName = value;
             }
         }
 
-        private void pictureBoxNnjydID_Drug_DrugName_Click(object sender, EventArgs e)
+        private void pictureBoxDraneraID_Drug_DrugName_Click(object sender, EventArgs e)
         {
             DrugList chooseDlg = new DrugList(myPlus);
             chooseDlg.Owner = this;
             chooseDlg.ShowDialog();
             txtDrugName.Text = DrugName;
-            txtNnjydID_Drug_DrugName.Text = NnjydID_Drug_DrugName;
+            txtDraneraID_Drug_DrugName.Text = DraneraID_Drug_DrugName;
         }
 
         private void SearchDrugAmount_Load(object sender, EventArgs e)
@@ -328,10 +328,10 @@ namespace PigFarm2
             }
 
 
-            NnjydID_Drug_DrugName = txtNnjydID_Drug_DrugName.Text.ToString();
-            if (NnjydID_Drug_DrugName != "")
+            DraneraID_Drug_DrugName = txtDraneraID_Drug_DrugName.Text.ToString();
+            if (DraneraID_Drug_DrugName != "")
             {
-                whereStr = whereStr + " and NnjydID_Drug_DrugName = " + this.NnjydID_Drug_DrugName + " ";
+                whereStr = whereStr + " and DraneraID_Drug_DrugName = " + this.DraneraID_Drug_DrugName + " ";
             }
 
             string txtAmountBegin_Text = txtAmountBegin.Text.ToString().Replace("'", "''").Replace("=", "");

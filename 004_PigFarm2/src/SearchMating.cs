@@ -27,7 +27,7 @@ namespace PigFarm2
         }
         private void pictureBoxSowEarNumber_Click(object sender, EventArgs e)
         {//母猪
-            BreederList f = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList f = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             f.Owner = this;
             f.ShowDialog();
             txtSowEarNumber.Text = _strValue;
@@ -35,7 +35,7 @@ namespace PigFarm2
 
         private void pictureBoxBoarEarNumber_Click(object sender, EventArgs e)
         {//公猪
-            BreederList f = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList f = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             f.Owner = this;
             f.ShowDialog();
             txtBoarEarNumber.Text = _strValue;
@@ -43,7 +43,7 @@ namespace PigFarm2
 
         private void pictureBoxBoarEarNumber1_Click(object sender, EventArgs e)
         {//公猪
-            BreederList f = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList f = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             f.Owner = this;
             f.ShowDialog();
             txtBoarEarNumber1.Text = _strValue;

@@ -23,8 +23,8 @@ namespace PigFarm2
         private System.Windows.Forms.TextBox txtEarNumber;
         private System.Windows.Forms.PictureBox pictureBoxEarNumber;
 
-        private System.Windows.Forms.Label labelNnjydCodd_MatingCheckResult;
-        private System.Windows.Forms.ComboBox cbNnjydCodd_MatingCheckResult;
+        private System.Windows.Forms.Label labelDraneraCodd_MatingCheckResult;
+        private System.Windows.Forms.ComboBox cbDraneraCodd_MatingCheckResult;
 
         private System.Windows.Forms.Label labelRemark;
         private System.Windows.Forms.TextBox txtRemark;
@@ -93,8 +93,8 @@ namespace PigFarm2
             this.labelEarNumber = new System.Windows.Forms.Label();
             this.txtEarNumber = new System.Windows.Forms.TextBox();
             this.pictureBoxEarNumber = new System.Windows.Forms.PictureBox();
-            this.labelNnjydCodd_MatingCheckResult = new System.Windows.Forms.Label();
-            this.cbNnjydCodd_MatingCheckResult = new System.Windows.Forms.ComboBox();
+            this.labelDraneraCodd_MatingCheckResult = new System.Windows.Forms.Label();
+            this.cbDraneraCodd_MatingCheckResult = new System.Windows.Forms.ComboBox();
             this.labelRemark = new System.Windows.Forms.Label();
             this.txtRemark = new System.Windows.Forms.TextBox();
             this.button1 = new System.Windows.Forms.Button();
@@ -111,8 +111,8 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.labelEarNumber);
             this.groupBox1.Controls.Add(this.txtEarNumber);
             this.groupBox1.Controls.Add(this.pictureBoxEarNumber);
-            this.groupBox1.Controls.Add(this.labelNnjydCodd_MatingCheckResult);
-            this.groupBox1.Controls.Add(this.cbNnjydCodd_MatingCheckResult);
+            this.groupBox1.Controls.Add(this.labelDraneraCodd_MatingCheckResult);
+            this.groupBox1.Controls.Add(this.cbDraneraCodd_MatingCheckResult);
             this.groupBox1.Controls.Add(this.labelRemark);
             this.groupBox1.Controls.Add(this.txtRemark);
             this.groupBox1.Controls.Add(this.button1);
@@ -183,22 +183,22 @@ namespace PigFarm2
             this.pictureBoxEarNumber.TabStop = false;
             this.pictureBoxEarNumber.Click += new System.EventHandler(this.pictureBoxEarNumber_Click);
             // 
-            // labelNnjydCodd_MatingCheckResult
+            // labelDraneraCodd_MatingCheckResult
             // 
-            this.labelNnjydCodd_MatingCheckResult.AutoSize = true;
-            this.labelNnjydCodd_MatingCheckResult.Location = new System.Drawing.Point(223, 80);
-            this.labelNnjydCodd_MatingCheckResult.Name = "labelNnjydCodd_MatingCheckResult";
-            this.labelNnjydCodd_MatingCheckResult.Size = new System.Drawing.Size(53, 12);
-            this.labelNnjydCodd_MatingCheckResult.TabIndex = 9;
-            this.labelNnjydCodd_MatingCheckResult.Text = "检查结果";
+            this.labelDraneraCodd_MatingCheckResult.AutoSize = true;
+            this.labelDraneraCodd_MatingCheckResult.Location = new System.Drawing.Point(223, 80);
+            this.labelDraneraCodd_MatingCheckResult.Name = "labelDraneraCodd_MatingCheckResult";
+            this.labelDraneraCodd_MatingCheckResult.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraCodd_MatingCheckResult.TabIndex = 9;
+            this.labelDraneraCodd_MatingCheckResult.Text = "检查结果";
             // 
-            // cbNnjydCodd_MatingCheckResult
+            // cbDraneraCodd_MatingCheckResult
             // 
-            this.cbNnjydCodd_MatingCheckResult.FormattingEnabled = true;
-            this.cbNnjydCodd_MatingCheckResult.Location = new System.Drawing.Point(286, 74);
-            this.cbNnjydCodd_MatingCheckResult.Name = "cbNnjydCodd_MatingCheckResult";
-            this.cbNnjydCodd_MatingCheckResult.Size = new System.Drawing.Size(121, 20);
-            this.cbNnjydCodd_MatingCheckResult.TabIndex = 10;
+            this.cbDraneraCodd_MatingCheckResult.FormattingEnabled = true;
+            this.cbDraneraCodd_MatingCheckResult.Location = new System.Drawing.Point(286, 74);
+            this.cbDraneraCodd_MatingCheckResult.Name = "cbDraneraCodd_MatingCheckResult";
+            this.cbDraneraCodd_MatingCheckResult.Size = new System.Drawing.Size(121, 20);
+            this.cbDraneraCodd_MatingCheckResult.TabIndex = 10;
             // 
             // labelRemark
             // 
@@ -250,7 +250,7 @@ namespace PigFarm2
         /// <param name="e"></param>
         private void pictureBoxEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList breederList = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList breederList = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             breederList.Owner = this;
             breederList.ShowDialog();
             txtEarNumber.Text = _strValue;
@@ -271,9 +271,9 @@ namespace PigFarm2
             dr["CodeName"] = "不限";
             dr["CodeCode"] = "";
             dt.Rows.InsertAt(dr, 0);
-            cbNnjydCodd_MatingCheckResult.DataSource = dt;
-            cbNnjydCodd_MatingCheckResult.DisplayMember = "CodeName";
-            cbNnjydCodd_MatingCheckResult.ValueMember = "CodeCode";
+            cbDraneraCodd_MatingCheckResult.DataSource = dt;
+            cbDraneraCodd_MatingCheckResult.DisplayMember = "CodeName";
+            cbDraneraCodd_MatingCheckResult.ValueMember = "CodeCode";
         }
         #endregion
 
@@ -307,10 +307,10 @@ namespace PigFarm2
             }
 
             //检查结果           
-            String cbNnjydCodd_MatingCheckResult2 = cbNnjydCodd_MatingCheckResult.SelectedValue.ToString();
-            if (cbNnjydCodd_MatingCheckResult2 != "")
+            String cbDraneraCodd_MatingCheckResult2 = cbDraneraCodd_MatingCheckResult.SelectedValue.ToString();
+            if (cbDraneraCodd_MatingCheckResult2 != "")
             {
-                whstr += " and NnjydCodd_MatingCheckResult = '" + cbNnjydCodd_MatingCheckResult2 + "' ";
+                whstr += " and DraneraCodd_MatingCheckResult = '" + cbDraneraCodd_MatingCheckResult2 + "' ";
             }
 
             //备注

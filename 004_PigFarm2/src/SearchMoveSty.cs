@@ -4,16 +4,8 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using PigFarm2.SRPigSty;
-using PigFarm2.SRPigStySty;
-using PigFarm2.SRHouseHolder;
-using PigFarm2.SREmployee;
-using PigFarm2.SRBreedingPigBatch;
 using PigFarm2.SRPigType;
-using Model;
 using CommonClass;
-using IRAS.BusinessFacade.UpdateObjects;
-using IRAS.Infrastructure.UserCommon;
-using PigFarm2.SRBasicInformation;
 
 
 namespace PigFarm2
@@ -66,8 +58,8 @@ namespace PigFarm2
         private Label labelRemark;
         private TextBox txtRemark;
 
-        private Label labelNnjydCodd_IsPiggy;
-        private ComboBox cbNnjydCodd_IsPiggy;
+        private Label labelDraneraCodd_IsPiggy;
+        private ComboBox cbDraneraCodd_IsPiggy;
         private PictureBox pictureBox1;
         private Button button1;
         public string strValue
@@ -143,7 +135,7 @@ namespace PigFarm2
 
         private void pictureBoxEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList breederList = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList breederList = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             breederList.Owner = this;
             breederList.ShowDialog();
             txtEarNumber.Text = _strValue;
@@ -161,9 +153,9 @@ namespace PigFarm2
             roww["CodeCode"] = "";
             dt.Rows.InsertAt(roww, 0);
 
-            cbNnjydCodd_IsPiggy.DataSource = dt;
-            cbNnjydCodd_IsPiggy.DisplayMember = "CodeName";
-            cbNnjydCodd_IsPiggy.ValueMember = "CodeCode";
+            cbDraneraCodd_IsPiggy.DataSource = dt;
+            cbDraneraCodd_IsPiggy.DisplayMember = "CodeName";
+            cbDraneraCodd_IsPiggy.ValueMember = "CodeCode";
         }
         
         private void button1_Click(object sender, EventArgs e)
@@ -251,10 +243,10 @@ namespace PigFarm2
             {
                 where = where + " and Remark like '%" + strDescription + "%' ";
             }
-            string strNnjydCodd_IsPiggy = cbNnjydCodd_IsPiggy.SelectedValue.ToString();
-            if (strNnjydCodd_IsPiggy != "")
+            string strDraneraCodd_IsPiggy = cbDraneraCodd_IsPiggy.SelectedValue.ToString();
+            if (strDraneraCodd_IsPiggy != "")
             {
-                where = where + " and NnjydCodd_IsPiggy = '" + strNnjydCodd_IsPiggy + "' ";
+                where = where + " and DraneraCodd_IsPiggy = '" + strDraneraCodd_IsPiggy + "' ";
             }
 
             frmMoveSty frm = (frmMoveSty)this.Owner;
@@ -332,10 +324,10 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.labelRemark);
             this.txtRemark = new System.Windows.Forms.TextBox();
             this.groupBox1.Controls.Add(this.txtRemark);
-            this.labelNnjydCodd_IsPiggy = new System.Windows.Forms.Label();
-            this.groupBox1.Controls.Add(this.labelNnjydCodd_IsPiggy);
-            this.cbNnjydCodd_IsPiggy = new System.Windows.Forms.ComboBox();
-            this.groupBox1.Controls.Add(this.cbNnjydCodd_IsPiggy);
+            this.labelDraneraCodd_IsPiggy = new System.Windows.Forms.Label();
+            this.groupBox1.Controls.Add(this.labelDraneraCodd_IsPiggy);
+            this.cbDraneraCodd_IsPiggy = new System.Windows.Forms.ComboBox();
+            this.groupBox1.Controls.Add(this.cbDraneraCodd_IsPiggy);
             this.groupBox1.Controls.Add(this.button1);
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -548,22 +540,22 @@ namespace PigFarm2
             this.txtRemark.Size = new System.Drawing.Size(100, 21);
             this.txtRemark.TabIndex = 30;
             // 
-            // labelNnjydCodd_IsPiggy
+            // labelDraneraCodd_IsPiggy
             // 
-            this.labelNnjydCodd_IsPiggy.AutoSize = true;
-            this.labelNnjydCodd_IsPiggy.Location = new System.Drawing.Point(223, 216);
-            this.labelNnjydCodd_IsPiggy.Name = "labelNnjydCodd_IsPiggy";
-            this.labelNnjydCodd_IsPiggy.Size = new System.Drawing.Size(53, 12);
-            this.labelNnjydCodd_IsPiggy.TabIndex = 32;
-            this.labelNnjydCodd_IsPiggy.Text = "是否仔猪";
+            this.labelDraneraCodd_IsPiggy.AutoSize = true;
+            this.labelDraneraCodd_IsPiggy.Location = new System.Drawing.Point(223, 216);
+            this.labelDraneraCodd_IsPiggy.Name = "labelDraneraCodd_IsPiggy";
+            this.labelDraneraCodd_IsPiggy.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraCodd_IsPiggy.TabIndex = 32;
+            this.labelDraneraCodd_IsPiggy.Text = "是否仔猪";
             // 
-            // cbNnjydCodd_IsPiggy
+            // cbDraneraCodd_IsPiggy
             // 
-            this.cbNnjydCodd_IsPiggy.FormattingEnabled = true;
-            this.cbNnjydCodd_IsPiggy.Location = new System.Drawing.Point(286, 210);
-            this.cbNnjydCodd_IsPiggy.Name = "cbPigType";
-            this.cbNnjydCodd_IsPiggy.Size = new System.Drawing.Size(121, 20);
-            this.cbNnjydCodd_IsPiggy.TabIndex = 33;
+            this.cbDraneraCodd_IsPiggy.FormattingEnabled = true;
+            this.cbDraneraCodd_IsPiggy.Location = new System.Drawing.Point(286, 210);
+            this.cbDraneraCodd_IsPiggy.Name = "cbPigType";
+            this.cbDraneraCodd_IsPiggy.Size = new System.Drawing.Size(121, 20);
+            this.cbDraneraCodd_IsPiggy.TabIndex = 33;
             // 
             // button1
             // 

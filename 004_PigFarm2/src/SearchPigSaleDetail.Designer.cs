@@ -40,8 +40,8 @@ namespace PigFarm2
             this.txtPriceBegin = new System.Windows.Forms.TextBox();
             this.labelPriceEnd = new System.Windows.Forms.Label();
             this.txtPriceEnd = new System.Windows.Forms.TextBox();
-            this.labelNnjydCodd_PriceType = new System.Windows.Forms.Label();
-            this.cbNnjydCodd_PriceType = new System.Windows.Forms.ComboBox();
+            this.labelDraneraCodd_PriceType = new System.Windows.Forms.Label();
+            this.cbDraneraCodd_PriceType = new System.Windows.Forms.ComboBox();
             this.labelMoney = new System.Windows.Forms.Label();
             this.txtMoneyBegin = new System.Windows.Forms.TextBox();
             this.labelMoneyEnd = new System.Windows.Forms.Label();
@@ -76,8 +76,8 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.txtPriceBegin);
             this.groupBox1.Controls.Add(this.labelPriceEnd);
             this.groupBox1.Controls.Add(this.txtPriceEnd);
-            this.groupBox1.Controls.Add(this.labelNnjydCodd_PriceType);
-            this.groupBox1.Controls.Add(this.cbNnjydCodd_PriceType);
+            this.groupBox1.Controls.Add(this.labelDraneraCodd_PriceType);
+            this.groupBox1.Controls.Add(this.cbDraneraCodd_PriceType);
             this.groupBox1.Controls.Add(this.labelMoney);
             this.groupBox1.Controls.Add(this.txtMoneyBegin);
             this.groupBox1.Controls.Add(this.labelMoneyEnd);
@@ -272,22 +272,22 @@ namespace PigFarm2
             this.txtPriceEnd.Size = new System.Drawing.Size(100, 21);
             this.txtPriceEnd.TabIndex = 27;
             // 
-            // labelNnjydCodd_PriceType
+            // labelDraneraCodd_PriceType
             // 
-            this.labelNnjydCodd_PriceType.AutoSize = true;
-            this.labelNnjydCodd_PriceType.Location = new System.Drawing.Point(6, 216);
-            this.labelNnjydCodd_PriceType.Name = "labelNnjydCodd_PriceType";
-            this.labelNnjydCodd_PriceType.Size = new System.Drawing.Size(53, 12);
-            this.labelNnjydCodd_PriceType.TabIndex = 29;
-            this.labelNnjydCodd_PriceType.Text = "计价方式";
+            this.labelDraneraCodd_PriceType.AutoSize = true;
+            this.labelDraneraCodd_PriceType.Location = new System.Drawing.Point(6, 216);
+            this.labelDraneraCodd_PriceType.Name = "labelDraneraCodd_PriceType";
+            this.labelDraneraCodd_PriceType.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraCodd_PriceType.TabIndex = 29;
+            this.labelDraneraCodd_PriceType.Text = "计价方式";
             // 
-            // cbNnjydCodd_PriceType
+            // cbDraneraCodd_PriceType
             // 
-            this.cbNnjydCodd_PriceType.FormattingEnabled = true;
-            this.cbNnjydCodd_PriceType.Location = new System.Drawing.Point(72, 210);
-            this.cbNnjydCodd_PriceType.Name = "cbPigType";
-            this.cbNnjydCodd_PriceType.Size = new System.Drawing.Size(121, 20);
-            this.cbNnjydCodd_PriceType.TabIndex = 30;
+            this.cbDraneraCodd_PriceType.FormattingEnabled = true;
+            this.cbDraneraCodd_PriceType.Location = new System.Drawing.Point(72, 210);
+            this.cbDraneraCodd_PriceType.Name = "cbPigType";
+            this.cbDraneraCodd_PriceType.Size = new System.Drawing.Size(121, 20);
+            this.cbDraneraCodd_PriceType.TabIndex = 30;
             // 
             // labelMoney
             // 
@@ -375,8 +375,8 @@ namespace PigFarm2
         private System.Windows.Forms.TextBox txtPriceBegin;
         private System.Windows.Forms.Label labelPriceEnd;
         private System.Windows.Forms.TextBox txtPriceEnd;
-        private System.Windows.Forms.Label labelNnjydCodd_PriceType;
-        private System.Windows.Forms.ComboBox cbNnjydCodd_PriceType;
+        private System.Windows.Forms.Label labelDraneraCodd_PriceType;
+        private System.Windows.Forms.ComboBox cbDraneraCodd_PriceType;
         private System.Windows.Forms.Label labelMoney;
         private System.Windows.Forms.TextBox txtMoneyBegin;
         private System.Windows.Forms.Label labelMoneyEnd;

@@ -56,7 +56,7 @@ namespace PigFarm2
 
         private void pictureBoxSowEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList ChoseProviders = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList ChoseProviders = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             ChoseProviders.Owner = this;
             ChoseProviders.ShowDialog();
 
@@ -65,7 +65,7 @@ namespace PigFarm2
 
         private void pictureBoxEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList ChoseProviders = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList ChoseProviders = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             ChoseProviders.Owner = this;
             ChoseProviders.ShowDialog();
 
@@ -80,9 +80,9 @@ namespace PigFarm2
             newdr["CodeName"] = "不限";
             newdr["CodeCode"] = "";
             querydt.Rows.InsertAt(newdr, 0);
-            this.cbNnjydCodd_PriceType.DataSource = querydt;
-            this.cbNnjydCodd_PriceType.DisplayMember = "CodeName";
-            this.cbNnjydCodd_PriceType.ValueMember = "CodeCode";
+            this.cbDraneraCodd_PriceType.DataSource = querydt;
+            this.cbDraneraCodd_PriceType.DisplayMember = "CodeName";
+            this.cbDraneraCodd_PriceType.ValueMember = "CodeCode";
 
         }
 
@@ -179,10 +179,10 @@ namespace PigFarm2
                 strWhere = strWhere + " and Price <= " + PriceEnd + " ";
             }
 
-            string NnjydCodd_PriceType = cbNnjydCodd_PriceType.SelectedValue.ToString().Replace("'", "''");
-            if (NnjydCodd_PriceType != "")
+            string DraneraCodd_PriceType = cbDraneraCodd_PriceType.SelectedValue.ToString().Replace("'", "''");
+            if (DraneraCodd_PriceType != "")
             {
-                strWhere = strWhere + " and NnjydCodd_PriceType = '" + NnjydCodd_PriceType + "' ";
+                strWhere = strWhere + " and DraneraCodd_PriceType = '" + DraneraCodd_PriceType + "' ";
             }
 
 

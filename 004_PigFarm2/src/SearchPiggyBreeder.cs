@@ -30,14 +30,14 @@ namespace PigFarm2
         private Label labelEarNumber;
         private TextBox txtEarNumber;
         private PictureBox pictureBoxEarNumber;
-        private Label labelNnjydCodd_Sex;
-        private ComboBox cbNnjydCodd_Sex;
+        private Label labelDraneraCodd_Sex;
+        private ComboBox cbDraneraCodd_Sex;
         private Label labelBirthWeight;
         private TextBox txtBirthWeightBegin;
         private Label labelBirthWeightEnd;
         private TextBox txtBirthWeightEnd;
-        private Label labelNnjydCodu_Variety;
-        private ComboBox cbNnjydCodu_Variety;
+        private Label labelDraneraCodu_Variety;
+        private ComboBox cbDraneraCodu_Variety;
         private Label labelFosterSowEarNumber;
         private TextBox txtFosterSowEarNumber;
         private PictureBox pictureBoxFosterSowEarNumber;
@@ -102,21 +102,21 @@ namespace PigFarm2
         }
         private void pictureBoxSowEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList breederList = new BreederList(this.myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList breederList = new BreederList(this.myPlus, " and DraneraCodd_Sex = '0' ");
             breederList.Owner = this;
             breederList.ShowDialog();
             this.txtSowEarNumber.Text = this._strValue;
         }
         private void pictureBoxEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList breederList = new BreederList(this.myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList breederList = new BreederList(this.myPlus, " and DraneraCodd_Sex = '0' ");
             breederList.Owner = this;
             breederList.ShowDialog();
             this.txtEarNumber.Text = this._strValue;
         }
         private void pictureBoxFosterSowEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList breederList = new BreederList(this.myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList breederList = new BreederList(this.myPlus, " and DraneraCodd_Sex = '0' ");
             breederList.Owner = this;
             breederList.ShowDialog();
             this.txtFosterSowEarNumber.Text = this._strValue;
@@ -131,18 +131,18 @@ namespace PigFarm2
             sexRow["CodeName"] = "不限";
             sexRow["CodeCode"] = "";
             sexTable.Rows.InsertAt(sexRow, 0);
-            this.cbNnjydCodd_Sex.DataSource = sexTable;
-            this.cbNnjydCodd_Sex.DisplayMember = "CodeName";
-            this.cbNnjydCodd_Sex.ValueMember = "CodeCode";
+            this.cbDraneraCodd_Sex.DataSource = sexTable;
+            this.cbDraneraCodd_Sex.DisplayMember = "CodeName";
+            this.cbDraneraCodd_Sex.ValueMember = "CodeCode";
             PigFarm2.SRCorpCode.SCorpCodeClient sCorpCodeClient = new PigFarm2.SRCorpCode.SCorpCodeClient();
             global::System.Data.DataTable varietyTable = sCorpCodeClient.getCorpCodeTable(this.myPlus.CorpID, " and  codetypecode = 'Variety'").Tables[0];
             DataRow varietyRow = varietyTable.NewRow();
             varietyRow["CodeName"] = "不限";
             varietyRow["CodeCode"] = "";
             varietyTable.Rows.InsertAt(varietyRow, 0);
-            this.cbNnjydCodu_Variety.DataSource = varietyTable;
-            this.cbNnjydCodu_Variety.DisplayMember = "CodeName";
-            this.cbNnjydCodu_Variety.ValueMember = "CodeCode";
+            this.cbDraneraCodu_Variety.DataSource = varietyTable;
+            this.cbDraneraCodu_Variety.DisplayMember = "CodeName";
+            this.cbDraneraCodu_Variety.ValueMember = "CodeCode";
             this.dTPWeanTimeBegin.Value = this.dTPWeanTimeBegin.MinDate;
             this.dTPWeanTimeEnd.Value = this.dTPWeanTimeEnd.MaxDate;
         }
@@ -177,10 +177,10 @@ namespace PigFarm2
             {
                 where = where + " and EarNumber like '%" + earNumber + "%' ";
             }
-            string sex = this.cbNnjydCodd_Sex.SelectedValue.ToString().Replace("'", "''");
+            string sex = this.cbDraneraCodd_Sex.SelectedValue.ToString().Replace("'", "''");
             if (sex != "")
             {
-                where = where + " and NnjydCodd_Sex = '" + sex + "' ";
+                where = where + " and DraneraCodd_Sex = '" + sex + "' ";
             }
             string birthWeightBeginText = this.txtBirthWeightBegin.Text.ToString().Replace("'", "''").Replace("=", "");
             decimal birthWeightBegin = default(decimal);
@@ -202,10 +202,10 @@ namespace PigFarm2
             {
                 where = where + " and BirthWeight <= " + birthWeightEnd + " ";
             }
-            string variety = this.cbNnjydCodu_Variety.SelectedValue.ToString().Replace("'", "''");
+            string variety = this.cbDraneraCodu_Variety.SelectedValue.ToString().Replace("'", "''");
             if (variety != "")
             {
-                where = where + " and NnjydCodu_Variety = '" + variety + "' ";
+                where = where + " and DraneraCodu_Variety = '" + variety + "' ";
             }
             string fosterSowEarNumber = this.txtFosterSowEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
             if (fosterSowEarNumber != "")
@@ -275,10 +275,10 @@ namespace PigFarm2
             this.pictureBoxEarNumber = new PictureBox();
             this.groupBox1.Controls.Add(this.pictureBoxEarNumber);
             ((ISupportInitialize)this.pictureBoxEarNumber).BeginInit();
-            this.labelNnjydCodd_Sex = new Label();
-            this.groupBox1.Controls.Add(this.labelNnjydCodd_Sex);
-            this.cbNnjydCodd_Sex = new ComboBox();
-            this.groupBox1.Controls.Add(this.cbNnjydCodd_Sex);
+            this.labelDraneraCodd_Sex = new Label();
+            this.groupBox1.Controls.Add(this.labelDraneraCodd_Sex);
+            this.cbDraneraCodd_Sex = new ComboBox();
+            this.groupBox1.Controls.Add(this.cbDraneraCodd_Sex);
             this.labelBirthWeight = new Label();
             this.groupBox1.Controls.Add(this.labelBirthWeight);
             this.txtBirthWeightBegin = new TextBox();
@@ -287,10 +287,10 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.labelBirthWeightEnd);
             this.txtBirthWeightEnd = new TextBox();
             this.groupBox1.Controls.Add(this.txtBirthWeightEnd);
-            this.labelNnjydCodu_Variety = new Label();
-            this.groupBox1.Controls.Add(this.labelNnjydCodu_Variety);
-            this.cbNnjydCodu_Variety = new ComboBox();
-            this.groupBox1.Controls.Add(this.cbNnjydCodu_Variety);
+            this.labelDraneraCodu_Variety = new Label();
+            this.groupBox1.Controls.Add(this.labelDraneraCodu_Variety);
+            this.cbDraneraCodu_Variety = new ComboBox();
+            this.groupBox1.Controls.Add(this.cbDraneraCodu_Variety);
             this.labelFosterSowEarNumber = new Label();
             this.groupBox1.Controls.Add(this.labelFosterSowEarNumber);
             this.txtFosterSowEarNumber = new TextBox();
@@ -391,17 +391,17 @@ namespace PigFarm2
             this.pictureBoxEarNumber.TabIndex = 16;
             this.pictureBoxEarNumber.TabStop = false;
             this.pictureBoxEarNumber.Click += new global::System.EventHandler(this.pictureBoxEarNumber_Click);
-            this.labelNnjydCodd_Sex.AutoSize = true;
-            this.labelNnjydCodd_Sex.Location = new Point(223, 114);
-            this.labelNnjydCodd_Sex.Name = "labelNnjydCodd_Sex";
-            this.labelNnjydCodd_Sex.Size = new Size(53, 12);
-            this.labelNnjydCodd_Sex.TabIndex = 18;
-            this.labelNnjydCodd_Sex.Text = "公母";
-            this.cbNnjydCodd_Sex.FormattingEnabled = true;
-            this.cbNnjydCodd_Sex.Location = new Point(286, 108);
-            this.cbNnjydCodd_Sex.Name = "cbPigType";
-            this.cbNnjydCodd_Sex.Size = new Size(121, 20);
-            this.cbNnjydCodd_Sex.TabIndex = 19;
+            this.labelDraneraCodd_Sex.AutoSize = true;
+            this.labelDraneraCodd_Sex.Location = new Point(223, 114);
+            this.labelDraneraCodd_Sex.Name = "labelDraneraCodd_Sex";
+            this.labelDraneraCodd_Sex.Size = new Size(53, 12);
+            this.labelDraneraCodd_Sex.TabIndex = 18;
+            this.labelDraneraCodd_Sex.Text = "公母";
+            this.cbDraneraCodd_Sex.FormattingEnabled = true;
+            this.cbDraneraCodd_Sex.Location = new Point(286, 108);
+            this.cbDraneraCodd_Sex.Name = "cbPigType";
+            this.cbDraneraCodd_Sex.Size = new Size(121, 20);
+            this.cbDraneraCodd_Sex.TabIndex = 19;
             this.labelBirthWeight.AutoSize = true;
             this.labelBirthWeight.Location = new Point(6, 148);
             this.labelBirthWeight.Name = "labelBirthWeight";
@@ -422,17 +422,17 @@ namespace PigFarm2
             this.txtBirthWeightEnd.Name = "txtBirthWeightEnd";
             this.txtBirthWeightEnd.Size = new Size(100, 21);
             this.txtBirthWeightEnd.TabIndex = 24;
-            this.labelNnjydCodu_Variety.AutoSize = true;
-            this.labelNnjydCodu_Variety.Location = new Point(6, 182);
-            this.labelNnjydCodu_Variety.Name = "labelNnjydCodu_Variety";
-            this.labelNnjydCodu_Variety.Size = new Size(53, 12);
-            this.labelNnjydCodu_Variety.TabIndex = 26;
-            this.labelNnjydCodu_Variety.Text = "品种";
-            this.cbNnjydCodu_Variety.FormattingEnabled = true;
-            this.cbNnjydCodu_Variety.Location = new Point(72, 176);
-            this.cbNnjydCodu_Variety.Name = "cbPigType";
-            this.cbNnjydCodu_Variety.Size = new Size(121, 20);
-            this.cbNnjydCodu_Variety.TabIndex = 27;
+            this.labelDraneraCodu_Variety.AutoSize = true;
+            this.labelDraneraCodu_Variety.Location = new Point(6, 182);
+            this.labelDraneraCodu_Variety.Name = "labelDraneraCodu_Variety";
+            this.labelDraneraCodu_Variety.Size = new Size(53, 12);
+            this.labelDraneraCodu_Variety.TabIndex = 26;
+            this.labelDraneraCodu_Variety.Text = "品种";
+            this.cbDraneraCodu_Variety.FormattingEnabled = true;
+            this.cbDraneraCodu_Variety.Location = new Point(72, 176);
+            this.cbDraneraCodu_Variety.Name = "cbPigType";
+            this.cbDraneraCodu_Variety.Size = new Size(121, 20);
+            this.cbDraneraCodu_Variety.TabIndex = 27;
             this.labelFosterSowEarNumber.AutoSize = true;
             this.labelFosterSowEarNumber.Location = new Point(223, 182);
             this.labelFosterSowEarNumber.Name = "labelFosterSowEarNumber";

@@ -42,17 +42,17 @@ namespace PigFarm2
             this.txtPriceBegin = new System.Windows.Forms.TextBox();
             this.labelPriceEnd = new System.Windows.Forms.Label();
             this.txtPriceEnd = new System.Windows.Forms.TextBox();
-            this.labelNnjydID_Company_CompanyName = new System.Windows.Forms.Label();
+            this.labelDraneraID_Company_CompanyName = new System.Windows.Forms.Label();
             this.txtCompanyName = new System.Windows.Forms.TextBox();
-            this.txtNnjydID_Company_CompanyName = new System.Windows.Forms.TextBox();
-            this.pictureBoxNnjydID_Company_CompanyName = new System.Windows.Forms.PictureBox();
+            this.txtDraneraID_Company_CompanyName = new System.Windows.Forms.TextBox();
+            this.pictureBoxDraneraID_Company_CompanyName = new System.Windows.Forms.PictureBox();
             this.labelRemark = new System.Windows.Forms.Label();
             this.txtRemark = new System.Windows.Forms.TextBox();
             this.button1 = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxSowEarNumber)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxEarNumber)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Company_CompanyName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Company_CompanyName)).BeginInit();
             this.SuspendLayout();
             // 
             // groupBox1
@@ -83,10 +83,10 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.txtPriceBegin);
             this.groupBox1.Controls.Add(this.labelPriceEnd);
             this.groupBox1.Controls.Add(this.txtPriceEnd);
-            this.groupBox1.Controls.Add(this.labelNnjydID_Company_CompanyName);
+            this.groupBox1.Controls.Add(this.labelDraneraID_Company_CompanyName);
             this.groupBox1.Controls.Add(this.txtCompanyName);
-            this.groupBox1.Controls.Add(this.txtNnjydID_Company_CompanyName);
-            this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Company_CompanyName);
+            this.groupBox1.Controls.Add(this.txtDraneraID_Company_CompanyName);
+            this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Company_CompanyName);
             this.groupBox1.Controls.Add(this.labelRemark);
             this.groupBox1.Controls.Add(this.txtRemark);
             this.groupBox1.Controls.Add(this.button1);
@@ -312,14 +312,14 @@ namespace PigFarm2
             this.txtPriceEnd.Size = new System.Drawing.Size(100, 21);
             this.txtPriceEnd.TabIndex = 32;
             // 
-            // labelNnjydID_Company_CompanyName
+            // labelDraneraID_Company_CompanyName
             // 
-            this.labelNnjydID_Company_CompanyName.AutoSize = true;
-            this.labelNnjydID_Company_CompanyName.Location = new System.Drawing.Point(6, 250);
-            this.labelNnjydID_Company_CompanyName.Name = "labelNnjydID_Company_CompanyName";
-            this.labelNnjydID_Company_CompanyName.Size = new System.Drawing.Size(29, 12);
-            this.labelNnjydID_Company_CompanyName.TabIndex = 34;
-            this.labelNnjydID_Company_CompanyName.Text = "客户";
+            this.labelDraneraID_Company_CompanyName.AutoSize = true;
+            this.labelDraneraID_Company_CompanyName.Location = new System.Drawing.Point(6, 250);
+            this.labelDraneraID_Company_CompanyName.Name = "labelDraneraID_Company_CompanyName";
+            this.labelDraneraID_Company_CompanyName.Size = new System.Drawing.Size(29, 12);
+            this.labelDraneraID_Company_CompanyName.TabIndex = 34;
+            this.labelDraneraID_Company_CompanyName.Text = "客户";
             // 
             // txtCompanyName
             // 
@@ -329,23 +329,23 @@ namespace PigFarm2
             this.txtCompanyName.Size = new System.Drawing.Size(100, 21);
             this.txtCompanyName.TabIndex = 36;
             // 
-            // txtNnjydID_Company_CompanyName
+            // txtDraneraID_Company_CompanyName
             // 
-            this.txtNnjydID_Company_CompanyName.Location = new System.Drawing.Point(0, 800);
-            this.txtNnjydID_Company_CompanyName.Name = "txtNnjydID_Company_CompanyName";
-            this.txtNnjydID_Company_CompanyName.Size = new System.Drawing.Size(100, 21);
-            this.txtNnjydID_Company_CompanyName.TabIndex = 35;
-            this.txtNnjydID_Company_CompanyName.Visible = false;
+            this.txtDraneraID_Company_CompanyName.Location = new System.Drawing.Point(0, 800);
+            this.txtDraneraID_Company_CompanyName.Name = "txtDraneraID_Company_CompanyName";
+            this.txtDraneraID_Company_CompanyName.Size = new System.Drawing.Size(100, 21);
+            this.txtDraneraID_Company_CompanyName.TabIndex = 35;
+            this.txtDraneraID_Company_CompanyName.Visible = false;
             // 
-            // pictureBoxNnjydID_Company_CompanyName
+            // pictureBoxDraneraID_Company_CompanyName
             // 
-            this.pictureBoxNnjydID_Company_CompanyName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
-            this.pictureBoxNnjydID_Company_CompanyName.Location = new System.Drawing.Point(180, 244);
-            this.pictureBoxNnjydID_Company_CompanyName.Name = "pictureBoxNnjydID_Company_CompanyName";
-            this.pictureBoxNnjydID_Company_CompanyName.Size = new System.Drawing.Size(34, 24);
-            this.pictureBoxNnjydID_Company_CompanyName.TabIndex = 37;
-            this.pictureBoxNnjydID_Company_CompanyName.TabStop = false;
-            this.pictureBoxNnjydID_Company_CompanyName.Click += new System.EventHandler(this.pictureBoxNnjydID_Company_CompanyName_Click);
+            this.pictureBoxDraneraID_Company_CompanyName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
+            this.pictureBoxDraneraID_Company_CompanyName.Location = new System.Drawing.Point(180, 244);
+            this.pictureBoxDraneraID_Company_CompanyName.Name = "pictureBoxDraneraID_Company_CompanyName";
+            this.pictureBoxDraneraID_Company_CompanyName.Size = new System.Drawing.Size(34, 24);
+            this.pictureBoxDraneraID_Company_CompanyName.TabIndex = 37;
+            this.pictureBoxDraneraID_Company_CompanyName.TabStop = false;
+            this.pictureBoxDraneraID_Company_CompanyName.Click += new System.EventHandler(this.pictureBoxDraneraID_Company_CompanyName_Click);
             // 
             // labelRemark
             // 
@@ -386,7 +386,7 @@ namespace PigFarm2
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxSowEarNumber)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxEarNumber)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Company_CompanyName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Company_CompanyName)).EndInit();
             this.ResumeLayout(false);
         }
 
@@ -417,10 +417,10 @@ namespace PigFarm2
         private System.Windows.Forms.TextBox txtPriceBegin;
         private System.Windows.Forms.Label labelPriceEnd;
         private System.Windows.Forms.TextBox txtPriceEnd;
-        private System.Windows.Forms.Label labelNnjydID_Company_CompanyName;
-        private System.Windows.Forms.PictureBox pictureBoxNnjydID_Company_CompanyName;
+        private System.Windows.Forms.Label labelDraneraID_Company_CompanyName;
+        private System.Windows.Forms.PictureBox pictureBoxDraneraID_Company_CompanyName;
         private System.Windows.Forms.TextBox txtCompanyName;
-        private System.Windows.Forms.TextBox txtNnjydID_Company_CompanyName;
+        private System.Windows.Forms.TextBox txtDraneraID_Company_CompanyName;
         private System.Windows.Forms.Label labelRemark;
         private System.Windows.Forms.TextBox txtRemark;
         private System.Windows.Forms.PictureBox pictureBox1;

@@ -19,7 +19,7 @@ namespace PigFarm2
 
         private void pictureBoxSowEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList f = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList f = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             f.Owner = this;
             f.ShowDialog();
             txtSowEarNumber.Text = strValue;
@@ -27,7 +27,7 @@ namespace PigFarm2
 
         private void pictureBoxEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList f = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList f = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             f.Owner = this;
             f.ShowDialog();
             txtEarNumber.Text = strValue;
@@ -47,19 +47,19 @@ namespace PigFarm2
             set { _CompanyName = value; }
         }
 
-        string _NnjydID_Company_CompanyName;
-        public string NnjydID_Company_CompanyName
+        string _DraneraID_Company_CompanyName;
+        public string DraneraID_Company_CompanyName
         {
-            get { return _NnjydID_Company_CompanyName; }
-            set { _NnjydID_Company_CompanyName = value; }
+            get { return _DraneraID_Company_CompanyName; }
+            set { _DraneraID_Company_CompanyName = value; }
         }
-        private void pictureBoxNnjydID_Company_CompanyName_Click(object sender, EventArgs e)
+        private void pictureBoxDraneraID_Company_CompanyName_Click(object sender, EventArgs e)
         {
             CompanyList f = new CompanyList(myPlus);
             f.Owner = this;
             f.ShowDialog();
             txtCompanyName.Text = CompanyName;
-            txtNnjydID_Company_CompanyName.Text = NnjydID_Company_CompanyName;
+            txtDraneraID_Company_CompanyName.Text = DraneraID_Company_CompanyName;
         }
 
         private void SearchPiggyChange_Load(object sender, EventArgs e)
@@ -171,10 +171,10 @@ namespace PigFarm2
             {
                 mytjStr += " and Price <= " + itxtPriceEnd + " ";
           }
-            NnjydID_Company_CompanyName = txtNnjydID_Company_CompanyName.Text.ToString();
-            if (NnjydID_Company_CompanyName != "")
+            DraneraID_Company_CompanyName = txtDraneraID_Company_CompanyName.Text.ToString();
+            if (DraneraID_Company_CompanyName != "")
             {
-                mytjStr += " and NnjydID_Company_CompanyName = '" + NnjydID_Company_CompanyName.Replace("'", "''") + "' ";
+                mytjStr += " and DraneraID_Company_CompanyName = '" + DraneraID_Company_CompanyName.Replace("'", "''") + "' ";
             }
           string vtxtRemark = txtRemark.Text.ToString().Replace("'", "''").Replace("=", "");
             if (vtxtRemark != "")

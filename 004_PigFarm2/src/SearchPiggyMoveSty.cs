@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using CommonClass;
-using Model;
 using PigFarm2.SRPiggyMoveSty;
 using System.ServiceModel;
 
@@ -56,7 +55,7 @@ namespace PigFarm2
 
         private void pictureBoxSowEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList frm = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList frm = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             frm.Owner = this;
             frm.ShowDialog();
 
@@ -65,7 +64,7 @@ namespace PigFarm2
 
         private void pictureBoxEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList frm = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList frm = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             frm.Owner = this;
             frm.ShowDialog();
 
@@ -99,7 +98,7 @@ namespace PigFarm2
 
         private void pictureBoxIntoSowEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList frm = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList frm = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             frm.Owner = this;
             frm.ShowDialog();
 

@@ -36,8 +36,8 @@ namespace PigFarm2
             this.txtPigStyNumber = new System.Windows.Forms.TextBox();
             this.txtPigStyID = new System.Windows.Forms.TextBox();
             this.pictureBoxPigStyID = new System.Windows.Forms.PictureBox();
-            this.labelNnjydCodu_SickName = new System.Windows.Forms.Label();
-            this.cbNnjydCodu_SickName = new System.Windows.Forms.ComboBox();
+            this.labelDraneraCodu_SickName = new System.Windows.Forms.Label();
+            this.cbDraneraCodu_SickName = new System.Windows.Forms.ComboBox();
             this.labelSowEarNumber = new System.Windows.Forms.Label();
             this.txtSowEarNumber = new System.Windows.Forms.TextBox();
             this.pictureBoxSowEarNumber = new System.Windows.Forms.PictureBox();
@@ -71,8 +71,8 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.txtPigStyNumber);
             this.groupBox1.Controls.Add(this.txtPigStyID);
             this.groupBox1.Controls.Add(this.pictureBoxPigStyID);
-            this.groupBox1.Controls.Add(this.labelNnjydCodu_SickName);
-            this.groupBox1.Controls.Add(this.cbNnjydCodu_SickName);
+            this.groupBox1.Controls.Add(this.labelDraneraCodu_SickName);
+            this.groupBox1.Controls.Add(this.cbDraneraCodu_SickName);
             this.groupBox1.Controls.Add(this.labelSowEarNumber);
             this.groupBox1.Controls.Add(this.txtSowEarNumber);
             this.groupBox1.Controls.Add(this.pictureBoxSowEarNumber);
@@ -166,22 +166,22 @@ namespace PigFarm2
             this.pictureBoxPigStyID.TabStop = false;
             this.pictureBoxPigStyID.Click += new System.EventHandler(this.pictureBoxPigStyID_Click);
             // 
-            // labelNnjydCodu_SickName
+            // labelDraneraCodu_SickName
             // 
-            this.labelNnjydCodu_SickName.AutoSize = true;
-            this.labelNnjydCodu_SickName.Location = new System.Drawing.Point(223, 80);
-            this.labelNnjydCodu_SickName.Name = "labelNnjydCodu_SickName";
-            this.labelNnjydCodu_SickName.Size = new System.Drawing.Size(53, 12);
-            this.labelNnjydCodu_SickName.TabIndex = 10;
-            this.labelNnjydCodu_SickName.Text = "疾病名称";
+            this.labelDraneraCodu_SickName.AutoSize = true;
+            this.labelDraneraCodu_SickName.Location = new System.Drawing.Point(223, 80);
+            this.labelDraneraCodu_SickName.Name = "labelDraneraCodu_SickName";
+            this.labelDraneraCodu_SickName.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraCodu_SickName.TabIndex = 10;
+            this.labelDraneraCodu_SickName.Text = "疾病名称";
             // 
-            // cbNnjydCodu_SickName
+            // cbDraneraCodu_SickName
             // 
-            this.cbNnjydCodu_SickName.FormattingEnabled = true;
-            this.cbNnjydCodu_SickName.Location = new System.Drawing.Point(286, 74);
-            this.cbNnjydCodu_SickName.Name = "cbNnjydCodu_SickName";
-            this.cbNnjydCodu_SickName.Size = new System.Drawing.Size(121, 20);
-            this.cbNnjydCodu_SickName.TabIndex = 11;
+            this.cbDraneraCodu_SickName.FormattingEnabled = true;
+            this.cbDraneraCodu_SickName.Location = new System.Drawing.Point(286, 74);
+            this.cbDraneraCodu_SickName.Name = "cbDraneraCodu_SickName";
+            this.cbDraneraCodu_SickName.Size = new System.Drawing.Size(121, 20);
+            this.cbDraneraCodu_SickName.TabIndex = 11;
             // 
             // labelSowEarNumber
             // 
@@ -357,8 +357,8 @@ namespace PigFarm2
         private System.Windows.Forms.TextBox txtPigStyIDBegin;
         private System.Windows.Forms.Label labelPigStyIDEnd;
         private System.Windows.Forms.TextBox txtPigStyIDEnd;
-        private System.Windows.Forms.Label labelNnjydCodu_SickName;
-        private System.Windows.Forms.ComboBox cbNnjydCodu_SickName;
+        private System.Windows.Forms.Label labelDraneraCodu_SickName;
+        private System.Windows.Forms.ComboBox cbDraneraCodu_SickName;
         private System.Windows.Forms.Label labelSowEarNumber;
         private System.Windows.Forms.TextBox txtSowEarNumber;
         private System.Windows.Forms.PictureBox pictureBoxSowEarNumber;

@@ -73,7 +73,7 @@ namespace PigFarm2
 
         private void pictureBoxSowEarNumber_Click(object sender, EventArgs e)
         {
-            PigFarm2.BreederList f2 = new PigFarm2.BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            PigFarm2.BreederList f2 = new PigFarm2.BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             f2.Owner = this;
 
             f2.ShowDialog();
@@ -82,7 +82,7 @@ namespace PigFarm2
 
         private void pictureBoxEarNumber_Click(object sender, EventArgs e)
         {
-            PigFarm2.BreederList f2 = new PigFarm2.BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            PigFarm2.BreederList f2 = new PigFarm2.BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             f2.Owner = this;
 
             f2.ShowDialog();
@@ -101,9 +101,9 @@ namespace PigFarm2
             dr["CodeCode"] = "";
             dt.Rows.InsertAt(dr, 0);
 
-            cbNnjydCodu_SickName.DataSource = dt;
-            cbNnjydCodu_SickName.DisplayMember = "CodeName";
-            cbNnjydCodu_SickName.ValueMember = "CodeCode";
+            cbDraneraCodu_SickName.DataSource = dt;
+            cbDraneraCodu_SickName.DisplayMember = "CodeName";
+            cbDraneraCodu_SickName.ValueMember = "CodeCode";
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -135,10 +135,10 @@ namespace PigFarm2
             }
 
             //疾病名称
-            string NnjydCodu_SickName = this.cbNnjydCodu_SickName.SelectedValue.ToString().Replace("'", "''");
-            if (NnjydCodu_SickName != "")
+            string DraneraCodu_SickName = this.cbDraneraCodu_SickName.SelectedValue.ToString().Replace("'", "''");
+            if (DraneraCodu_SickName != "")
             {
-                sqlwhr += " and NnjydCodu_SickName = '" + NnjydCodu_SickName + "' ";
+                sqlwhr += " and DraneraCodu_SickName = '" + DraneraCodu_SickName + "' ";
             }
 
             //仔猪母号

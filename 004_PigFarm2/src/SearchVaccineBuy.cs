@@ -116,7 +116,7 @@ namespace PigFarm2
             SRVaccineBuy.VaccineBuy model = new PigFarm2.SRVaccineBuy.VaccineBuy();
             string tempStr = "";
             
-            //查询NnjydID_Vaccine_VaccineName，所属疫苗信息
+            //查询DraneraID_Vaccine_VaccineName，所属疫苗信息
             this.DraneraID_Vaccine_VaccineName = this.txtDraneraID_Vaccine_VaccineName.Text.ToString();
             if (this.DraneraID_Vaccine_VaccineName != "")
             {
@@ -209,7 +209,7 @@ namespace PigFarm2
             }
             
 
-            //查询NnjydID_Company_CompanyName，所属供应商信息
+            //查询DraneraID_Company_CompanyName，所属供应商信息
             this.DraneraID_Company_CompanyName = this.txtDraneraID_Company_CompanyName.Text.ToString();
             if (this.DraneraID_Company_CompanyName != "")
             {

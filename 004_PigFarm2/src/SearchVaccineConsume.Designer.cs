@@ -22,10 +22,10 @@ namespace PigFarm2
             this.txtPigStyNumber = new System.Windows.Forms.TextBox();
             this.txtPigStyID = new System.Windows.Forms.TextBox();
             this.pictureBoxPigStyID = new System.Windows.Forms.PictureBox();
-            this.labelNnjydID_Vaccine_VaccineName = new System.Windows.Forms.Label();
+            this.labelDraneraID_Vaccine_VaccineName = new System.Windows.Forms.Label();
             this.txtVaccineName = new System.Windows.Forms.TextBox();
-            this.txtNnjydID_Vaccine_VaccineName = new System.Windows.Forms.TextBox();
-            this.pictureBoxNnjydID_Vaccine_VaccineName = new System.Windows.Forms.PictureBox();
+            this.txtDraneraID_Vaccine_VaccineName = new System.Windows.Forms.TextBox();
+            this.pictureBoxDraneraID_Vaccine_VaccineName = new System.Windows.Forms.PictureBox();
             this.labelConsumeTime = new System.Windows.Forms.Label();
             this.dTPConsumeTimeBegin = new System.Windows.Forms.DateTimePicker();
             this.labelConsumeTimeEnd = new System.Windows.Forms.Label();
@@ -50,7 +50,7 @@ namespace PigFarm2
             this.button1 = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxPigStyID)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Vaccine_VaccineName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Vaccine_VaccineName)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxEarNumber)).BeginInit();
             this.SuspendLayout();
             // 
@@ -60,10 +60,10 @@ namespace PigFarm2
             this.groupBox1.Controls.Add(this.txtPigStyNumber);
             this.groupBox1.Controls.Add(this.txtPigStyID);
             this.groupBox1.Controls.Add(this.pictureBoxPigStyID);
-            this.groupBox1.Controls.Add(this.labelNnjydID_Vaccine_VaccineName);
+            this.groupBox1.Controls.Add(this.labelDraneraID_Vaccine_VaccineName);
             this.groupBox1.Controls.Add(this.txtVaccineName);
-            this.groupBox1.Controls.Add(this.txtNnjydID_Vaccine_VaccineName);
-            this.groupBox1.Controls.Add(this.pictureBoxNnjydID_Vaccine_VaccineName);
+            this.groupBox1.Controls.Add(this.txtDraneraID_Vaccine_VaccineName);
+            this.groupBox1.Controls.Add(this.pictureBoxDraneraID_Vaccine_VaccineName);
             this.groupBox1.Controls.Add(this.labelConsumeTime);
             this.groupBox1.Controls.Add(this.dTPConsumeTimeBegin);
             this.groupBox1.Controls.Add(this.labelConsumeTimeEnd);
@@ -128,14 +128,14 @@ namespace PigFarm2
             this.pictureBoxPigStyID.TabStop = false;
             this.pictureBoxPigStyID.Click += new System.EventHandler(this.pictureBoxPigStyID_Click);
             // 
-            // labelNnjydID_Vaccine_VaccineName
+            // labelDraneraID_Vaccine_VaccineName
             // 
-            this.labelNnjydID_Vaccine_VaccineName.AutoSize = true;
-            this.labelNnjydID_Vaccine_VaccineName.Location = new System.Drawing.Point(223, 46);
-            this.labelNnjydID_Vaccine_VaccineName.Name = "labelNnjydID_Vaccine_VaccineName";
-            this.labelNnjydID_Vaccine_VaccineName.Size = new System.Drawing.Size(53, 12);
-            this.labelNnjydID_Vaccine_VaccineName.TabIndex = 6;
-            this.labelNnjydID_Vaccine_VaccineName.Text = "药品名称";
+            this.labelDraneraID_Vaccine_VaccineName.AutoSize = true;
+            this.labelDraneraID_Vaccine_VaccineName.Location = new System.Drawing.Point(223, 46);
+            this.labelDraneraID_Vaccine_VaccineName.Name = "labelDraneraID_Vaccine_VaccineName";
+            this.labelDraneraID_Vaccine_VaccineName.Size = new System.Drawing.Size(53, 12);
+            this.labelDraneraID_Vaccine_VaccineName.TabIndex = 6;
+            this.labelDraneraID_Vaccine_VaccineName.Text = "药品名称";
             // 
             // txtVaccineName
             // 
@@ -145,23 +145,23 @@ namespace PigFarm2
             this.txtVaccineName.Size = new System.Drawing.Size(100, 21);
             this.txtVaccineName.TabIndex = 8;
             // 
-            // txtNnjydID_Vaccine_VaccineName
+            // txtDraneraID_Vaccine_VaccineName
             // 
-            this.txtNnjydID_Vaccine_VaccineName.Location = new System.Drawing.Point(0, 800);
-            this.txtNnjydID_Vaccine_VaccineName.Name = "txtNnjydID_Vaccine_VaccineName";
-            this.txtNnjydID_Vaccine_VaccineName.Size = new System.Drawing.Size(100, 21);
-            this.txtNnjydID_Vaccine_VaccineName.TabIndex = 7;
-            this.txtNnjydID_Vaccine_VaccineName.Visible = false;
+            this.txtDraneraID_Vaccine_VaccineName.Location = new System.Drawing.Point(0, 800);
+            this.txtDraneraID_Vaccine_VaccineName.Name = "txtDraneraID_Vaccine_VaccineName";
+            this.txtDraneraID_Vaccine_VaccineName.Size = new System.Drawing.Size(100, 21);
+            this.txtDraneraID_Vaccine_VaccineName.TabIndex = 7;
+            this.txtDraneraID_Vaccine_VaccineName.Visible = false;
             // 
-            // pictureBoxNnjydID_Vaccine_VaccineName
+            // pictureBoxDraneraID_Vaccine_VaccineName
             // 
-            this.pictureBoxNnjydID_Vaccine_VaccineName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
-            this.pictureBoxNnjydID_Vaccine_VaccineName.Location = new System.Drawing.Point(394, 40);
-            this.pictureBoxNnjydID_Vaccine_VaccineName.Name = "pictureBoxNnjydID_Vaccine_VaccineName";
-            this.pictureBoxNnjydID_Vaccine_VaccineName.Size = new System.Drawing.Size(34, 24);
-            this.pictureBoxNnjydID_Vaccine_VaccineName.TabIndex = 9;
-            this.pictureBoxNnjydID_Vaccine_VaccineName.TabStop = false;
-            this.pictureBoxNnjydID_Vaccine_VaccineName.Click += new System.EventHandler(this.pictureBoxNnjydID_Vaccine_VaccineName_Click);
+            this.pictureBoxDraneraID_Vaccine_VaccineName.Image = global::PigFarm2.Properties.Resources.pictureBoxPigStyID_Image;
+            this.pictureBoxDraneraID_Vaccine_VaccineName.Location = new System.Drawing.Point(394, 40);
+            this.pictureBoxDraneraID_Vaccine_VaccineName.Name = "pictureBoxDraneraID_Vaccine_VaccineName";
+            this.pictureBoxDraneraID_Vaccine_VaccineName.Size = new System.Drawing.Size(34, 24);
+            this.pictureBoxDraneraID_Vaccine_VaccineName.TabIndex = 9;
+            this.pictureBoxDraneraID_Vaccine_VaccineName.TabStop = false;
+            this.pictureBoxDraneraID_Vaccine_VaccineName.Click += new System.EventHandler(this.pictureBoxDraneraID_Vaccine_VaccineName_Click);
             // 
             // labelConsumeTime
             // 
@@ -357,7 +357,7 @@ namespace PigFarm2
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxPigStyID)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNnjydID_Vaccine_VaccineName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Vaccine_VaccineName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxEarNumber)).EndInit();
             this.ResumeLayout(false);
 
@@ -373,10 +373,10 @@ namespace PigFarm2
         private System.Windows.Forms.TextBox txtPigStyIDBegin;
         private System.Windows.Forms.Label labelPigStyIDEnd;
         private System.Windows.Forms.TextBox txtPigStyIDEnd;
-        private System.Windows.Forms.Label labelNnjydID_Vaccine_VaccineName;
-        private System.Windows.Forms.PictureBox pictureBoxNnjydID_Vaccine_VaccineName;
+        private System.Windows.Forms.Label labelDraneraID_Vaccine_VaccineName;
+        private System.Windows.Forms.PictureBox pictureBoxDraneraID_Vaccine_VaccineName;
         private System.Windows.Forms.TextBox txtVaccineName;
-        private System.Windows.Forms.TextBox txtNnjydID_Vaccine_VaccineName;
+        private System.Windows.Forms.TextBox txtDraneraID_Vaccine_VaccineName;
         private System.Windows.Forms.Label labelConsumeTime;
         private System.Windows.Forms.DateTimePicker dTPConsumeTimeBegin;
         private System.Windows.Forms.Label labelConsumeTimeEnd;

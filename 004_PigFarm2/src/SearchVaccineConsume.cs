@@ -74,7 +74,7 @@ namespace PigFarm2
         #endregion
         #region  疫苗名称选择
         private string _VaccineName;
-        private string _NnjydID_Vaccine_VaccineName;
+        private string _DraneraID_Vaccine_VaccineName;
         public string VaccineName
         {
             get
@@ -86,30 +86,30 @@ namespace PigFarm2
                 _VaccineName = value;
             }
         }
-        public string NnjydID_Vaccine_VaccineName
+        public string DraneraID_Vaccine_VaccineName
         {
             get
             {
-                return _NnjydID_Vaccine_VaccineName;
+                return _DraneraID_Vaccine_VaccineName;
             }
             set
             {
-                _NnjydID_Vaccine_VaccineName = value;
+                _DraneraID_Vaccine_VaccineName = value;
             }
         }
-        private void pictureBoxNnjydID_Vaccine_VaccineName_Click(object sender, EventArgs e)
+        private void pictureBoxDraneraID_Vaccine_VaccineName_Click(object sender, EventArgs e)
         {
             VaccineList frm = new VaccineList(myPlus);
             frm.Owner = this;
             frm.ShowDialog();
             txtVaccineName.Text = VaccineName;
-            txtNnjydID_Vaccine_VaccineName.Text = NnjydID_Vaccine_VaccineName;
+            txtDraneraID_Vaccine_VaccineName.Text = DraneraID_Vaccine_VaccineName;
         }
         #endregion
 
         private void pictureBoxEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList frm = new BreederList(myPlus, " and NnjydCodd_Sex = '0' ");
+            BreederList frm = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
             frm.Owner = this;
             frm.ShowDialog();
             txtEarNumber.Text = this._strValue;
@@ -131,10 +131,10 @@ namespace PigFarm2
             {
                 WhereStr += " and PigStyID = '" + PigStyID.Replace("'", "''") + "' ";
             }
-            NnjydID_Vaccine_VaccineName = txtNnjydID_Vaccine_VaccineName.Text.ToString();
-            if (NnjydID_Vaccine_VaccineName != "")
+            DraneraID_Vaccine_VaccineName = txtDraneraID_Vaccine_VaccineName.Text.ToString();
+            if (DraneraID_Vaccine_VaccineName != "")
             {
-                WhereStr += " and NnjydID_Vaccine_VaccineName = '" + NnjydID_Vaccine_VaccineName.Replace("'", "''") + "' ";
+                WhereStr += " and DraneraID_Vaccine_VaccineName = '" + DraneraID_Vaccine_VaccineName.Replace("'", "''") + "' ";
             }
             DateTime ConsumeTimeBegin = dTPConsumeTimeBegin.Value;
             if (ConsumeTimeBegin != dTPConsumeTimeBegin.MinDate)

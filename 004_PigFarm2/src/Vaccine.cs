@@ -8,7 +8,7 @@ namespace PigFarm2
 	    private int _userid;
 	    private DateTime _inserttime;
 	    private string _corpid;
-	    private string _nnjydcodu_vaccineclass;
+	    private string _draneracodu_vaccineclass;
 	    private string _vaccinename;
 	    private string _unitname;
 
@@ -32,10 +32,10 @@ namespace PigFarm2
           get { return _corpid; }
           set { _corpid = value; }
         }
-        public string NnjydCodu_VaccineClass
+        public string DraneraCodu_VaccineClass
         {
-          get { return _nnjydcodu_vaccineclass; }
-          set { _nnjydcodu_vaccineclass = value; }
+          get { return _draneracodu_vaccineclass; }
+          set { _draneracodu_vaccineclass = value; }
         }
         public string VaccineName
         {

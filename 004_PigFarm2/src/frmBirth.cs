@@ -1,5 +1,4 @@
 using CommonClass;
-using Model;
 using PigFarm2.SRBirth;
 using PigFarm2.Base;
 using PigFarm2.Properties;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using PigFarm2.UserControls;
 using CommonClass;
 using PigFarm2.Base;
 
@@ -64,8 +63,8 @@ namespace PigFarm2
 
         private void frmBreeder0_Load(object sender, EventArgs e)
         {
-            WhereStr = " and NnjydCodd_Sex = '0'" +
-                      " and NnjydCodd_OnlineStatus = '1' ";
+            WhereStr = " and DraneraCodd_Sex = '0'" +
+                      " and DraneraCodd_OnlineStatus = '1' ";
             DataGridViewCheckBoxColumn aCheckCol = new DataGridViewCheckBoxColumn();
             aCheckCol.Name = "选择";
             dataGridView1.Columns.Insert(0, aCheckCol);
@@ -173,25 +172,25 @@ namespace PigFarm2
             this.dataGridView1.Columns["CorpID"].Visible = false;
             this.dataGridView1.Columns["DeptID"].Visible = false;
             this.dataGridView1.Columns["EarNumber"].HeaderText = "耳号";
-            this.dataGridView1.Columns["NnjydCodd_Sex"].Visible = false;
+            this.dataGridView1.Columns["DraneraCodd_Sex"].Visible = false;
             this.dataGridView1.Columns["Sex"].Visible = false;
             this.dataGridView1.Columns["PigstyID"].Visible = false;
             this.dataGridView1.Columns["FatherEarNumber"].HeaderText = "父耳号";
             this.dataGridView1.Columns["MatherEarNumber"].HeaderText = "母耳号";
-            this.dataGridView1.Columns["NnjydCodu_Variety"].Visible = false;
+            this.dataGridView1.Columns["DraneraCodu_Variety"].Visible = false;
             this.dataGridView1.Columns["Variety"].HeaderText = "品种";
-            this.dataGridView1.Columns["NnjydCodu_Source"].Visible = false;
+            this.dataGridView1.Columns["DraneraCodu_Source"].Visible = false;
             this.dataGridView1.Columns["Source"].HeaderText = "来源";
             this.dataGridView1.Columns["Birthday"].HeaderText = "出生日期";
             this.dataGridView1.Columns["BirthWeight"].HeaderText = "出生重量";
             this.dataGridView1.Columns["WeanWeight"].HeaderText = "断奶重量";
             this.dataGridView1.Columns["IncomeDate"].HeaderText = "进场日期";
             this.dataGridView1.Columns["IncomeDays"].HeaderText = "进场日龄";
-            this.dataGridView1.Columns["NnjydCodu_InbreedDegree"].Visible = false;
+            this.dataGridView1.Columns["DraneraCodu_InbreedDegree"].Visible = false;
             this.dataGridView1.Columns["InbreedDegree"].Visible = false;
-            this.dataGridView1.Columns["NnjydCodu_Rating"].Visible = false;
+            this.dataGridView1.Columns["DraneraCodu_Rating"].Visible = false;
             this.dataGridView1.Columns["Rating"].Visible = false;
-            this.dataGridView1.Columns["NnjydCodd_IsOut"].Visible = false;
+            this.dataGridView1.Columns["DraneraCodd_IsOut"].Visible = false;
             this.dataGridView1.Columns["IsOut"].HeaderText = "在栏状态";
             this.dataGridView1.Columns["OutDate"].Visible = false;
             this.dataGridView1.Columns["Remark"].HeaderText = "备注";
@@ -203,9 +202,9 @@ namespace PigFarm2
             this.dataGridView1.Columns["NonpregnantTimes"].Visible = false;
             this.dataGridView1.Columns["AbortionTimes"].Visible = false;
             this.dataGridView1.Columns["BirthTimes"].HeaderText = "胎次";
-            this.dataGridView1.Columns["NnjydCodd_OnlineStatus"].Visible = false;
+            this.dataGridView1.Columns["DraneraCodd_OnlineStatus"].Visible = false;
             this.dataGridView1.Columns["OnlineStatus"].Visible = false;
-            this.dataGridView1.Columns["NnjydCodd_SowStatus"].Visible = false;
+            this.dataGridView1.Columns["DraneraCodd_SowStatus"].Visible = false;
             this.dataGridView1.Columns["SowStatus"].Visible = false;
             this.dataGridView1.Columns["MilkPerformance"].Visible = false;
             this.dataGridView1.Columns["Piggys"].HeaderText = "总产仔数";
@@ -421,15 +420,15 @@ namespace PigFarm2
             string ws = "";
             if (cbIsOut1.Checked == true)
             {
-                ws += " and NnjydCodd_IsOut='0'" +
-                      " and NnjydCodd_Sex = '0' " +
-                      " and NnjydCodd_OnlineStatus = '1'";
+                ws += " and DraneraCodd_IsOut='0'" +
+                      " and DraneraCodd_Sex = '0' " +
+                      " and DraneraCodd_OnlineStatus = '1'";
             }
             if (cbIsOut0.Checked == true)
             {
-                ws += " and NnjydCodd_IsOut='1'" +
-                      " and NnjydCodd_Sex = '0' " +
-                      " and NnjydCodd_OnlineStatus = '1'";
+                ws += " and DraneraCodd_IsOut='1'" +
+                      " and DraneraCodd_Sex = '0' " +
+                      " and DraneraCodd_OnlineStatus = '1'";
 
             }
             WhereStr = ws;
@@ -450,15 +449,15 @@ namespace PigFarm2
             string ws = "";
             if (cbIsOut1.Checked == true)
             {
-                ws += " and NnjydCodd_IsOut='0'" +
-                      " and NnjydCodd_Sex = '0' " +
-                      " and NnjydCodd_OnlineStatus = '1' ";
+                ws += " and DraneraCodd_IsOut='0'" +
+                      " and DraneraCodd_Sex = '0' " +
+                      " and DraneraCodd_OnlineStatus = '1' ";
             }
             if (cbIsOut0.Checked == true)
             {
-                ws += " and NnjydCodd_IsOut='1'" +
-                      " and NnjydCodd_Sex = '0' " +
-                      " and NnjydCodd_OnlineStatus = '1'";
+                ws += " and DraneraCodd_IsOut='1'" +
+                      " and DraneraCodd_Sex = '0' " +
+                      " and DraneraCodd_OnlineStatus = '1'";
 
             }
             WhereStr = ws;

@@ -10,6 +10,7 @@ using PigFarm2.Base;
 using System.ServiceModel;
 using System.Collections;
 using System.Threading;
+using CommonClass;
 
 namespace PigFarm2
 {
@@ -64,7 +65,7 @@ namespace PigFarm2
         }
         private void frmBreeder1_Load(object sender, EventArgs e)
         {
-            WhereStr = " and NnjydCodd_Sex = '1'  and NnjydCodd_OnlineStatus = '1'";
+            WhereStr = " and DraneraCodd_Sex = '1'  and DraneraCodd_OnlineStatus = '1'";
       
             DataGridViewCheckBoxColumn checkBoxCol = new DataGridViewCheckBoxColumn();
             checkBoxCol.Name = "选择";
@@ -160,25 +161,25 @@ namespace PigFarm2
 
 
             dataGridView1.Columns["EarNumber"].HeaderText = "耳号";
-            dataGridView1.Columns["NnjydCodd_Sex"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_Sex"].Visible = false;
             dataGridView1.Columns["Sex"].Visible = false;
             dataGridView1.Columns["PigstyID"].Visible = false;
             dataGridView1.Columns["FatherEarNumber"].HeaderText = "父耳号";
             dataGridView1.Columns["MatherEarNumber"].HeaderText = "母耳号";
-            dataGridView1.Columns["NnjydCodu_Variety"].Visible = false;
+            dataGridView1.Columns["DraneraCodu_Variety"].Visible = false;
             dataGridView1.Columns["Variety"].HeaderText = "品种";
-            dataGridView1.Columns["NnjydCodu_Source"].Visible = false;
+            dataGridView1.Columns["DraneraCodu_Source"].Visible = false;
             dataGridView1.Columns["Source"].HeaderText = "来源";
             dataGridView1.Columns["Birthday"].HeaderText = "出生日期";
             dataGridView1.Columns["BirthWeight"].HeaderText = "出生重量";
             dataGridView1.Columns["WeanWeight"].HeaderText = "断奶重量";
             dataGridView1.Columns["IncomeDate"].HeaderText = "进场日期";
             dataGridView1.Columns["IncomeDays"].HeaderText = "进场日龄";
-            dataGridView1.Columns["NnjydCodu_InbreedDegree"].Visible = false;
+            dataGridView1.Columns["DraneraCodu_InbreedDegree"].Visible = false;
             dataGridView1.Columns["InbreedDegree"].HeaderText = "近交程度";
-            dataGridView1.Columns["NnjydCodu_Rating"].Visible = false;
+            dataGridView1.Columns["DraneraCodu_Rating"].Visible = false;
             dataGridView1.Columns["Rating"].HeaderText = "等级评定";
-            dataGridView1.Columns["NnjydCodd_IsOut"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_IsOut"].Visible = false;
             dataGridView1.Columns["IsOut"].HeaderText = "在栏状态";
             dataGridView1.Columns["OutDate"].HeaderText = "淘汰日期";
             dataGridView1.Columns["Remark"].HeaderText = "备注";
@@ -191,9 +192,9 @@ namespace PigFarm2
             dataGridView1.Columns["NonpregnantTimes"].Visible = false;
             dataGridView1.Columns["AbortionTimes"].Visible = false;
             dataGridView1.Columns["BirthTimes"].Visible = false;
-            dataGridView1.Columns["NnjydCodd_OnlineStatus"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_OnlineStatus"].Visible = false;
             dataGridView1.Columns["OnlineStatus"].Visible = false;
-            dataGridView1.Columns["NnjydCodd_SowStatus"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_SowStatus"].Visible = false;
             dataGridView1.Columns["SowStatus"].Visible = false;
             dataGridView1.Columns["MilkPerformance"].Visible = false;
             dataGridView1.Columns["Piggys"].Visible = false;
@@ -390,11 +391,11 @@ namespace PigFarm2
             string nn_where = "";
             if (cbIsOut1.Checked == true)
             {
-                nn_where += " and NnjydCodd_IsOut='0' and NnjydCodd_Sex = '1'   and NnjydCodd_OnlineStatus = '1' ";
+                nn_where += " and DraneraCodd_IsOut='0' and DraneraCodd_Sex = '1'   and DraneraCodd_OnlineStatus = '1' ";
             }
             if (cbIsOut0.Checked == true)
             {
-                nn_where += " and NnjydCodd_IsOut='1' and NnjydCodd_Sex = '1'   and NnjydCodd_OnlineStatus = '1' ";
+                nn_where += " and DraneraCodd_IsOut='1' and DraneraCodd_Sex = '1'   and DraneraCodd_OnlineStatus = '1' ";
             }
             this.WhereStr = nn_where;
             DataBind();
@@ -414,11 +415,11 @@ namespace PigFarm2
 
             if (cbIsOut1.Checked == true)
             {
-                nn_where += " and NnjydCodd_IsOut='0' and NnjydCodd_Sex = '1'   and NnjydCodd_OnlineStatus = '1' ";
+                nn_where += " and DraneraCodd_IsOut='0' and DraneraCodd_Sex = '1'   and DraneraCodd_OnlineStatus = '1' ";
             }
             if (cbIsOut0.Checked == true)
             {
-                nn_where += " and NnjydCodd_IsOut='1'  and NnjydCodd_Sex = '1'   and NnjydCodd_OnlineStatus = '1' ";
+                nn_where += " and DraneraCodd_IsOut='1'  and DraneraCodd_Sex = '1'   and DraneraCodd_OnlineStatus = '1' ";
             }
             this.WhereStr = nn_where;
             DataBind();

@@ -70,7 +70,7 @@ namespace PigFarm2
         private void frmBreeder2_Load(object sender, EventArgs e)
         {
             //所有的仔猪
-            WhereStr = " and NnjydCodd_OnlineStatus = '0'";
+            WhereStr = " and DraneraCodd_OnlineStatus = '0'";
             WhereStr2 = WhereStr;
             #region 设置表格
             //设置第一列为“选择”
@@ -187,15 +187,15 @@ namespace PigFarm2
             dataGridView1.Columns["DeptID"].Visible = false;
 
             dataGridView1.Columns["EarNumber"].HeaderText = "耳号";
-            dataGridView1.Columns["NnjydCodd_Sex"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_Sex"].Visible = false;
             dataGridView1.Columns["Sex"].Visible = false;
             dataGridView1.Columns["PigstyID"].Visible = false;
 
             dataGridView1.Columns["FatherEarNumber"].HeaderText = "父耳号";
             dataGridView1.Columns["MatherEarNumber"].HeaderText = "母耳号";
-            dataGridView1.Columns["NnjydCodu_Variety"].Visible = false;
+            dataGridView1.Columns["DraneraCodu_Variety"].Visible = false;
             dataGridView1.Columns["Variety"].HeaderText = "品种";
-            dataGridView1.Columns["NnjydCodu_Source"].Visible = false;
+            dataGridView1.Columns["DraneraCodu_Source"].Visible = false;
             dataGridView1.Columns["Source"].HeaderText = "来源";
 
             dataGridView1.Columns["Birthday"].HeaderText = "出生日期";
@@ -204,12 +204,12 @@ namespace PigFarm2
             dataGridView1.Columns["IncomeDate"].HeaderText = "进场日期";
             dataGridView1.Columns["IncomeDays"].HeaderText = "进场日龄";
 
-            dataGridView1.Columns["NnjydCodu_InbreedDegree"].Visible = false;
+            dataGridView1.Columns["DraneraCodu_InbreedDegree"].Visible = false;
             dataGridView1.Columns["InbreedDegree"].HeaderText = "近交程度";
-            dataGridView1.Columns["NnjydCodu_Rating"].Visible = false;
+            dataGridView1.Columns["DraneraCodu_Rating"].Visible = false;
             dataGridView1.Columns["Rating"].HeaderText = "等级评定";
 
-            dataGridView1.Columns["NnjydCodd_IsOut"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_IsOut"].Visible = false;
             dataGridView1.Columns["IsOut"].HeaderText = "在栏状态";
             dataGridView1.Columns["OutDate"].HeaderText = "淘汰日期";
             dataGridView1.Columns["Remark"].HeaderText = "备注";
@@ -236,9 +236,9 @@ namespace PigFarm2
             dataGridView1.Columns["NonpregnantTimes"].Visible = false;
             dataGridView1.Columns["AbortionTimes"].Visible = false;
             dataGridView1.Columns["BirthTimes"].Visible = false;
-            dataGridView1.Columns["NnjydCodd_OnlineStatus"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_OnlineStatus"].Visible = false;
             dataGridView1.Columns["OnlineStatus"].Visible = false;
-            dataGridView1.Columns["NnjydCodd_SowStatus"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_SowStatus"].Visible = false;
             dataGridView1.Columns["SowStatus"].Visible = false;
             dataGridView1.Columns["MilkPerformance"].Visible = false;
 
@@ -455,11 +455,11 @@ namespace PigFarm2
             string where = WhereStr;
             if (cbIsOut1.Checked == true)
             {
-                where += " and NnjydCodd_IsOut='0' ";
+                where += " and DraneraCodd_IsOut='0' ";
             }
             if (cbIsOut0.Checked == true)
             {
-                where += " and NnjydCodd_IsOut='1' ";
+                where += " and DraneraCodd_IsOut='1' ";
             }
             this.WhereStr2 = where;
             DataBind();
@@ -471,11 +471,11 @@ namespace PigFarm2
             string where = WhereStr;
             if (cbIsOut1.Checked == true)
             {
-                where += " and NnjydCodd_IsOut='0' ";
+                where += " and DraneraCodd_IsOut='0' ";
             }
             if (cbIsOut0.Checked == true)
             {
-                where += " and NnjydCodd_IsOut='1' ";
+                where += " and DraneraCodd_IsOut='1' ";
             }
             this.WhereStr2 = where;
             DataBind();

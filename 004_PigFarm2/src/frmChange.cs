@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using CommonClass;
-using PigFarm2.Base.Business;
 using PigFarm2.Base;
 using System.Collections;
 using PigFarm2.SRChange;
@@ -209,10 +208,10 @@ namespace PigFarm2
                 dataGridView1.Columns["Defects"].HeaderText = "次品数量";
                 dataGridView1.Columns["Weight"].HeaderText = "重量";
                 dataGridView1.Columns["Price"].HeaderText = "单价";
-                dataGridView1.Columns["NnjydCodd_PriceType"].Visible = false;
+                dataGridView1.Columns["DraneraCodd_PriceType"].Visible = false;
                 dataGridView1.Columns["PriceType"].HeaderText = "计价方式";
                 dataGridView1.Columns["TotalPrice"].HeaderText = "金额";
-                dataGridView1.Columns["NnjydID_Company_CompanyName"].Visible = false;
+                dataGridView1.Columns["DraneraID_Company_CompanyName"].Visible = false;
                 dataGridView1.Columns["CompanyName"].HeaderText = "客户";
                 dataGridView1.Columns["Remark"].HeaderText = "备注";
                 #endregion

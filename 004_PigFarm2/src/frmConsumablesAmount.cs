@@ -106,7 +106,7 @@ namespace PigFarm2
             dataGridView1.Columns["DeptID"].Visible = false;
 
             dataGridView1.Columns["InventoryDate"].HeaderText = "盘点时间";
-            dataGridView1.Columns["NnjydID_Consumables_ConsumablesName"].Visible = false;
+            dataGridView1.Columns["DraneraID_Consumables_ConsumablesName"].Visible = false;
             dataGridView1.Columns["ConsumablesName"].HeaderText = "易耗品名称";
             dataGridView1.Columns["Amount"].HeaderText = "系统库存";
             dataGridView1.Columns["RealAmount"].HeaderText = "实际库存";
@@ -216,7 +216,7 @@ namespace PigFarm2
                         myCompareDate = DateTime.Parse(DateTime.Parse(myDate).ToShortDateString());
                     }
 
-                    string mycid = drdel[0]["NnjydID_Consumables_ConsumablesName"].ToString();
+                    string mycid = drdel[0]["DraneraID_Consumables_ConsumablesName"].ToString();
 
                     int myConsumablesid = 0;
                     if (Common.IsNumberic(mycid))

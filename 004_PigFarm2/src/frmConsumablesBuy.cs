@@ -161,14 +161,14 @@ namespace PigFarm2
             dataGridView1.Columns["CorpID"].Visible = false;
             dataGridView1.Columns["DeptID"].Visible = false;
 
-            dataGridView1.Columns["NnjydID_Consumables_ConsumablesName"].Visible = false;
+            dataGridView1.Columns["DraneraID_Consumables_ConsumablesName"].Visible = false;
             dataGridView1.Columns["ConsumablesName"].HeaderText = "易耗品名称";
             dataGridView1.Columns["BuyTime"].HeaderText ="购买日期" ;
             dataGridView1.Columns["Amount"].HeaderText = "数量";
             dataGridView1.Columns["Price"].HeaderText = "价格";
             dataGridView1.Columns["Money"].HeaderText ="金额" ;
 
-            dataGridView1.Columns["NnjydID_Company_CompanyName"].Visible = false;
+            dataGridView1.Columns["DraneraID_Company_CompanyName"].Visible = false;
             dataGridView1.Columns["CompanyName"].HeaderText ="供应商" ;
             dataGridView1.Columns["Remark"].HeaderText = "备注";
             

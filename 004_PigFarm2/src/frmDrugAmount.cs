@@ -116,7 +116,7 @@ namespace PigFarm2
             this.dataGridView1.Columns["DeptID"].Visible = false;
 
             this.dataGridView1.Columns["InventoryDate"].HeaderText = "盘点时间";
-            this.dataGridView1.Columns["NnjydID_Drug_DrugName"].Visible = false;
+            this.dataGridView1.Columns["DraneraID_Drug_DrugName"].Visible = false;
             this.dataGridView1.Columns["DrugName"].HeaderText = "药品名称";
             this.dataGridView1.Columns["Amount"].HeaderText = "系统数量";
             this.dataGridView1.Columns["RealAmount"].HeaderText = "实际数量";
@@ -245,7 +245,7 @@ namespace PigFarm2
 
 
 
-                    string DrugID2 = (rows3[0]["NnjydID_Drug_DrugName"].ToString());
+                    string DrugID2 = (rows3[0]["DraneraID_Drug_DrugName"].ToString());
                     int DrugID25 = 0;
                     if (Common.IsNumberic(DrugID2))
                     {

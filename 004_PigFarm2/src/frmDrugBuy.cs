@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using PigFarm2.Model;
 using CommonClass;
 using PigFarm2.SRDrugBuy;
 using PigFarm2.Base;
@@ -132,13 +131,13 @@ namespace PigFarm2
                 dataGridView1.Columns["InsertTime"].Visible = false;
                 dataGridView1.Columns["CorpID"].Visible = false;
                 dataGridView1.Columns["DeptID"].Visible = false;
-                dataGridView1.Columns["NnjydID_Drug_DrugName"].Visible = false;
+                dataGridView1.Columns["DraneraID_Drug_DrugName"].Visible = false;
                 dataGridView1.Columns["DrugName"].HeaderText = "药品名称";
                 dataGridView1.Columns["BuyTime"].HeaderText = "购买日期";
                 dataGridView1.Columns["Amount"].HeaderText = "数量";
                 dataGridView1.Columns["Price"].HeaderText = "价格";
                 dataGridView1.Columns["Money"].HeaderText = "金额";
-                dataGridView1.Columns["NnjydID_Company_CompanyName"].Visible = false;
+                dataGridView1.Columns["DraneraID_Company_CompanyName"].Visible = false;
                 dataGridView1.Columns["CompanyName"].HeaderText = "供应商";
                 dataGridView1.Columns["Remark"].HeaderText = "备注";
             }

@@ -219,7 +219,7 @@ namespace PigFarm2
             dataGridView1.Columns["DeptID"].Visible = false;
             dataGridView1.Columns["PigStyID"].Visible = false;
             dataGridView1.Columns["PigStyNumber"].HeaderText = "猪舍";
-            dataGridView1.Columns["NnjydID_Drug_DrugName"].Visible = false;
+            dataGridView1.Columns["DraneraID_Drug_DrugName"].Visible = false;
             dataGridView1.Columns["DrugName"].HeaderText = "药品名称";
             dataGridView1.Columns["ConsumeTime"].HeaderText = "消耗时间";
             dataGridView1.Columns["EarNumber"].HeaderText = "耳号";

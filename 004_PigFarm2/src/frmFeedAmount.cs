@@ -103,7 +103,7 @@ namespace PigFarm2
             dataGridView1.Columns["CorpID"].Visible = false;
             dataGridView1.Columns["DeptID"].Visible = false;
             dataGridView1.Columns["InventoryDate"].HeaderText = "盘点时间";
-            dataGridView1.Columns["NnjydID_Feed_FeedName"].Visible = false;
+            dataGridView1.Columns["DraneraID_Feed_FeedName"].Visible = false;
             dataGridView1.Columns["FeedName"].HeaderText = "饲料名称";
             dataGridView1.Columns["Amount"].HeaderText = "系统库存";
             dataGridView1.Columns["RealAmount"].HeaderText = "实际库存";
@@ -204,7 +204,7 @@ namespace PigFarm2
                             inventoryData = DateTime.Parse(DateTime.Parse(date).ToShortDateString());
                         }
 
-                        string FeedNoString = rows[0]["NnjydID_Feed_FeedName"].ToString();
+                        string FeedNoString = rows[0]["DraneraID_Feed_FeedName"].ToString();
                         int FeedNo = 0;
                         if (Common.IsNumberic(FeedNoString))
                         {

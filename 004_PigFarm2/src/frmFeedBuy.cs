@@ -195,13 +195,13 @@ namespace PigFarm2
             this.dataGridView1.Columns["InsertTime"].Visible = false;
             this.dataGridView1.Columns["CorpID"].Visible = false;
             this.dataGridView1.Columns["DeptID"].Visible = false;
-            this.dataGridView1.Columns["NnjydID_Feed_FeedName"].Visible = false;
+            this.dataGridView1.Columns["DraneraID_Feed_FeedName"].Visible = false;
             this.dataGridView1.Columns["FeedName"].HeaderText = "饲料名称";
             this.dataGridView1.Columns["BuyTime"].HeaderText = "购买日期";
             this.dataGridView1.Columns["Amount"].HeaderText = "数量";
             this.dataGridView1.Columns["Price"].HeaderText = "价格";
             this.dataGridView1.Columns["Money"].HeaderText = "金额";
-            this.dataGridView1.Columns["NnjydID_Company_CompanyName"].Visible = false;
+            this.dataGridView1.Columns["DraneraID_Company_CompanyName"].Visible = false;
             this.dataGridView1.Columns["CompanyName"].HeaderText = "供应商";
             this.dataGridView1.Columns["Remark"].HeaderText = "备注";
 

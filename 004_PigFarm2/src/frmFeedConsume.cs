@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using PigFarm2.Base;
 using PigFarm2.SRFeedConsume;
+using CommonClass;
 
 namespace PigFarm2
 {
@@ -177,10 +178,10 @@ namespace PigFarm2
                 this.dataGridView1.Columns["CorpID"].Visible = false;
                 this.dataGridView1.Columns["DeptID"].Visible = false;
                 this.dataGridView1.Columns["PigStyID"].Visible = false;
-                this.dataGridView1.Columns["NnjydCodd_IsPiggy"].Visible = false;
+                this.dataGridView1.Columns["DraneraCodd_IsPiggy"].Visible = false;
 
                 this.dataGridView1.Columns["PigStyNumber"].HeaderText = "猪舍";
-                this.dataGridView1.Columns["NnjydID_Feed_FeedName"].Visible = false;
+                this.dataGridView1.Columns["DraneraID_Feed_FeedName"].Visible = false;
                 this.dataGridView1.Columns["FeedName"].HeaderText = "饲料名称";
                 this.dataGridView1.Columns["ConsumeTime"].HeaderText = "消耗时间";
                 this.dataGridView1.Columns["PigAmount"].HeaderText = "猪只数量";

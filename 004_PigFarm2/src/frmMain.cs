@@ -9,8 +9,6 @@
 namespace PigFarm2
 {
     using CommonClass;
-    using Model;
-    using Model.WCF;
     using PigFarm2.Properties;
     using Sunisoft.IrisSkin;
     using System;
@@ -185,7 +183,7 @@ namespace PigFarm2
                     }
                 }
             }
-            // A button's Name holds its NnjydCodd_MenuClass value, so the list refills with that
+            // A button's Name holds its DraneraCodd_MenuClass value, so the list refills with that
             // class.
             this.CreateOutlookList(((Button)sender).Name);
             this.listView1.BringToFront();
@@ -285,13 +283,13 @@ namespace PigFarm2
 
         /// <summary>
         /// Apostrophes are doubled so that a class value cannot break the filter expression. Only
-        /// rows with NnjydCodd_IsMenu '1' are listed. Each item's Tag holds the url column, which
+        /// rows with DraneraCodd_IsMenu '1' are listed. Each item's Tag holds the url column, which
         /// listView1_Click later uses as a type name. Every item uses image 0.
         /// </summary>
         private void CreateOutlookList(string MenuClass)
         {
             //加载列表
-            System.Data.DataRow[] drs = this.myPlus.Authority.Select("NnjydCodd_MenuClass = '" + (MenuClass ?? string.Empty).Replace("'", "''") + "' and NnjydCodd_IsMenu = '1'");
+            System.Data.DataRow[] drs = this.myPlus.Authority.Select("DraneraCodd_MenuClass = '" + (MenuClass ?? string.Empty).Replace("'", "''") + "' and DraneraCodd_IsMenu = '1'");
             this.listView1.Items.Clear();
             this.listView1.LargeImageList = this.imageListCars;
             for (int i = 0; i < drs.Length; i++)
@@ -633,7 +631,7 @@ namespace PigFarm2
         }
 
         /// <summary>
-        /// Makes one button for each run of equal NnjydCodd_MenuClass values in table order,
+        /// Makes one button for each run of equal DraneraCodd_MenuClass values in table order,
         /// labelled with the run's first CodeName. For classes A, A, B, A the buttons are A, B and
         /// A again.
         /// </summary>
@@ -643,10 +641,10 @@ namespace PigFarm2
             string menuClassValue = "";
             int tabIndex = 60;
 
-            System.Data.DataRow[] menuClassrows = table.Select("NnjydCodd_IsMenu = '1'");
+            System.Data.DataRow[] menuClassrows = table.Select("DraneraCodd_IsMenu = '1'");
             for (int i = 0; i < menuClassrows.Length; i++)
             {
-                string menuClass = menuClassrows[i]["NnjydCodd_MenuClass"].ToString();
+                string menuClass = menuClassrows[i]["DraneraCodd_MenuClass"].ToString();
                 if (menuClass != menuClassValue)
                 {
                     menuClassValue = menuClass;

@@ -8,7 +8,6 @@ using System.Collections;
 
 using CommonClass;
 using PigFarm2;
-using Model;
 
 namespace PigFarm2
 {

@@ -156,7 +156,7 @@ namespace PigFarm2
             dataGridView1.Columns["CheckTime"].HeaderText = "检查时间";
             dataGridView1.Columns["RealName"].HeaderText = "操作员";
             dataGridView1.Columns["EarNumber"].HeaderText = "耳号";
-            dataGridView1.Columns["NnjydCodd_MatingCheckResult"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_MatingCheckResult"].Visible = false;
             dataGridView1.Columns["MatingCheckResult"].HeaderText = "检查结果";
             dataGridView1.Columns["Remark"].HeaderText = "备注";
             dataGridView1.Columns["MatingID"].Visible = false;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Threading;
 using PigFarm2.SRMoveSty;
 using System.Collections;
-using Model;
 using CommonClass;
 using System.Collections.Generic;
 
@@ -197,7 +196,7 @@ namespace PigFarm2
             dataGridView1.Columns["Amount"].HeaderText = "数量";
             dataGridView1.Columns["Weight"].HeaderText = "重量";
             dataGridView1.Columns["Remark"].HeaderText = "备注";
-            dataGridView1.Columns["NnjydCodd_IsPiggy"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_IsPiggy"].Visible = false;
             dataGridView1.Columns["IsPiggy"].HeaderText = "是否仔猪";
             this.ControlBox = true;
         }

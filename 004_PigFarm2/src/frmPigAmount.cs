@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Model;
 using CommonClass;
 using PigFarm2.Base;
 using PigFarm2.SRPigAmount;

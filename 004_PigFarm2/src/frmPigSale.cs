@@ -6,23 +6,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 
-using PigFarm2.Base.SSystemDeptParameters;
-using PigFarm2.SRDayReport;
-using PigFarm2.SRPigStyTransfer;
-using PigFarm2.SRPigInSale;
-using PigFarm2.SRPigStyTransBat;
-using PigFarm2.SRPig;
-using PigFarm2.Base.SSystemCorpBigCode;
-using PigFarm2.SRCorpBigCode;
-using PigFarm2.SRPigPublicBasicInfo;
-using PigFarm2.SRWeight;
-using PigFarm2.SRStaff;
-using PigFarm2.Base.SSPigInSaleWorkflowSetting;
-using PigFarm2.SRSaleType;
 using PigFarm2.SRPigSale;
-using PigFarm2.SRBSCWorkFlow;
 using PigFarm2.SRCompany;
 using PigFarm2.SRCorpCode;
+using CommonClass;
 
 namespace PigFarm2
 {

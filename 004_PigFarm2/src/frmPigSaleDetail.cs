@@ -158,7 +158,7 @@ namespace PigFarm2
             dataGridView1.Columns["Amount"].HeaderText = "数量";
             dataGridView1.Columns["Weight"].HeaderText = "重量";
             dataGridView1.Columns["Price"].HeaderText = "单价";
-            dataGridView1.Columns["NnjydCodd_PriceType"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_PriceType"].Visible = false;
             dataGridView1.Columns["PriceType"].HeaderText = "计价方式";
             dataGridView1.Columns["Money"].HeaderText = "金额";
             this.ControlBox = true;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Threading;
 
 using PigFarm2.Base;
-using PigFarm2.Model;
 using CommonClass;
 
 namespace PigFarm2

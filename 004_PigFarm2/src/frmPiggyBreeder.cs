@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using CommonClass;
 
 namespace PigFarm2
 {
@@ -139,10 +140,10 @@ namespace PigFarm2
             dataGridView1.Columns["PigStyNumber"].HeaderText = "舍号";
             dataGridView1.Columns["SowEarNumber"].HeaderText = "母猪耳号";
             dataGridView1.Columns["EarNumber"].HeaderText = "仔猪耳号";
-            dataGridView1.Columns["NnjydCodd_Sex"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_Sex"].Visible = false;
             dataGridView1.Columns["Sex"].HeaderText = "公母";
             dataGridView1.Columns["BirthWeight"].HeaderText = "出生重量";
-            dataGridView1.Columns["NnjydCodu_Variety"].Visible = false;
+            dataGridView1.Columns["DraneraCodu_Variety"].Visible = false;
             dataGridView1.Columns["Variety"].HeaderText = "品种";
             dataGridView1.Columns["FosterSowEarNumber"].HeaderText = "寄养母猪";
             dataGridView1.Columns["WeanTime"].HeaderText = "断奶时间";

@@ -185,10 +185,10 @@ namespace PigFarm2
             dataGridView1.Columns["Amount"].HeaderText = "数量";
             dataGridView1.Columns["Weight"].HeaderText = "重量";
             dataGridView1.Columns["Price"].HeaderText = "单价";
-            dataGridView1.Columns["NnjydCodd_PriceType"].Visible = false;
+            dataGridView1.Columns["DraneraCodd_PriceType"].Visible = false;
             dataGridView1.Columns["PriceType"].HeaderText = "计价方式";
             dataGridView1.Columns["TotalPrice"].HeaderText = "总价";
-            dataGridView1.Columns["NnjydID_Company_CompanyName"].Visible = false;
+            dataGridView1.Columns["DraneraID_Company_CompanyName"].Visible = false;
             dataGridView1.Columns["CompanyName"].HeaderText = "客户";
             dataGridView1.Columns["Remark"].HeaderText = "备注";
 

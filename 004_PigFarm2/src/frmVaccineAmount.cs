@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 using PigFarm2.Base;
-using Model;
 namespace PigFarm2
 {
     public class frmVaccineAmount : frmBase
@@ -266,7 +265,7 @@ namespace PigFarm2
             dataGridView1.Columns["CorpID"].Visible = false;
             dataGridView1.Columns["DeptID"].Visible = false;
             dataGridView1.Columns["InventoryDate"].HeaderText = "盘点时间";
-            dataGridView1.Columns["NnjydID_Vaccine_VaccineName"].Visible = false;
+            dataGridView1.Columns["DraneraID_Vaccine_VaccineName"].Visible = false;
             dataGridView1.Columns["VaccineName"].HeaderText = "疫苗名称";
             dataGridView1.Columns["Amount"].HeaderText = "系统库存";
             dataGridView1.Columns["RealAmount"].HeaderText = "实际库存";
@@ -382,15 +381,15 @@ namespace PigFarm2
                         InventoryDate = DateTime.Parse(DateTime.Parse(realAmount).ToShortDateString());
                     }
 
-                    string vid = rows1[0]["NnjydID_Vaccine_VaccineName"].ToString();
-                    int NnjydID_Vaccine_VaccineName = 0;
+                    string vid = rows1[0]["DraneraID_Vaccine_VaccineName"].ToString();
+                    int DraneraID_Vaccine_VaccineName = 0;
                     if (CommonClass.Common.IsNumberic(vid ))
                     {
-                        NnjydID_Vaccine_VaccineName = int.Parse(vid);
+                        DraneraID_Vaccine_VaccineName = int.Parse(vid);
                     }
 
                     SRDataCheck.SDataCheckClient dc = new SRDataCheck.SDataCheckClient();
-                    if (dc.VaccineAmountExistAfter(myPlus.CorpID, myPlus.DeptID, InventoryDate, NnjydID_Vaccine_VaccineName) || dc.VaccineConsumeExistAfter(myPlus.CorpID, myPlus.DeptID, InventoryDate, NnjydID_Vaccine_VaccineName))
+                    if (dc.VaccineAmountExistAfter(myPlus.CorpID, myPlus.DeptID, InventoryDate, DraneraID_Vaccine_VaccineName) || dc.VaccineConsumeExistAfter(myPlus.CorpID, myPlus.DeptID, InventoryDate, DraneraID_Vaccine_VaccineName))
                     {
                         MessageBox.Show("该疫苗该时间之后已经有了盘点、消耗的记录!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;

@@ -8,6 +8,7 @@ using PigFarm2.Base;
 using PigFarm2.SRVaccineConsume;
 using System.Threading;
 using System.Linq;
+using CommonClass;
 
 namespace PigFarm2
 {
@@ -160,7 +161,7 @@ namespace PigFarm2
                 dataGridView1.Columns["DeptID"].Visible = false;
                 dataGridView1.Columns["PigStyID"].Visible = false;
                 dataGridView1.Columns["PigStyNumber"].HeaderText = "猪舍";
-                dataGridView1.Columns["NnjydID_Vaccine_VaccineName"].Visible = false;
+                dataGridView1.Columns["DraneraID_Vaccine_VaccineName"].Visible = false;
                 dataGridView1.Columns["VaccineName"].HeaderText = "药品名称";
                 dataGridView1.Columns["ConsumeTime"].HeaderText = "消耗时间";
                 dataGridView1.Columns["EarNumber"].HeaderText = "耳号";

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using CommonClass;
 namespace PigFarm2
 {
     /// <summary>

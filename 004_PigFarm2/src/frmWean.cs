@@ -3,14 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using System.Threading;
 using PigFarm2.SRWean;
-using PigFarm2.SRCommon;
 using CommonClass;
-using PigFarm2.PigFarm1;
 using System.Collections;
 using PigFarm2.Base;
 using System.ComponentModel;
 using System.Collections.Generic;
-using PigFarm2.Performance;
 
 namespace PigFarm2
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Threading;
 using PigFarm2.Base;
 using PigFarm2.SRWeather;
-using CommonUI;
 
 namespace PigFarm2
 {

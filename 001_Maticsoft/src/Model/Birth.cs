@@ -1,5 +1,5 @@
 using System;
-namespace Model
+namespace PigFarm2.SRBirth
 {
 	/// <summary>
 	/// 分娩记录数据

@@ -1,5 +1,5 @@
 using System;
-namespace Model
+namespace PigFarm2.SRConsumablesConsume
 {
 	/// <summary>
 	/// 易耗品消耗记录数据

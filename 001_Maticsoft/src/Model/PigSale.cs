@@ -1,5 +1,5 @@
 using System;
-namespace Model
+namespace PigFarm2.SRPigSale
 {
 	/// <summary>
 	/// 销售记录数据
@@ -21,6 +21,7 @@ namespace Model
 		private int _nnjydid_staff_realname;
 		private decimal _salerpercent;
 		private string _remark;
+		private System.Data.DataSet _psds;
 
 		/// <summary>
 		/// 序号
@@ -133,6 +134,14 @@ namespace Model
 		{
 			set { _remark = value; }
 			get { return _remark; }
+		}
+		/// <summary>
+		/// 销售明细（随单据一起保存）
+		/// </summary>
+		public System.Data.DataSet PSDS
+		{
+			set { _psds = value; }
+			get { return _psds; }
 		}
 		#endregion Model
 

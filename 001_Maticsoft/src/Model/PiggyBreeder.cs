@@ -1,5 +1,5 @@
 using System;
-namespace Model
+namespace PigFarm2.SRPiggyBreeder
 {
 	/// <summary>
 	/// 配种记录数据

@@ -1,5 +1,5 @@
 using System;
-namespace Model
+namespace PigFarm2.SRPiggyChange
 {
 	/// <summary>
 	/// 猪只变化记录数据

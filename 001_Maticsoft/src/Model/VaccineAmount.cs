@@ -1,5 +1,5 @@
 using System;
-namespace Model
+namespace PigFarm2.SRVaccineAmount
 {
 	/// <summary>
 	/// 兽药疫苗存量记录数据

@@ -34,7 +34,7 @@ namespace PigFarm2.SAscendPigInfo {
         private System.Nullable<int> MaxSowsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string NnjydCodd_IsFarmField;
+        private string DraneraCodd_IsFarmField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<int> OrdersField;
@@ -159,14 +159,14 @@ namespace PigFarm2.SAscendPigInfo {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string NnjydCodd_IsFarm {
+        public string DraneraCodd_IsFarm {
             get {
-                return this.NnjydCodd_IsFarmField;
+                return this.DraneraCodd_IsFarmField;
             }
             set {
-                if ((object.ReferenceEquals(this.NnjydCodd_IsFarmField, value) != true)) {
-                    this.NnjydCodd_IsFarmField = value;
-                    this.RaisePropertyChanged("NnjydCodd_IsFarm");
+                if ((object.ReferenceEquals(this.DraneraCodd_IsFarmField, value) != true)) {
+                    this.DraneraCodd_IsFarmField = value;
+                    this.RaisePropertyChanged("DraneraCodd_IsFarm");
                 }
             }
         }

@@ -92,28 +92,28 @@ namespace PigFarm2.SPig {
         private System.Nullable<int> MilkPerformanceField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string NnjydCodd_IsOutField;
+        private string DraneraCodd_IsOutField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string NnjydCodd_OnlineStatusField;
+        private string DraneraCodd_OnlineStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string NnjydCodd_SexField;
+        private string DraneraCodd_SexField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string NnjydCodd_SowStatusField;
+        private string DraneraCodd_SowStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string NnjydCodu_InbreedDegreeField;
+        private string DraneraCodu_InbreedDegreeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string NnjydCodu_RatingField;
+        private string DraneraCodu_RatingField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string NnjydCodu_SourceField;
+        private string DraneraCodu_SourceField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string NnjydCodu_VarietyField;
+        private string DraneraCodu_VarietyField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<int> NonpregnantTimesField;
@@ -542,105 +542,105 @@ namespace PigFarm2.SPig {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string NnjydCodd_IsOut {
+        public string DraneraCodd_IsOut {
             get {
-                return this.NnjydCodd_IsOutField;
+                return this.DraneraCodd_IsOutField;
             }
             set {
-                if ((object.ReferenceEquals(this.NnjydCodd_IsOutField, value) != true)) {
-                    this.NnjydCodd_IsOutField = value;
-                    this.RaisePropertyChanged("NnjydCodd_IsOut");
+                if ((object.ReferenceEquals(this.DraneraCodd_IsOutField, value) != true)) {
+                    this.DraneraCodd_IsOutField = value;
+                    this.RaisePropertyChanged("DraneraCodd_IsOut");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string NnjydCodd_OnlineStatus {
+        public string DraneraCodd_OnlineStatus {
             get {
-                return this.NnjydCodd_OnlineStatusField;
+                return this.DraneraCodd_OnlineStatusField;
             }
             set {
-                if ((object.ReferenceEquals(this.NnjydCodd_OnlineStatusField, value) != true)) {
-                    this.NnjydCodd_OnlineStatusField = value;
-                    this.RaisePropertyChanged("NnjydCodd_OnlineStatus");
+                if ((object.ReferenceEquals(this.DraneraCodd_OnlineStatusField, value) != true)) {
+                    this.DraneraCodd_OnlineStatusField = value;
+                    this.RaisePropertyChanged("DraneraCodd_OnlineStatus");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string NnjydCodd_Sex {
+        public string DraneraCodd_Sex {
             get {
-                return this.NnjydCodd_SexField;
+                return this.DraneraCodd_SexField;
             }
             set {
-                if ((object.ReferenceEquals(this.NnjydCodd_SexField, value) != true)) {
-                    this.NnjydCodd_SexField = value;
-                    this.RaisePropertyChanged("NnjydCodd_Sex");
+                if ((object.ReferenceEquals(this.DraneraCodd_SexField, value) != true)) {
+                    this.DraneraCodd_SexField = value;
+                    this.RaisePropertyChanged("DraneraCodd_Sex");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string NnjydCodd_SowStatus {
+        public string DraneraCodd_SowStatus {
             get {
-                return this.NnjydCodd_SowStatusField;
+                return this.DraneraCodd_SowStatusField;
             }
             set {
-                if ((object.ReferenceEquals(this.NnjydCodd_SowStatusField, value) != true)) {
-                    this.NnjydCodd_SowStatusField = value;
-                    this.RaisePropertyChanged("NnjydCodd_SowStatus");
+                if ((object.ReferenceEquals(this.DraneraCodd_SowStatusField, value) != true)) {
+                    this.DraneraCodd_SowStatusField = value;
+                    this.RaisePropertyChanged("DraneraCodd_SowStatus");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string NnjydCodu_InbreedDegree {
+        public string DraneraCodu_InbreedDegree {
             get {
-                return this.NnjydCodu_InbreedDegreeField;
+                return this.DraneraCodu_InbreedDegreeField;
             }
             set {
-                if ((object.ReferenceEquals(this.NnjydCodu_InbreedDegreeField, value) != true)) {
-                    this.NnjydCodu_InbreedDegreeField = value;
-                    this.RaisePropertyChanged("NnjydCodu_InbreedDegree");
+                if ((object.ReferenceEquals(this.DraneraCodu_InbreedDegreeField, value) != true)) {
+                    this.DraneraCodu_InbreedDegreeField = value;
+                    this.RaisePropertyChanged("DraneraCodu_InbreedDegree");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string NnjydCodu_Rating {
+        public string DraneraCodu_Rating {
             get {
-                return this.NnjydCodu_RatingField;
+                return this.DraneraCodu_RatingField;
             }
             set {
-                if ((object.ReferenceEquals(this.NnjydCodu_RatingField, value) != true)) {
-                    this.NnjydCodu_RatingField = value;
-                    this.RaisePropertyChanged("NnjydCodu_Rating");
+                if ((object.ReferenceEquals(this.DraneraCodu_RatingField, value) != true)) {
+                    this.DraneraCodu_RatingField = value;
+                    this.RaisePropertyChanged("DraneraCodu_Rating");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string NnjydCodu_Source {
+        public string DraneraCodu_Source {
             get {
-                return this.NnjydCodu_SourceField;
+                return this.DraneraCodu_SourceField;
             }
             set {
-                if ((object.ReferenceEquals(this.NnjydCodu_SourceField, value) != true)) {
-                    this.NnjydCodu_SourceField = value;
-                    this.RaisePropertyChanged("NnjydCodu_Source");
+                if ((object.ReferenceEquals(this.DraneraCodu_SourceField, value) != true)) {
+                    this.DraneraCodu_SourceField = value;
+                    this.RaisePropertyChanged("DraneraCodu_Source");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string NnjydCodu_Variety {
+        public string DraneraCodu_Variety {
             get {
-                return this.NnjydCodu_VarietyField;
+                return this.DraneraCodu_VarietyField;
             }
             set {
-                if ((object.ReferenceEquals(this.NnjydCodu_VarietyField, value) != true)) {
-                    this.NnjydCodu_VarietyField = value;
-                    this.RaisePropertyChanged("NnjydCodu_Variety");
+                if ((object.ReferenceEquals(this.DraneraCodu_VarietyField, value) != true)) {
+                    this.DraneraCodu_VarietyField = value;
+                    this.RaisePropertyChanged("DraneraCodu_Variety");
                 }
             }
         }

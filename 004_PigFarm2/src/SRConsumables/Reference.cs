@@ -26,11 +26,11 @@ namespace PigFarm2.SRConsumables {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISConsumables/Update", ReplyAction="http://tempuri.org/ISConsumables/UpdateResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(PigFarm2.SRConsumables.ServiceException), Action="http://tempuri.org/ISConsumables/UpdateServiceExceptionFault", Name="ServiceException")]
-        int Update(int UserID, int ID, string CorpID, string NnjydCodu_ConsumablesClass, string ConsumablesName, string UnitName);
+        int Update(int UserID, int ID, string CorpID, string DraneraCodu_ConsumablesClass, string ConsumablesName, string UnitName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISConsumables/Insert", ReplyAction="http://tempuri.org/ISConsumables/InsertResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(PigFarm2.SRConsumables.ServiceException), Action="http://tempuri.org/ISConsumables/InsertServiceExceptionFault", Name="ServiceException")]
-        int Insert(int UserID, string CorpID, string NnjydCodu_ConsumablesClass, string ConsumablesName, string UnitName);
+        int Insert(int UserID, string CorpID, string DraneraCodu_ConsumablesClass, string ConsumablesName, string UnitName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISConsumables/GetNewID", ReplyAction="http://tempuri.org/ISConsumables/GetNewIDResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(PigFarm2.SRConsumables.ServiceException), Action="http://tempuri.org/ISConsumables/GetNewIDServiceExceptionFault", Name="ServiceException")]
@@ -101,13 +101,13 @@ namespace PigFarm2.SRConsumables {
         }
         
         /// <remarks/>
-        public int Update(int UserID, int ID, string CorpID, string NnjydCodu_ConsumablesClass, string ConsumablesName, string UnitName) {
-            return base.Channel.Update(UserID, ID, CorpID, NnjydCodu_ConsumablesClass, ConsumablesName, UnitName);
+        public int Update(int UserID, int ID, string CorpID, string DraneraCodu_ConsumablesClass, string ConsumablesName, string UnitName) {
+            return base.Channel.Update(UserID, ID, CorpID, DraneraCodu_ConsumablesClass, ConsumablesName, UnitName);
         }
         
         /// <remarks/>
-        public int Insert(int UserID, string CorpID, string NnjydCodu_ConsumablesClass, string ConsumablesName, string UnitName) {
-            return base.Channel.Insert(UserID, CorpID, NnjydCodu_ConsumablesClass, ConsumablesName, UnitName);
+        public int Insert(int UserID, string CorpID, string DraneraCodu_ConsumablesClass, string ConsumablesName, string UnitName) {
+            return base.Channel.Insert(UserID, CorpID, DraneraCodu_ConsumablesClass, ConsumablesName, UnitName);
         }
         
         /// <remarks/>

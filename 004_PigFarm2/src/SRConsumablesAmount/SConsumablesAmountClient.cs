@@ -48,20 +48,20 @@ namespace PigFarm2.SRConsumablesAmount {
             return base.Channel.Delete(CorpID, DeptID, WhereStr);
         }
         
-        public string Updates(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int NnjydID_Consumables_ConsumablesName, decimal Amount, decimal RealAmount) {
-            return base.Channel.Updates(UserID, ID, CorpID, DeptID, InventoryDate, NnjydID_Consumables_ConsumablesName, Amount, RealAmount);
+        public string Updates(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int DraneraID_Consumables_ConsumablesName, decimal Amount, decimal RealAmount) {
+            return base.Channel.Updates(UserID, ID, CorpID, DeptID, InventoryDate, DraneraID_Consumables_ConsumablesName, Amount, RealAmount);
         }
         
-        public int Update(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int NnjydID_Consumables_ConsumablesName, decimal Amount, decimal RealAmount) {
-            return base.Channel.Update(UserID, ID, CorpID, DeptID, InventoryDate, NnjydID_Consumables_ConsumablesName, Amount, RealAmount);
+        public int Update(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int DraneraID_Consumables_ConsumablesName, decimal Amount, decimal RealAmount) {
+            return base.Channel.Update(UserID, ID, CorpID, DeptID, InventoryDate, DraneraID_Consumables_ConsumablesName, Amount, RealAmount);
         }
         
-        public string Inserts(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int NnjydID_Consumables_ConsumablesName, decimal Amount, decimal RealAmount) {
-            return base.Channel.Inserts(UserID, CorpID, DeptID, InventoryDate, NnjydID_Consumables_ConsumablesName, Amount, RealAmount);
+        public string Inserts(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int DraneraID_Consumables_ConsumablesName, decimal Amount, decimal RealAmount) {
+            return base.Channel.Inserts(UserID, CorpID, DeptID, InventoryDate, DraneraID_Consumables_ConsumablesName, Amount, RealAmount);
         }
         
-        public int Insert(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int NnjydID_Consumables_ConsumablesName, decimal Amount, decimal RealAmount) {
-            return base.Channel.Insert(UserID, CorpID, DeptID, InventoryDate, NnjydID_Consumables_ConsumablesName, Amount, RealAmount);
+        public int Insert(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int DraneraID_Consumables_ConsumablesName, decimal Amount, decimal RealAmount) {
+            return base.Channel.Insert(UserID, CorpID, DeptID, InventoryDate, DraneraID_Consumables_ConsumablesName, Amount, RealAmount);
         }
         
         public int GetNewID(string CorpID) {

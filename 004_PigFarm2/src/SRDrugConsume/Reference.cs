@@ -30,19 +30,19 @@ namespace PigFarm2.SRDrugConsume {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISDrugConsume/Updates", ReplyAction="http://tempuri.org/ISDrugConsume/UpdatesResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(PigFarm2.SRDrugConsume.ServiceException), Action="http://tempuri.org/ISDrugConsume/UpdatesServiceExceptionFault", Name="ServiceException")]
-        string Updates(int UserID, int ID, string CorpID, int DeptID, int PigStyID, int NnjydID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark);
+        string Updates(int UserID, int ID, string CorpID, int DeptID, int PigStyID, int DraneraID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISDrugConsume/Update", ReplyAction="http://tempuri.org/ISDrugConsume/UpdateResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(PigFarm2.SRDrugConsume.ServiceException), Action="http://tempuri.org/ISDrugConsume/UpdateServiceExceptionFault", Name="ServiceException")]
-        int Update(int UserID, int ID, string CorpID, int DeptID, int PigStyID, int NnjydID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark);
+        int Update(int UserID, int ID, string CorpID, int DeptID, int PigStyID, int DraneraID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISDrugConsume/Inserts", ReplyAction="http://tempuri.org/ISDrugConsume/InsertsResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(PigFarm2.SRDrugConsume.ServiceException), Action="http://tempuri.org/ISDrugConsume/InsertsServiceExceptionFault", Name="ServiceException")]
-        string Inserts(int UserID, string CorpID, int DeptID, int PigStyID, int NnjydID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark);
+        string Inserts(int UserID, string CorpID, int DeptID, int PigStyID, int DraneraID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISDrugConsume/Insert", ReplyAction="http://tempuri.org/ISDrugConsume/InsertResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(PigFarm2.SRDrugConsume.ServiceException), Action="http://tempuri.org/ISDrugConsume/InsertServiceExceptionFault", Name="ServiceException")]
-        int Insert(int UserID, string CorpID, int DeptID, int PigStyID, int NnjydID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark);
+        int Insert(int UserID, string CorpID, int DeptID, int PigStyID, int DraneraID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISDrugConsume/GetNewID", ReplyAction="http://tempuri.org/ISDrugConsume/GetNewIDResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(PigFarm2.SRDrugConsume.ServiceException), Action="http://tempuri.org/ISDrugConsume/GetNewIDServiceExceptionFault", Name="ServiceException")]
@@ -114,23 +114,23 @@ namespace PigFarm2.SRDrugConsume {
         }
         
         /// <remarks/>
-        public string Updates(int UserID, int ID, string CorpID, int DeptID, int PigStyID, int NnjydID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark) {
-            return base.Channel.Updates(UserID, ID, CorpID, DeptID, PigStyID, NnjydID_Drug_DrugName, ConsumeTime, EarNumber, PigAmount, Amount, Price, Remark);
+        public string Updates(int UserID, int ID, string CorpID, int DeptID, int PigStyID, int DraneraID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark) {
+            return base.Channel.Updates(UserID, ID, CorpID, DeptID, PigStyID, DraneraID_Drug_DrugName, ConsumeTime, EarNumber, PigAmount, Amount, Price, Remark);
         }
         
         /// <remarks/>
-        public int Update(int UserID, int ID, string CorpID, int DeptID, int PigStyID, int NnjydID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark) {
-            return base.Channel.Update(UserID, ID, CorpID, DeptID, PigStyID, NnjydID_Drug_DrugName, ConsumeTime, EarNumber, PigAmount, Amount, Price, Remark);
+        public int Update(int UserID, int ID, string CorpID, int DeptID, int PigStyID, int DraneraID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark) {
+            return base.Channel.Update(UserID, ID, CorpID, DeptID, PigStyID, DraneraID_Drug_DrugName, ConsumeTime, EarNumber, PigAmount, Amount, Price, Remark);
         }
         
         /// <remarks/>
-        public string Inserts(int UserID, string CorpID, int DeptID, int PigStyID, int NnjydID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark) {
-            return base.Channel.Inserts(UserID, CorpID, DeptID, PigStyID, NnjydID_Drug_DrugName, ConsumeTime, EarNumber, PigAmount, Amount, Price, Remark);
+        public string Inserts(int UserID, string CorpID, int DeptID, int PigStyID, int DraneraID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark) {
+            return base.Channel.Inserts(UserID, CorpID, DeptID, PigStyID, DraneraID_Drug_DrugName, ConsumeTime, EarNumber, PigAmount, Amount, Price, Remark);
         }
         
         /// <remarks/>
-        public int Insert(int UserID, string CorpID, int DeptID, int PigStyID, int NnjydID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark) {
-            return base.Channel.Insert(UserID, CorpID, DeptID, PigStyID, NnjydID_Drug_DrugName, ConsumeTime, EarNumber, PigAmount, Amount, Price, Remark);
+        public int Insert(int UserID, string CorpID, int DeptID, int PigStyID, int DraneraID_Drug_DrugName, System.Nullable<System.DateTime> ConsumeTime, string EarNumber, int PigAmount, decimal Amount, decimal Price, string Remark) {
+            return base.Channel.Insert(UserID, CorpID, DeptID, PigStyID, DraneraID_Drug_DrugName, ConsumeTime, EarNumber, PigAmount, Amount, Price, Remark);
         }
         
         /// <remarks/>

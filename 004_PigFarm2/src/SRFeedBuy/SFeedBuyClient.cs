@@ -50,20 +50,20 @@ namespace PigFarm2.SRFeedBuy {
             return base.Channel.Delete(CorpID, DeptID, WhereStr);
         }
         
-        public string Updates(int UserID, int ID, string CorpID, int DeptID, int NnjydID_Feed_FeedName, System.Nullable<System.DateTime> BuyTime, decimal Amount, decimal Price, decimal Money, int NnjydID_Company_CompanyName, string Remark) {
-            return base.Channel.Updates(UserID, ID, CorpID, DeptID, NnjydID_Feed_FeedName, BuyTime, Amount, Price, Money, NnjydID_Company_CompanyName, Remark);
+        public string Updates(int UserID, int ID, string CorpID, int DeptID, int DraneraID_Feed_FeedName, System.Nullable<System.DateTime> BuyTime, decimal Amount, decimal Price, decimal Money, int DraneraID_Company_CompanyName, string Remark) {
+            return base.Channel.Updates(UserID, ID, CorpID, DeptID, DraneraID_Feed_FeedName, BuyTime, Amount, Price, Money, DraneraID_Company_CompanyName, Remark);
         }
         
-        public int Update(int UserID, int ID, string CorpID, int DeptID, int NnjydID_Feed_FeedName, System.Nullable<System.DateTime> BuyTime, decimal Amount, decimal Price, decimal Money, int NnjydID_Company_CompanyName, string Remark) {
-            return base.Channel.Update(UserID, ID, CorpID, DeptID, NnjydID_Feed_FeedName, BuyTime, Amount, Price, Money, NnjydID_Company_CompanyName, Remark);
+        public int Update(int UserID, int ID, string CorpID, int DeptID, int DraneraID_Feed_FeedName, System.Nullable<System.DateTime> BuyTime, decimal Amount, decimal Price, decimal Money, int DraneraID_Company_CompanyName, string Remark) {
+            return base.Channel.Update(UserID, ID, CorpID, DeptID, DraneraID_Feed_FeedName, BuyTime, Amount, Price, Money, DraneraID_Company_CompanyName, Remark);
         }
         
-        public string Inserts(int UserID, string CorpID, int DeptID, int NnjydID_Feed_FeedName, System.Nullable<System.DateTime> BuyTime, decimal Amount, decimal Price, decimal Money, int NnjydID_Company_CompanyName, string Remark) {
-            return base.Channel.Inserts(UserID, CorpID, DeptID, NnjydID_Feed_FeedName, BuyTime, Amount, Price, Money, NnjydID_Company_CompanyName, Remark);
+        public string Inserts(int UserID, string CorpID, int DeptID, int DraneraID_Feed_FeedName, System.Nullable<System.DateTime> BuyTime, decimal Amount, decimal Price, decimal Money, int DraneraID_Company_CompanyName, string Remark) {
+            return base.Channel.Inserts(UserID, CorpID, DeptID, DraneraID_Feed_FeedName, BuyTime, Amount, Price, Money, DraneraID_Company_CompanyName, Remark);
         }
         
-        public int Insert(int UserID, string CorpID, int DeptID, int NnjydID_Feed_FeedName, System.Nullable<System.DateTime> BuyTime, decimal Amount, decimal Price, decimal Money, int NnjydID_Company_CompanyName, string Remark) {
-            return base.Channel.Insert(UserID, CorpID, DeptID, NnjydID_Feed_FeedName, BuyTime, Amount, Price, Money, NnjydID_Company_CompanyName, Remark);
+        public int Insert(int UserID, string CorpID, int DeptID, int DraneraID_Feed_FeedName, System.Nullable<System.DateTime> BuyTime, decimal Amount, decimal Price, decimal Money, int DraneraID_Company_CompanyName, string Remark) {
+            return base.Channel.Insert(UserID, CorpID, DeptID, DraneraID_Feed_FeedName, BuyTime, Amount, Price, Money, DraneraID_Company_CompanyName, Remark);
         }
 
         public int GetNewID(string CorpID) {

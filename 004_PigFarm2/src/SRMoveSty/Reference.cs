@@ -268,22 +268,21 @@ namespace PigFarm2.SRMoveSty {
         int Delete(string CorpID, int DeptID, string WhereStr);
         
         [System.ServiceModel.OperationContractAttribute()]
-        string Updates(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string NnjydCodd_IsPiggy);
+        string Updates(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string DraneraCodd_IsPiggy);
         
         [System.ServiceModel.OperationContractAttribute()]
-        int Update(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string NnjydCodd_IsPiggy);
+        int Update(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string DraneraCodd_IsPiggy);
         
         [System.ServiceModel.OperationContractAttribute()]
-        string Inserts(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string NnjydCodd_IsPiggy);
+        string Inserts(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string DraneraCodd_IsPiggy);
         
         [System.ServiceModel.OperationContractAttribute()]
-        int Insert(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string NnjydCodd_IsPiggy);
+        int Insert(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string DraneraCodd_IsPiggy);
         
         [System.ServiceModel.OperationContractAttribute()]
         int GetNewID(string CorpID);
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public interface ISMoveStyChannel : PigFarm2.SRMoveSty.ISMoveSty, System.ServiceModel.IClientChannel {
     }
@@ -335,20 +334,20 @@ namespace PigFarm2.SRMoveSty {
             return base.Channel.Delete(CorpID, DeptID, WhereStr);
         }
         
-        public string Updates(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string NnjydCodd_IsPiggy) {
-            return base.Channel.Updates(UserID, ID, CorpID, DeptID, MoveTime, PigStyID, IntoPigStyID, EarNumber, Amount, Weight, Remark, NnjydCodd_IsPiggy);
+        public string Updates(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string DraneraCodd_IsPiggy) {
+            return base.Channel.Updates(UserID, ID, CorpID, DeptID, MoveTime, PigStyID, IntoPigStyID, EarNumber, Amount, Weight, Remark, DraneraCodd_IsPiggy);
         }
         
-        public int Update(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string NnjydCodd_IsPiggy) {
-            return base.Channel.Update(UserID, ID, CorpID, DeptID, MoveTime, PigStyID, IntoPigStyID, EarNumber, Amount, Weight, Remark, NnjydCodd_IsPiggy);
+        public int Update(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string DraneraCodd_IsPiggy) {
+            return base.Channel.Update(UserID, ID, CorpID, DeptID, MoveTime, PigStyID, IntoPigStyID, EarNumber, Amount, Weight, Remark, DraneraCodd_IsPiggy);
         }
         
-        public string Inserts(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string NnjydCodd_IsPiggy) {
-            return base.Channel.Inserts(UserID, CorpID, DeptID, MoveTime, PigStyID, IntoPigStyID, EarNumber, Amount, Weight, Remark, NnjydCodd_IsPiggy);
+        public string Inserts(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string DraneraCodd_IsPiggy) {
+            return base.Channel.Inserts(UserID, CorpID, DeptID, MoveTime, PigStyID, IntoPigStyID, EarNumber, Amount, Weight, Remark, DraneraCodd_IsPiggy);
         }
         
-        public int Insert(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string NnjydCodd_IsPiggy) {
-            return base.Channel.Insert(UserID, CorpID, DeptID, MoveTime, PigStyID, IntoPigStyID, EarNumber, Amount, Weight, Remark, NnjydCodd_IsPiggy);
+        public int Insert(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> MoveTime, int PigStyID, int IntoPigStyID, string EarNumber, int Amount, decimal Weight, string Remark, string DraneraCodd_IsPiggy) {
+            return base.Channel.Insert(UserID, CorpID, DeptID, MoveTime, PigStyID, IntoPigStyID, EarNumber, Amount, Weight, Remark, DraneraCodd_IsPiggy);
         }
         
         public int GetNewID(string CorpID) {

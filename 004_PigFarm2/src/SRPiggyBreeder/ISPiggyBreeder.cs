@@ -24,16 +24,16 @@ namespace PigFarm2.SRPiggyBreeder {
         int Delete(string CorpID, int DeptID, string WhereStr);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISPiggyBreeder/Updates", ReplyAction="http://tempuri.org/ISPiggyBreeder/UpdatesResponse")]
-        string Updates(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> BreederTime, int PigStyID, string SowEarNumber, string EarNumber, string NnjydCodd_Sex, decimal BirthWeight, string NnjydCodu_Variety, string FosterSowEarNumber, System.Nullable<System.DateTime> WeanTime, string Remark, int BirthID);
+        string Updates(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> BreederTime, int PigStyID, string SowEarNumber, string EarNumber, string DraneraCodd_Sex, decimal BirthWeight, string DraneraCodu_Variety, string FosterSowEarNumber, System.Nullable<System.DateTime> WeanTime, string Remark, int BirthID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISPiggyBreeder/Update", ReplyAction="http://tempuri.org/ISPiggyBreeder/UpdateResponse")]
-        int Update(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> BreederTime, int PigStyID, string SowEarNumber, string EarNumber, string NnjydCodd_Sex, decimal BirthWeight, string NnjydCodu_Variety, string FosterSowEarNumber, System.Nullable<System.DateTime> WeanTime, string Remark, int BirthID);
+        int Update(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> BreederTime, int PigStyID, string SowEarNumber, string EarNumber, string DraneraCodd_Sex, decimal BirthWeight, string DraneraCodu_Variety, string FosterSowEarNumber, System.Nullable<System.DateTime> WeanTime, string Remark, int BirthID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISPiggyBreeder/Inserts", ReplyAction="http://tempuri.org/ISPiggyBreeder/InsertsResponse")]
-        string Inserts(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> BreederTime, int PigStyID, string SowEarNumber, string EarNumber, string NnjydCodd_Sex, decimal BirthWeight, string NnjydCodu_Variety, string FosterSowEarNumber, System.Nullable<System.DateTime> WeanTime, string Remark, int BirthID);
+        string Inserts(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> BreederTime, int PigStyID, string SowEarNumber, string EarNumber, string DraneraCodd_Sex, decimal BirthWeight, string DraneraCodu_Variety, string FosterSowEarNumber, System.Nullable<System.DateTime> WeanTime, string Remark, int BirthID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISPiggyBreeder/Insert", ReplyAction="http://tempuri.org/ISPiggyBreeder/InsertResponse")]
-        int Insert(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> BreederTime, int PigStyID, string SowEarNumber, string EarNumber, string NnjydCodd_Sex, decimal BirthWeight, string NnjydCodu_Variety, string FosterSowEarNumber, System.Nullable<System.DateTime> WeanTime, string Remark, int BirthID);
+        int Insert(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> BreederTime, int PigStyID, string SowEarNumber, string EarNumber, string DraneraCodd_Sex, decimal BirthWeight, string DraneraCodu_Variety, string FosterSowEarNumber, System.Nullable<System.DateTime> WeanTime, string Remark, int BirthID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISPiggyBreeder/GetNewID", ReplyAction="http://tempuri.org/ISPiggyBreeder/GetNewIDResponse")]
         int GetNewID(string CorpID);

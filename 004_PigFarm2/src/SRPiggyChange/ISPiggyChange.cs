@@ -24,16 +24,16 @@ namespace PigFarm2.SRPiggyChange {
         int Delete(string CorpID, int DeptID, string WhereStr);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISPiggyChange/Updates", ReplyAction="http://tempuri.org/ISPiggyChange/UpdatesResponse")]
-        string Updates(int UserID, int ID, string CorpID, int DeptID, int PigStyID, System.Nullable<System.DateTime> ChangeTime, int ChangeTypeID, string ChangeReason, string SowEarNumber, string EarNumber, int Amount, decimal Weight, decimal Price, int NnjydID_Company_CompanyName, string NnjydCodd_PriceType, string Remark);
+        string Updates(int UserID, int ID, string CorpID, int DeptID, int PigStyID, System.Nullable<System.DateTime> ChangeTime, int ChangeTypeID, string ChangeReason, string SowEarNumber, string EarNumber, int Amount, decimal Weight, decimal Price, int DraneraID_Company_CompanyName, string DraneraCodd_PriceType, string Remark);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISPiggyChange/Update", ReplyAction="http://tempuri.org/ISPiggyChange/UpdateResponse")]
-        int Update(int UserID, int ID, string CorpID, int DeptID, int PigStyID, System.Nullable<System.DateTime> ChangeTime, int ChangeTypeID, string ChangeReason, string SowEarNumber, string EarNumber, int Amount, decimal Weight, decimal Price, int NnjydID_Company_CompanyName, string NnjydCodd_PriceType, string Remark);
+        int Update(int UserID, int ID, string CorpID, int DeptID, int PigStyID, System.Nullable<System.DateTime> ChangeTime, int ChangeTypeID, string ChangeReason, string SowEarNumber, string EarNumber, int Amount, decimal Weight, decimal Price, int DraneraID_Company_CompanyName, string DraneraCodd_PriceType, string Remark);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISPiggyChange/Inserts", ReplyAction="http://tempuri.org/ISPiggyChange/InsertsResponse")]
-        string Inserts(int UserID, string CorpID, int DeptID, int PigStyID, System.Nullable<System.DateTime> ChangeTime, int ChangeTypeID, string ChangeReason, string SowEarNumber, string EarNumber, int Amount, decimal Weight, decimal Price, int NnjydID_Company_CompanyName, string NnjydCodd_PriceType, string Remark);
+        string Inserts(int UserID, string CorpID, int DeptID, int PigStyID, System.Nullable<System.DateTime> ChangeTime, int ChangeTypeID, string ChangeReason, string SowEarNumber, string EarNumber, int Amount, decimal Weight, decimal Price, int DraneraID_Company_CompanyName, string DraneraCodd_PriceType, string Remark);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISPiggyChange/Insert", ReplyAction="http://tempuri.org/ISPiggyChange/InsertResponse")]
-        int Insert(int UserID, string CorpID, int DeptID, int PigStyID, System.Nullable<System.DateTime> ChangeTime, int ChangeTypeID, string ChangeReason, string SowEarNumber, string EarNumber, int Amount, decimal Weight, decimal Price, int NnjydID_Company_CompanyName, string NnjydCodd_PriceType, string Remark);
+        int Insert(int UserID, string CorpID, int DeptID, int PigStyID, System.Nullable<System.DateTime> ChangeTime, int ChangeTypeID, string ChangeReason, string SowEarNumber, string EarNumber, int Amount, decimal Weight, decimal Price, int DraneraID_Company_CompanyName, string DraneraCodd_PriceType, string Remark);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISPiggyChange/GetNewID", ReplyAction="http://tempuri.org/ISPiggyChange/GetNewIDResponse")]
         int GetNewID(string CorpID);

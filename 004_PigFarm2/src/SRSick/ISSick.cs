@@ -22,7 +22,7 @@ namespace PigFarm2.SRSick {
         System.Data.DataSet getSickTable(string CorpID, int DeptID, string WhereStr, int PageSize, int PageNo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISSick/GetSick", ReplyAction="http://tempuri.org/ISSick/GetSickResponse")]
-        PigFarm2.Sick GetSick(string CorpID, int DeptID, int ID);
+        PigFarm2.SRSick.Sick GetSick(string CorpID, int DeptID, int ID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISSick/Delete", ReplyAction="http://tempuri.org/ISSick/DeleteResponse")]
         int Delete(string CorpID, int DeptID, string WhereStr);

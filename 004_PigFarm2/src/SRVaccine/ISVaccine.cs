@@ -19,7 +19,7 @@ namespace PigFarm2.SRVaccine {
         System.Data.DataSet getVaccineTable(string CorpID, string WhereStr, int PageSize, int PageNo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISVaccine/GetVaccine", ReplyAction="http://tempuri.org/ISVaccine/GetVaccineResponse")]
-        PigFarm2.Vaccine GetVaccine(string CorpID, int ID);
+        PigFarm2.SRVaccine.Vaccine GetVaccine(string CorpID, int ID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISVaccine/Delete", ReplyAction="http://tempuri.org/ISVaccine/DeleteResponse")]
         int Delete(string CorpID, string WhereStr);

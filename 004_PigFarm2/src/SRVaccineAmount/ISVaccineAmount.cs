@@ -22,7 +22,7 @@ namespace PigFarm2.SRVaccineAmount {
         System.Data.DataSet getVaccineAmountTable(string CorpID, int DeptID, string WhereStr, int PageSize, int PageNo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISVaccineAmount/GetVaccineAmount", ReplyAction="http://tempuri.org/ISVaccineAmount/GetVaccineAmountResponse")]
-        PigFarm2.VaccineAmount GetVaccineAmount(string CorpID, int DeptID, int ID);
+        PigFarm2.SRVaccineAmount.VaccineAmount GetVaccineAmount(string CorpID, int DeptID, int ID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISVaccineAmount/Delete", ReplyAction="http://tempuri.org/ISVaccineAmount/DeleteResponse")]
         int Delete(string CorpID, int DeptID, string WhereStr);

@@ -53,20 +53,20 @@ namespace PigFarm2.SRVaccineAmount {
             return base.Channel.Delete(CorpID, DeptID, WhereStr);
         }
         
-        public string Updates(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int NnjydID_Vaccine_VaccineName, decimal Amount, decimal RealAmount) {
-            return base.Channel.Updates(UserID, ID, CorpID, DeptID, InventoryDate, NnjydID_Vaccine_VaccineName, Amount, RealAmount);
+        public string Updates(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int DraneraID_Vaccine_VaccineName, decimal Amount, decimal RealAmount) {
+            return base.Channel.Updates(UserID, ID, CorpID, DeptID, InventoryDate, DraneraID_Vaccine_VaccineName, Amount, RealAmount);
         }
         
-        public int Update(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int NnjydID_Vaccine_VaccineName, decimal Amount, decimal RealAmount) {
-            return base.Channel.Update(UserID, ID, CorpID, DeptID, InventoryDate, NnjydID_Vaccine_VaccineName, Amount, RealAmount);
+        public int Update(int UserID, int ID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int DraneraID_Vaccine_VaccineName, decimal Amount, decimal RealAmount) {
+            return base.Channel.Update(UserID, ID, CorpID, DeptID, InventoryDate, DraneraID_Vaccine_VaccineName, Amount, RealAmount);
         }
         
-        public string Inserts(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int NnjydID_Vaccine_VaccineName, decimal Amount, decimal RealAmount) {
-            return base.Channel.Inserts(UserID, CorpID, DeptID, InventoryDate, NnjydID_Vaccine_VaccineName, Amount, RealAmount);
+        public string Inserts(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int DraneraID_Vaccine_VaccineName, decimal Amount, decimal RealAmount) {
+            return base.Channel.Inserts(UserID, CorpID, DeptID, InventoryDate, DraneraID_Vaccine_VaccineName, Amount, RealAmount);
         }
         
-        public int Insert(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int NnjydID_Vaccine_VaccineName, decimal Amount, decimal RealAmount) {
-            return base.Channel.Insert(UserID, CorpID, DeptID, InventoryDate, NnjydID_Vaccine_VaccineName, Amount, RealAmount);
+        public int Insert(int UserID, string CorpID, int DeptID, System.Nullable<System.DateTime> InventoryDate, int DraneraID_Vaccine_VaccineName, decimal Amount, decimal RealAmount) {
+            return base.Channel.Insert(UserID, CorpID, DeptID, InventoryDate, DraneraID_Vaccine_VaccineName, Amount, RealAmount);
         }
 		
 		public int GetNewID(string CorpID)

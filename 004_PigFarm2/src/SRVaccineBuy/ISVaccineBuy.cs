@@ -22,7 +22,7 @@ namespace PigFarm2.SRVaccineBuy {
         System.Data.DataSet getVaccineBuyTable(string CorpID, int DeptID, string WhereStr, int PageSize, int PageNo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISVaccineBuy/GetVaccineBuy", ReplyAction="http://tempuri.org/ISVaccineBuy/GetVaccineBuyResponse")]
-        PigFarm2.VaccineBuy GetVaccineBuy(string CorpID, int DeptID, int ID);
+        PigFarm2.SRVaccineBuy.VaccineBuy GetVaccineBuy(string CorpID, int DeptID, int ID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISVaccineBuy/Delete", ReplyAction="http://tempuri.org/ISVaccineBuy/DeleteResponse")]
         int Delete(string CorpID, int DeptID, string WhereStr);

@@ -45,5 +45,11 @@ namespace PigFarm2.SStaff {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISStaff/ChangePassword", ReplyAction="http://tempuri.org/ISStaff/ChangePasswordResponse")]
         bool ChangePassword(string CorpID, string LoginName, string NewPassword);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISStaff/getFarmTable", ReplyAction="http://tempuri.org/ISStaff/getFarmTableResponse")]
+        System.Data.DataSet getFarmTable(string CorpID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISStaff/getAuthorityTable", ReplyAction="http://tempuri.org/ISStaff/getAuthorityTableResponse")]
+        System.Data.DataSet getAuthorityTable(string CorpID, int StaffID);
     }
 }

@@ -143,5 +143,13 @@ namespace PigFarm2.SStaff {
         public bool ChangePassword(string CorpID, string LoginName, string NewPassword) {
             return base.Channel.ChangePassword(CorpID, LoginName, NewPassword);
         }
+        
+        public System.Data.DataSet getFarmTable(string CorpID) {
+            return base.Channel.getFarmTable(CorpID);
+        }
+        
+        public System.Data.DataSet getAuthorityTable(string CorpID, int StaffID) {
+            return base.Channel.getAuthorityTable(CorpID, StaffID);
+        }
     }
 }

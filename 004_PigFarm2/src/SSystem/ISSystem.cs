@@ -26,7 +26,7 @@ namespace PigFarm2.SSystem {
         PrintCard.SPig.CmbClass[] getDeptInfo(string CorpID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISSystem/fixBreederStatu", ReplyAction="http://tempuri.org/ISSystem/fixBreederStatuResponse")]
-        int fixBreederStatu(int DeptID, string EarNumbers, int NnjydCodd_SowStatus);
+        int fixBreederStatu(int DeptID, string EarNumbers, int DraneraCodd_SowStatus);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISSystem/fixBreederSty", ReplyAction="http://tempuri.org/ISSystem/fixBreederStyResponse")]
         int fixBreederSty(int DeptID, string EarNumbers, string StyNumber);

@@ -1,5 +1,5 @@
 using System;
-namespace Maticsoft.Model
+namespace PigFarm2.SRWean
 {
 	/// <summary>
 	/// Wean:实体类(属性说明自动提取数据库字段的描述信息)

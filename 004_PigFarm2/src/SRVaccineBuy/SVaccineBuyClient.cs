@@ -1,0 +1,112 @@
+namespace PigFarm2.SRVaccineBuy {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class SVaccineBuyClient : System.ServiceModel.ClientBase<ISVaccineBuy>, ISVaccineBuy {
+        
+        public SVaccineBuyClient() {
+        }
+        
+        public SVaccineBuyClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public SVaccineBuyClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public SVaccineBuyClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public SVaccineBuyClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public bool Exist(string CorpID, int DeptID, string WhereStr) {
+            return base.Channel.Exist(CorpID, DeptID, WhereStr);
+        }
+        
+        public int GetPageCount(string CorpID, int DeptID, string WhereStr, int PageSize) {
+            return base.Channel.GetPageCount(CorpID, DeptID, WhereStr, PageSize);
+        }
+        
+        public int GetRecordCount(string CorpID, int DeptID, string WhereStr) {
+            return base.Channel.GetRecordCount(CorpID, DeptID, WhereStr);
+        }
+        
+        public System.Data.DataSet getVaccineBuyTable(string CorpID, int DeptID, string WhereStr, int PageSize, int PageNo) {
+            return base.Channel.getVaccineBuyTable(CorpID, DeptID, WhereStr, PageSize, PageNo);
+        }
+        
+        public PigFarm2.SRVaccineBuy.VaccineBuy GetVaccineBuy(string CorpID, int DeptID, int ID) {
+            return base.Channel.GetVaccineBuy(CorpID, DeptID, ID);
+        }
+        
+        public int Delete(string CorpID, int DeptID, string WhereStr) {
+            return base.Channel.Delete(CorpID, DeptID, WhereStr);
+        }
+        
+        public string Updates(
+                    int UserID, 
+                    int ID, 
+                    string CorpID, 
+                    int DeptID, 
+                    int DraneraID_Vaccine_VaccineName, 
+                    System.Nullable<System.DateTime> BuyTime, 
+                    decimal Amount, 
+                    decimal Price, 
+                    decimal Money, 
+                    int DraneraID_Company_CompanyName, 
+                    string Remark) {
+            return base.Channel.Updates(UserID, ID, CorpID, DeptID, DraneraID_Vaccine_VaccineName, BuyTime, Amount, Price, Money, DraneraID_Company_CompanyName, Remark);
+        }
+        
+        public int Update(
+                    int UserID, 
+                    int ID, 
+                    string CorpID, 
+                    int DeptID, 
+                    int DraneraID_Vaccine_VaccineName, 
+                    System.Nullable<System.DateTime> BuyTime, 
+                    decimal Amount, 
+                    decimal Price, 
+                    decimal Money, 
+                    int DraneraID_Company_CompanyName, 
+                    string Remark) {
+            return base.Channel.Update(UserID, ID, CorpID, DeptID, DraneraID_Vaccine_VaccineName, BuyTime, Amount, Price, Money, DraneraID_Company_CompanyName, Remark);
+        }
+        
+        public string Inserts(
+                    int UserID, 
+                    string CorpID, 
+                    int DeptID, 
+                    int DraneraID_Vaccine_VaccineName, 
+                    System.Nullable<System.DateTime> BuyTime, 
+                    decimal Amount, 
+                    decimal Price, 
+                    decimal Money, 
+                    int DraneraID_Company_CompanyName, 
+                    string Remark) {
+            return base.Channel.Inserts(UserID, CorpID, DeptID, DraneraID_Vaccine_VaccineName, BuyTime, Amount, Price, Money, DraneraID_Company_CompanyName, Remark);
+        }
+        
+        public int Insert(
+                    int UserID, 
+                    string CorpID, 
+                    int DeptID, 
+                    int DraneraID_Vaccine_VaccineName, 
+                    System.Nullable<System.DateTime> BuyTime, 
+                    decimal Amount, 
+                    decimal Price, 
+                    decimal Money, 
+                    int DraneraID_Company_CompanyName, 
+                    string Remark) {
+            return base.Channel.Insert(UserID, CorpID, DeptID, DraneraID_Vaccine_VaccineName, BuyTime, Amount, Price, Money, DraneraID_Company_CompanyName, Remark);
+        }
+        
+        public int GetNewID(string CorpID) {
+            return base.Channel.GetNewID(CorpID);
+        }
+    }
+}

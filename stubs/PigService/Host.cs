@@ -1,0 +1,54 @@
+// Stand-in for the farm server: opens one ServiceHost per contract that a class of this
+// assembly implements, at http://127.0.0.1:<port>/<service>, where <service> is the first
+// part of the contract's ConfigurationName (e.g. "SRCompany" of "SRCompany.ISCompany").
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+
+namespace PigService
+{
+    public static class Host
+    {
+        static readonly List<ServiceHost> hosts = new List<ServiceHost>();
+
+        /// <summary>Creates the database when the file is missing, then opens every service.</summary>
+        public static void Start(int port, string dbFile, string scriptDir)
+        {
+            Db.Open(dbFile, scriptDir);
+            var binding = new BasicHttpBinding
+            {
+                MaxReceivedMessageSize = int.MaxValue,
+                MaxBufferSize = int.MaxValue,
+                MaxBufferPoolSize = int.MaxValue,
+            };
+            binding.ReaderQuotas.MaxDepth = 64;
+            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+            binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+            binding.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
+            binding.ReaderQuotas.MaxNameTableCharCount = int.MaxValue;
+            foreach (Type t in typeof(Host).Assembly.GetTypes()
+                .Where(t => t.GetCustomAttributes(typeof(ServiceBehaviorAttribute), false).Length > 0))
+            {
+                foreach (Type contract in t.GetInterfaces())
+                {
+                    var sc = (ServiceContractAttribute)contract.GetCustomAttributes(typeof(ServiceContractAttribute), false).FirstOrDefault();
+                    if (sc == null)
+                        continue;
+                    string name = (sc.ConfigurationName ?? contract.Name).Split('.')[0];
+                    var h = new ServiceHost(Activator.CreateInstance(t), new Uri("http://127.0.0.1:" + port + "/" + name));
+                    h.AddServiceEndpoint(contract, binding, "");
+                    h.Open();
+                    hosts.Add(h);
+                }
+            }
+        }
+
+        public static void Stop()
+        {
+            foreach (var h in hosts)
+                h.Close();
+            hosts.Clear();
+        }
+    }
+}
