@@ -350,6 +350,9 @@ namespace PigFarm2
             // 
             this.imageListCars.ImageStream = ((System.Windows.Forms.ImageListStreamer)(manager.GetObject("imageListCars.ImageStream")));
             this.imageListCars.TransparentColor = System.Drawing.Color.Transparent;
+            // the three menu icons (Mono cannot build the ImageListStreamer resource): blank placeholders
+            if (this.imageListCars.Images.Count == 0)
+                this.imageListCars.Images.AddRange(new System.Drawing.Image[] { global::PigFarm2.Properties.Resources.center, global::PigFarm2.Properties.Resources.center, global::PigFarm2.Properties.Resources.center });
             this.imageListCars.Images.SetKeyName(0, "contract2.gif");
             this.imageListCars.Images.SetKeyName(1, "sj1.gif");
             this.imageListCars.Images.SetKeyName(2, "ulist.gif");

@@ -1,4 +1,4 @@
-// Stand-in for Sunisoft.IrisSkin.SkinEngine (a commercial skin engine that is not shipped):
+// Stand-in for Sunisoft.IrisSkin.SkinEngine (IrisSkin2.dll, a commercial skin engine that is not shipped):
 // it keeps the settings the forms give it and paints nothing; the forms keep their own look.
 using System.ComponentModel;
 
@@ -6,6 +6,10 @@ namespace Sunisoft.IrisSkin
 {
     public class SkinEngine : Component
     {
+        public SkinEngine()
+        {
+        }
+
         public SkinEngine(Component component)
         {
         }

@@ -1,9 +1,11 @@
-// Stand-in for Microsoft.Reporting.WinForms (the RDLC report viewer, not served by any
-// registry). It does not read the report definition: RefreshReport shows each data source
-// of the report, and of its subreports (asked for through SubreportProcessing), as a
-// read-only grid on a tab named after the data source.
+// Stand-in for Microsoft.Reporting.WinForms (the RDLC report viewer, Microsoft.ReportViewer.WinForms.dll,
+// not served by any registry). It does not read the report definition: RefreshReport shows each data
+// source of LocalReport, and the data sources that SubreportProcessing hands in for the subreports,
+// as a read-only grid on a tab named after the data source.
 using System;
+using System.Collections;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
@@ -45,16 +47,21 @@ namespace Microsoft.Reporting.WinForms
         }
 
         public string ReportPath { get; set; }
-        public string ReportEmbeddedResource { get; set; }
         public ReportDataSourceCollection DataSources { get; private set; }
         public event SubreportProcessingEventHandler SubreportProcessing;
 
-        internal ReportDataSourceCollection Subreports()
+        /// <summary>The report's data sources, then those the subreports are given.</summary>
+        internal ReportDataSourceCollection AllDataSources()
         {
+            var all = new ReportDataSourceCollection();
+            foreach (ReportDataSource s in DataSources)
+                all.Add(s);
             var e = new SubreportProcessingEventArgs();
             if (SubreportProcessing != null)
                 SubreportProcessing(this, e);
-            return e.DataSources;
+            foreach (ReportDataSource s in e.DataSources)
+                all.Add(s);
+            return all;
         }
     }
 
@@ -75,29 +82,34 @@ namespace Microsoft.Reporting.WinForms
         public void RefreshReport()
         {
             tabs.TabPages.Clear();
-            foreach (ReportDataSource s in LocalReport.DataSources)
-                AddGrid(s);
-            foreach (ReportDataSource s in LocalReport.Subreports())
-                AddGrid(s);
+            foreach (ReportDataSource source in LocalReport.AllDataSources())
+            {
+                var grid = new DataGridView();
+                grid.Name = source.Name;
+                grid.Dock = DockStyle.Fill;
+                grid.ReadOnly = true;
+                grid.AllowUserToAddRows = false;
+                grid.AllowUserToDeleteRows = false;
+                grid.DataSource = Table(source.Value);
+                var page = new TabPage(source.Name);
+                page.Name = source.Name;
+                page.Controls.Add(grid);
+                tabs.TabPages.Add(page);
+            }
         }
 
-        private void AddGrid(ReportDataSource source)
+        // A DataTable as is, a DataSet's first table, any other sequence as a list of its items.
+        private static object Table(object value)
         {
-            object data = source.Value;
-            if (data is DataSet)
-                data = ((DataSet)data).Tables[0];
-            var grid = new DataGridView
-            {
-                Name = source.Name,
-                Dock = DockStyle.Fill,
-                ReadOnly = true,
-                AllowUserToAddRows = false,
-                AllowUserToDeleteRows = false,
-                DataSource = data,
-            };
-            var page = new TabPage(source.Name) { Name = source.Name };
-            page.Controls.Add(grid);
-            tabs.TabPages.Add(page);
+            var set = value as DataSet;
+            if (set != null)
+                return set.Tables.Count > 0 ? set.Tables[0] : null;
+            if (value is IList || value is IListSource || !(value is IEnumerable))
+                return value;
+            var list = new ArrayList();
+            foreach (object item in (IEnumerable)value)
+                list.Add(item);
+            return list;
         }
     }
 }

@@ -1,0 +1,57 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using PigFarm2;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>The stand-in farm server, started once in this process on a fresh database, and the seeded login.</summary>
+    public static class Farm
+    {
+        static readonly object gate = new object();
+        static bool started;
+
+        public const string CorpID = "pig01";
+        public const string LoginName = "admin";
+        public const string Password = "123456";
+
+        public static void Start()
+        {
+            lock (gate)
+            {
+                if (started)
+                    return;
+                System.Net.ServicePointManager.Expect100Continue = false;
+                string db = Path.Combine(Path.GetTempPath(), "pigfarm-test-" + Guid.NewGuid().ToString("N") + ".db");
+                PigService.Host.Start(18731, db, AppDomain.CurrentDomain.BaseDirectory);
+                started = true;
+            }
+        }
+
+        /// <summary>Logs in through the Login form; returns the main window it opens.</summary>
+        public static frmMain LoginForm(string loginName = LoginName, string password = Password)
+        {
+            Start();
+            var login = new Login();
+            login.Show();
+            UI.Set(login, "txtCorpID", CorpID);
+            UI.Set(login, "txtLoginName", loginName);
+            UI.Set(login, "txtPassword", password);
+            UI.Click(login, "btnLogin");
+            return UI.WaitForForm<frmMain>();
+        }
+
+        /// <summary>The SystemPlus that a login with the seeded account fills (the main window is closed again).</summary>
+        public static SystemPlus Plus()
+        {
+            frmMain main = LoginForm();
+            var plus = UI.Field<SystemPlus>(main, "myPlus");
+            main.Close();
+            return plus;
+        }
+    }
+}
