@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using CommonClass;
+using PigFarm2.SRSick;
 
 namespace PigFarm2
 {

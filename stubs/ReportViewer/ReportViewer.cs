@@ -47,6 +47,7 @@ namespace Microsoft.Reporting.WinForms
         }
 
         public string ReportPath { get; set; }
+        public string ReportEmbeddedResource { get; set; }
         public ReportDataSourceCollection DataSources { get; private set; }
         public event SubreportProcessingEventHandler SubreportProcessing;
 
