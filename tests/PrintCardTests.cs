@@ -43,35 +43,43 @@ namespace Tests
         [Fact]
         public void BoarCard_PageHasBarcodeOfIdPedigreeAndData()
         {
-            var printer = new PrintBoarCard(Breeders("123456"));
-            Bitmap page;
-            PrintPageEventArgs e = DrawPage(printer, out page);
+            // the printers make a print preview dialog: a form, so on the tests' UI thread
+            UI.Run(() =>
+            {
+                var printer = new PrintBoarCard(Breeders("123456"));
+                Bitmap page;
+                PrintPageEventArgs e = DrawPage(printer, out page);
 
-            Assert.Equal(Expected["123456"], BarcodeOnPage(page, "123456"));
-            // pedigree tree (right of the first quarter, above the 3/8 line) and the data rows (between the 3/8 and 1/2 lines)
-            Assert.True(DarkPixels(page, new Rectangle(Margin.Left + Margin.Width / 4, Margin.Top, Margin.Width * 3 / 4, Margin.Height * 3 / 8 - 3)) > 0);
-            Assert.True(DarkPixels(page, new Rectangle(Margin.Left, Margin.Top + Margin.Height * 3 / 8 + 3, Margin.Width, Margin.Height / 8 - 6)) > 0);
-            Assert.False(e.HasMorePages);
+                Assert.Equal(Expected["123456"], BarcodeOnPage(page, "123456"));
+                // pedigree tree (right of the first quarter, above the 3/8 line) and the data rows (between the 3/8 and 1/2 lines)
+                Assert.True(DarkPixels(page, new Rectangle(Margin.Left + Margin.Width / 4, Margin.Top, Margin.Width * 3 / 4, Margin.Height * 3 / 8 - 3)) > 0);
+                Assert.True(DarkPixels(page, new Rectangle(Margin.Left, Margin.Top + Margin.Height * 3 / 8 + 3, Margin.Width, Margin.Height / 8 - 6)) > 0);
+                Assert.False(e.HasMorePages);
+            });
         }
 
         [Fact]
         public void SowCard_PagesDrawEachSowWithItsLitters()
         {
-            var litters = new List<DataTable> { Births(2), Births(0) };
-            var printer = new PrintSowCard(Breeders("2468", "A1"), litters);
+            // the printers make a print preview dialog: a form, so on the tests' UI thread
+            UI.Run(() =>
+            {
+                var litters = new List<DataTable> { Births(2), Births(0) };
+                var printer = new PrintSowCard(Breeders("2468", "A1"), litters);
 
-            Bitmap page;
-            PrintPageEventArgs e = DrawPage(printer, out page);
-            Assert.Equal(Expected["2468"], BarcodeOnPage(page, "2468"));
-            Assert.True(DarkPixels(page, LitterRow(0)) > 0);
-            Assert.True(DarkPixels(page, LitterRow(1)) > 0);
-            Assert.Equal(0, DarkPixels(page, LitterRow(2)));
-            Assert.True(e.HasMorePages);
+                Bitmap page;
+                PrintPageEventArgs e = DrawPage(printer, out page);
+                Assert.Equal(Expected["2468"], BarcodeOnPage(page, "2468"));
+                Assert.True(DarkPixels(page, LitterRow(0)) > 0);
+                Assert.True(DarkPixels(page, LitterRow(1)) > 0);
+                Assert.Equal(0, DarkPixels(page, LitterRow(2)));
+                Assert.True(e.HasMorePages);
 
-            e = DrawPage(printer, out page);
-            Assert.Equal(Expected["A1"], BarcodeOnPage(page, "A1"));
-            Assert.Equal(0, DarkPixels(page, LitterRow(0)));
-            Assert.False(e.HasMorePages);
+                e = DrawPage(printer, out page);
+                Assert.Equal(Expected["A1"], BarcodeOnPage(page, "A1"));
+                Assert.Equal(0, DarkPixels(page, LitterRow(0)));
+                Assert.False(e.HasMorePages);
+            });
         }
 
         // Calls the printer's PrintPage handler, as PrintDocument would, on a white 850x1100 page.

@@ -27,7 +27,10 @@ namespace Tests
                     return;
                 System.Net.ServicePointManager.Expect100Continue = false;
                 string db = Path.Combine(Path.GetTempPath(), "pigfarm-test-" + Guid.NewGuid().ToString("N") + ".db");
-                PigService.Host.Start(18731, db, AppDomain.CurrentDomain.BaseDirectory);
+                // opened on a thread of its own: a host opened on the UI thread would serve its calls there
+                var t = new System.Threading.Thread(() => PigService.Host.Start(18731, db, AppDomain.CurrentDomain.BaseDirectory));
+                t.Start();
+                t.Join();
                 started = true;
             }
         }
