@@ -684,3 +684,9 @@ create table VaccineProgram (
   Dose int,
   Remark varchar
 );
+-- issue 12: weather log
+create view v_Weather as
+  select w.*, s.RealName, c.CodeName as RainOrShine
+  from Weather w
+  left join Staff s on s.ID = w.UserID
+  left join CorpCode c on c.CorpID = w.CorpID and c.CodeTypeCode = 'RainOrShine' and c.CodeCode = w.DraneraCodu_RainOrShine;

@@ -117,3 +117,18 @@ insert into Mating (CorpID, DeptID, PigStyID, MatingTime, SowEarNumber, BoarEarN
 -- grant the login every menu and permission row above (repeated after each block of rows)
 insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
   select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);
+
+-- issue 12: the analyses' menu rows; weather and disease records of May 2024 for the analyses
+insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
+  ('6', '湿度与发病', 'HumiditySickAmount', '1', '0', 30),
+  ('6', '晴雨与发病', 'RainOrShineSickAmount', '1', '0', 40);
+insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
+  select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);
+insert into Weather (UserID, InsertTime, CorpID, DeptID, WeatherTime, Temperature, Humidity, WindForce, DraneraCodu_RainOrShine, Remark) values
+  (1, '2024-05-01 08:00:00', 'pig01', 2, '2024-05-01 08:00:00', 22, 80, 2, '03', ''),
+  (1, '2024-05-02 08:00:00', 'pig01', 2, '2024-05-02 08:00:00', 25, 60, 1, '01', ''),
+  (1, '2024-05-03 08:00:00', 'pig01', 2, '2024-05-03 08:00:00', 21, 80, 3, '03', '');
+insert into Sick (UserID, InsertTime, CorpID, DeptID, SickTime, PigStyID, DraneraCodu_SickName, SowEarNumber, EarNumber, Amount, BirthDays, Remark) values
+  (1, '2024-05-01 10:00:00', 'pig01', 2, '2024-05-01 10:00:00', 1, '01', '', 'S001', 3, 0, ''),
+  (1, '2024-05-02 10:00:00', 'pig01', 2, '2024-05-02 10:00:00', 1, '02', '', 'S001', 1, 0, ''),
+  (1, '2024-05-03 10:00:00', 'pig01', 2, '2024-05-03 10:00:00', 2, '01', '', '', 4, 0, '');

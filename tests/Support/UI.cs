@@ -15,6 +15,8 @@ namespace Tests
     public static class UI
     {
         public static readonly List<string> Messages = new List<string>();
+        /// <summary>Exceptions a form let through to the message loop (Mono would end the program on them).</summary>
+        static readonly List<Exception> errors = new List<Exception>();
         /// <summary>How the next message boxes are answered (OK boxes are always closed with OK).</summary>
         public static DialogResult Answer = DialogResult.Yes;
 
@@ -36,6 +38,7 @@ namespace Tests
                 uiThread = new Thread(() =>
                 {
                     SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                    Application.ThreadException += (s, e) => errors.Add(e.Exception);
                     var timer = new System.Windows.Forms.Timer { Interval = 100 };
                     timer.Tick += (s, e) => Serve();
                     timer.Start();
@@ -58,7 +61,10 @@ namespace Tests
             {
                 try
                 {
+                    errors.Clear();
                     body();
+                    if (errors.Count > 0)
+                        throw new Exception("a form failed: " + errors[0], errors[0]);
                 }
                 catch (Exception ex)
                 {
@@ -118,6 +124,8 @@ namespace Tests
             DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
             while (!cond())
             {
+                if (errors.Count > 0)
+                    throw new Exception("a form failed while waiting for " + what + ": " + errors[0], errors[0]);
                 if (DateTime.Now > end)
                     throw new TimeoutException("timed out waiting for " + what + "; messages: " + string.Join(" | ", Messages));
                 Application.DoEvents();

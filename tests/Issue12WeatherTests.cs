@@ -1,0 +1,142 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PigFarm2;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The weather log and the analyses computed by the stand-in.</summary>
+    public class Issue12WeatherTests
+    {
+        static DataRow[] Rows(Form f)
+        {
+            return ((DataTable)UI.Find<DataGridView>(f, "dataGridView1").DataSource).Rows.Cast<DataRow>().ToArray();
+        }
+
+        static void Select(Form f, DataRow row)
+        {
+            var grid = UI.Find<DataGridView>(f, "dataGridView1");
+            int i = Array.IndexOf(Rows(f), row);
+            grid.CurrentCell = grid.Rows[i].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        }
+
+        [Fact]
+        public void WeatherIsAddedFoundChangedAndDeleted()
+        {
+            UI.Run(() =>
+            {
+                var list = new frmWeather(Farm.Plus());
+                list.Show();
+                UI.Settle();
+
+                UI.OnShown<EditWeather>(e =>
+                {
+                    UI.Set(e, "txtTemperature", "31");
+                    UI.Set(e, "txtHumidity", "77");
+                    UI.Set(e, "txtWindForce", "4");
+                    UI.Set(e, "txtRemark", "issue12-weather");
+                    UI.Click(e, "button1");
+                });
+                UI.Tool(list, "new");
+                UI.Settle();
+                DataRow row = Rows(list).Single(r => r["Remark"].ToString() == "issue12-weather");
+                Assert.Equal(31, Convert.ToInt32(row["Temperature"]));
+                Assert.Equal("晴", row["RainOrShine"].ToString());
+                Assert.Equal("管理员", row["RealName"].ToString());
+
+                Select(list, row);
+                UI.OnShown<EditWeather>(e =>
+                {
+                    Assert.Equal("77", UI.Find<TextBox>(e, "txtHumidity").Text);
+                    UI.Set(e, "txtHumidity", "55");
+                    UI.Click(e, "button1");
+                });
+                UI.Tool(list, "edit");
+                UI.Settle();
+                row = Rows(list).Single(r => r["Remark"].ToString() == "issue12-weather");
+                Assert.Equal(55, Convert.ToInt32(row["Humidity"]));
+
+                Select(list, row);
+                UI.Tool(list, "del");
+                UI.Settle();
+                Assert.DoesNotContain(Rows(list), r => r["Remark"].ToString() == "issue12-weather");
+            });
+        }
+
+        [Fact]
+        public void SickPigsAreCountedByTheDaysWeather()
+        {
+            UI.Run(() =>
+            {
+                var f = new HumiditySickAmount(Farm.Plus());
+                f.Show();
+                UI.Settle();
+                UI.Find<DateTimePicker>(f, "dTPBeginTime").Value = new DateTime(2024, 5, 1);
+                UI.Find<DateTimePicker>(f, "dTPEndTime").Value = new DateTime(2024, 5, 3);
+                UI.Click(f, "button1");
+                UI.Settle();
+                // humidity 80 on May 1 and 3 (3 + 4 sick), 60 on May 2 (1 sick)
+                var byHumidity = Rows(f).ToDictionary(r => Convert.ToInt32(r["Humidity"]));
+                Assert.Equal(7, Convert.ToInt32(byHumidity[80]["sickamount"]));
+                Assert.Equal(87.5m, Convert.ToDecimal(byHumidity[80]["SickPercent"]));
+                Assert.Equal(1, Convert.ToInt32(byHumidity[60]["sickamount"]));
+
+                // one pen only: the May 3 records of pen 2 drop out
+                UI.Set(f, "txtPigStyID", "1");
+                UI.Click(f, "button1");
+                UI.Settle();
+                byHumidity = Rows(f).ToDictionary(r => Convert.ToInt32(r["Humidity"]));
+                Assert.Equal(3, Convert.ToInt32(byHumidity[80]["sickamount"]));
+                Assert.Equal(75m, Convert.ToDecimal(byHumidity[80]["SickPercent"]));
+            });
+        }
+
+        [Fact]
+        public void SowPenResultsCountTheMatingsOfThePeriod()
+        {
+            UI.Run(() =>
+            {
+                var f = new SowStyWorks(Farm.Plus());
+                f.Show();
+                UI.Settle();
+                UI.Find<DateTimePicker>(f, "dTPBeginTime").Value = DateTime.Today.AddDays(-120);
+                UI.Find<DateTimePicker>(f, "dTPEndTime").Value = DateTime.Today;
+                UI.Click(f, "button1");
+                UI.Settle();
+                DataRow pen = Rows(f).Single(r => r["PigStyNumber"].ToString() == "妊娠舍1");
+                Assert.True(Convert.ToInt32(pen["matingcount"]) >= 1);
+                DataRow sum = Rows(f).Single(r => r["PigStyNumber"].ToString() == "合计");
+                Assert.Equal(Rows(f).Where(r => r != sum).Sum(r => Convert.ToInt32(r["matingcount"])), Convert.ToInt32(sum["matingcount"]));
+
+                // a period without matings: every pen is listed with zeros
+                UI.Find<DateTimePicker>(f, "dTPBeginTime").Value = new DateTime(2020, 1, 1);
+                UI.Find<DateTimePicker>(f, "dTPEndTime").Value = new DateTime(2020, 1, 31);
+                UI.Click(f, "button1");
+                UI.Settle();
+                Assert.All(Rows(f), r => Assert.Equal(0, Convert.ToInt32(r["matingcount"])));
+            });
+        }
+
+        [Fact]
+        public void PenCostCountsTheBreedersInThePen()
+        {
+            UI.Run(() =>
+            {
+                var f = new PigCost(Farm.Plus());
+                f.Show();
+                UI.Settle();
+                UI.Find<DateTimePicker>(f, "dTPBeginTime").Value = DateTime.Today.AddDays(-10);
+                UI.Find<DateTimePicker>(f, "dTPEndTime").Value = DateTime.Today;
+                UI.Click(f, "button1");
+                UI.Settle();
+                DataRow pen = Rows(f).Single(r => r["PigStyNumber"].ToString() == "妊娠舍1");
+                int end = Convert.ToInt32(pen["EndAmount"]);
+                Assert.True(end >= 2);
+                Assert.Equal((Convert.ToInt32(pen["BeginAmount"]) + end) * 11 / 2, Convert.ToInt32(pen["AmountDays"]));
+                Assert.Equal(Convert.ToDecimal(pen["FeedCost"]) + Convert.ToDecimal(pen["DrugCost"]) + Convert.ToDecimal(pen["VaccineCost"]) + Convert.ToDecimal(pen["ConsumablesCost"]), Convert.ToDecimal(pen["TotalCost"]));
+            });
+        }
+    }
+}
