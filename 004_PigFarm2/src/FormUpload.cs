@@ -11,7 +11,6 @@ using CommonClass;
 using PigFarm2.SRDataCheck;
 using PigFarm2.SRPigType;
 using SharedLibrary;
-using SystemPlus = PigFarm2.SRUserAccount.SystemPlus;
 
 namespace PigFarm2
 {

@@ -142,6 +142,9 @@ namespace PigFarm2
                 return;
             }
 
+            SharedLibrary.UserAuth.deptID = myPlus.DeptID;
+            SharedLibrary.UserAuth.userID = myPlus.StaffID;
+
             frmMain main = new frmMain(myPlus);
             main.Show();
             this.Close();

@@ -45,6 +45,9 @@ namespace PigFarm2.SRDataCheck {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISDataCheck/Init", ReplyAction="http://tempuri.org/ISDataCheck/InitResponse")]
         bool Init(string CorpID, int DeptID, bool LeftBreeder, bool LeftPigSty);
         
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISDataCheck/InitData", ReplyAction="http://tempuri.org/ISDataCheck/InitDataResponse")]
+        string InitData(string CorpID, int DeptID, int UserID, System.DateTime InitDate, System.Data.DataSet ds);
+        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISDataCheck/EarNumberPigStyID", ReplyAction="http://tempuri.org/ISDataCheck/EarNumberPigStyIDResponse")]
         int EarNumberPigStyID(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers);
         

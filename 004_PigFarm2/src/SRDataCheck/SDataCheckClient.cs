@@ -101,6 +101,11 @@ namespace PigFarm2.SRDataCheck {
         }
         
         /// <remarks/>
+        public string InitData(string CorpID, int DeptID, int UserID, System.DateTime InitDate, System.Data.DataSet ds) {
+            return base.Channel.InitData(CorpID, DeptID, UserID, InitDate, ds);
+        }
+        
+        /// <remarks/>
         public int EarNumberPigStyID(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) {
             return base.Channel.EarNumberPigStyID(CorpID, DeptID, EndTime, EarNumbers);
         }

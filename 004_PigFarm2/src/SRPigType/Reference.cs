@@ -15,6 +15,10 @@ namespace PigFarm2.SRPigType {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISPigType/GetChangeType", ReplyAction="http://tempuri.org/ISPigType/GetChangeTypeResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(PigFarm2.SRPigType.ServiceException), Action="http://tempuri.org/ISPigType/GetChangeTypeServiceExceptionFault", Name="ServiceException")]
         ChangeType GetChangeType(int ID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISPigType/getPigTypeList", ReplyAction="http://tempuri.org/ISPigType/getPigTypeListResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(PigFarm2.SRPigType.ServiceException), Action="http://tempuri.org/ISPigType/getPigTypeListServiceExceptionFault", Name="ServiceException")]
+        PigFarm2.SRPigType.PigType[] getPigTypeList();
     }
     
     /// <remarks/>
@@ -64,6 +68,11 @@ namespace PigFarm2.SRPigType {
         /// <remarks/>
         public ChangeType GetChangeType(int ID) {
             return base.Channel.GetChangeType(ID);
+        }
+        
+        /// <remarks/>
+        public PigFarm2.SRPigType.PigType[] getPigTypeList() {
+            return base.Channel.getPigTypeList();
         }
     }
 }
