@@ -121,7 +121,8 @@ insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
 -- issue 12: the analyses' menu rows; weather and disease records of May 2024 for the analyses
 insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
   ('6', '湿度与发病', 'HumiditySickAmount', '1', '0', 30),
-  ('6', '晴雨与发病', 'RainOrShineSickAmount', '1', '0', 40);
+  ('6', '晴雨与发病', 'RainOrShineSickAmount', '1', '0', 40),
+  ('7', '期初数据导入', 'FormUpload', '1', '0', 20);
 insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
   select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);
 insert into Weather (UserID, InsertTime, CorpID, DeptID, WeatherTime, Temperature, Humidity, WindForce, DraneraCodu_RainOrShine, Remark) values
