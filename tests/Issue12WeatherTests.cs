@@ -138,5 +138,57 @@ namespace Tests
                 Assert.Equal(Convert.ToDecimal(pen["FeedCost"]) + Convert.ToDecimal(pen["DrugCost"]) + Convert.ToDecimal(pen["VaccineCost"]) + Convert.ToDecimal(pen["ConsumablesCost"]), Convert.ToDecimal(pen["TotalCost"]));
             });
         }
-    }
+    
+        [Fact]
+        public void ClearingAFarmNeedsThePasswordAndKeepsWhatIsAsked()
+        {
+            UI.Run(() =>
+            {
+                // the second farm, so that the other tests' records stay
+                SystemPlus plus = Farm.Plus();
+                plus.DeptID = 3;
+                var weather = new PigFarm2.SRWeather.SWeatherClient();
+                weather.Inserts(plus.StaffID, plus.CorpID, 3, DateTime.Now, 20, 50, 1, "01", "issue12-init");
+                new PigFarm2.SRPigSty.SPigStyClient().Inserts(plus.StaffID, 0, 0, "", "issue12-pen", 1, 3, plus.CorpID, 1, 0, 0);
+
+                var f = new InitData(plus);
+                f.Show();
+                UI.Messages.Clear();
+                UI.Set(f, "txt_DataInitCode", "123456");
+                UI.Click(f, "button1");
+                UI.Set(f, "txt_DataInitCode", "654321###");
+                UI.Click(f, "button1");
+                Assert.Equal(new[] { "清除密码错误", "清除密码错误" }, UI.Messages);
+                Assert.Equal(1, weather.GetRecordCount(plus.CorpID, 3, " and Remark = 'issue12-init'"));
+
+                UI.Find<CheckBox>(f, "cbPigSty").Checked = true;
+                UI.Set(f, "txt_DataInitCode", "123456###");
+                UI.Click(f, "button1");
+                Assert.Contains("清空完成！", UI.Messages);
+                Assert.Equal(0, weather.GetRecordCount(plus.CorpID, 3, ""));
+                Assert.Equal(1, new PigFarm2.SRPigSty.SPigStyClient().GetRecordCount(plus.CorpID, 3, " and a.PigstyNumber = 'issue12-pen'"));
+                // the first farm is untouched
+                Assert.True(weather.GetRecordCount(plus.CorpID, 2, "") > 0);
+            });
+        }
+
+        [Fact]
+        public void OpeningBalanceImportChecksThePasswordAndTheFile()
+        {
+            UI.Run(() =>
+            {
+                var f = new FormUpload(Farm.Plus());
+                f.Show();
+                var warning = UI.Find<Control>(f, "textWarning");
+                UI.Find<Button>(f, "buttonOK").PerformClick();
+                Assert.Equal("请输入清空密码;", warning.Text);
+                UI.Set(f, "textPassword", "123456");
+                UI.Find<Button>(f, "buttonOK").PerformClick();
+                Assert.Equal("错误的清空密码;", warning.Text);
+                UI.Set(f, "textPassword", "123456###");
+                UI.Find<Button>(f, "buttonOK").PerformClick();
+                Assert.Equal("请选择导入文件;", warning.Text);
+            });
+        }
+}
 }

@@ -26,37 +26,13 @@ namespace Tests
                 if (started)
                     return;
                 System.Net.ServicePointManager.Expect100Continue = false;
-                int port = FreePort();
-                PointClientAt(port);
                 string db = Path.Combine(Path.GetTempPath(), "pigfarm-test-" + Guid.NewGuid().ToString("N") + ".db");
                 // opened on a thread of its own: a host opened on the UI thread would serve its calls there
-                var t = new System.Threading.Thread(() => PigService.Host.Start(port, db, AppDomain.CurrentDomain.BaseDirectory));
+                var t = new System.Threading.Thread(() => PigService.Host.Start(18731, db, AppDomain.CurrentDomain.BaseDirectory));
                 t.Start();
                 t.Join();
                 started = true;
             }
-        }
-
-        /// <summary>A free port on this machine, so that test runs side by side do not meet.</summary>
-        static int FreePort()
-        {
-            var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
-        /// <summary>Points the client's endpoints (this run's config, a copy of the client's App.config) at the port.</summary>
-        static void PointClientAt(int port)
-        {
-            var map = new System.Configuration.ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
-            var cfg = System.Configuration.ConfigurationManager.OpenMappedExeConfiguration(map, System.Configuration.ConfigurationUserLevel.None);
-            var client = (System.ServiceModel.Configuration.ClientSection)cfg.GetSection("system.serviceModel/client");
-            foreach (System.ServiceModel.Configuration.ChannelEndpointElement ep in client.Endpoints)
-                ep.Address = new UriBuilder(ep.Address) { Port = port }.Uri;
-            cfg.Save();
-            System.Configuration.ConfigurationManager.RefreshSection("system.serviceModel/client");
         }
 
         /// <summary>Logs in through the Login form; returns the main window it opens.</summary>
