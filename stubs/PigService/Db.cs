@@ -63,7 +63,28 @@ namespace PigService
                 da.Fill(ds, "ds");
             }
             ds.AcceptChanges();
-            return ds;
+            return IntColumns(ds);
+        }
+
+        /// <summary>
+        /// SQLite's INTEGER columns (IDs, counts) arrive as Int64; the farm server's are int, and the client
+        /// compares them as int (ComboBox.SelectedValue = an int ID): the tables come back with Int32 there.
+        /// </summary>
+        static DataSet IntColumns(DataSet ds)
+        {
+            var result = new DataSet(ds.DataSetName);
+            foreach (DataTable t in ds.Tables)
+            {
+                DataTable c = t.Clone();
+                foreach (DataColumn col in c.Columns)
+                    if (col.DataType == typeof(long))
+                        col.DataType = typeof(int);
+                foreach (DataRow r in t.Rows)
+                    c.ImportRow(r);
+                result.Tables.Add(c);
+            }
+            result.AcceptChanges();
+            return result;
         }
 
         public static int Exec(string sql, params object[] args)

@@ -684,3 +684,49 @@ create table VaccineProgram (
   Dose int,
   Remark varchar
 );
+-- issue 5: breeders (v_Breeder with the code names and the pedigree from the parents' rows), farrowings, vaccinations
+create view v_Breeder as
+select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.EarNumber,
+  a.DraneraCodd_Sex, sx.CodeName as Sex, a.PigstyID, a.FatherEarNumber, a.MatherEarNumber,
+  a.DraneraCodu_Variety, va.CodeName as Variety, a.DraneraCodu_Source, so.CodeName as Source,
+  a.Birthday, a.BirthWeight, a.WeanWeight, a.IncomeDate, a.IncomeDays,
+  a.DraneraCodu_InbreedDegree, ib.CodeName as InbreedDegree, a.DraneraCodu_Rating, ra.CodeName as Rating,
+  a.DraneraCodd_IsOut, io.CodeName as IsOut, a.OutDate, a.Remark, a.LeftTeatNumber, a.RightTeatNumber,
+  a.MatingTimes, a.ConceptionTimes, a.BackloveTimes, a.NonpregnantTimes, a.AbortionTimes, a.BirthTimes,
+  a.DraneraCodd_OnlineStatus, os.CodeName as OnlineStatus, a.DraneraCodd_SowStatus, ss.CodeName as SowStatus,
+  a.MilkPerformance, a.Piggys,
+  f.FatherEarNumber as ff, f.MatherEarNumber as fm, m.FatherEarNumber as mf, m.MatherEarNumber as mm,
+  ff.FatherEarNumber as fff, ff.MatherEarNumber as ffm, fm.FatherEarNumber as fmf, fm.MatherEarNumber as fmm,
+  mf.FatherEarNumber as mff, mf.MatherEarNumber as mfm, mm.FatherEarNumber as mmf, mm.MatherEarNumber as mmm,
+  a.parentpath, a.WorkDays, a.NotWorkDays, a.WeanTimes, a.BirthIntervalDays,
+  a.LastMatingTime, a.LastMatingCheckTime, a.LastBackloveTime as LastBackLoveTime, a.LastNonpregnantTime,
+  a.LastAbortionTime, a.LastBirthTime, a.LastWeanTime, a.NowWeight
+from Breeder a
+left join Code sx on sx.ID = (select min(ID) from Code where CodeTypeCode = 'Sex' and CodeCode = a.DraneraCodd_Sex)
+left join Code io on io.ID = (select min(ID) from Code where CodeTypeCode = 'IsOut' and CodeCode = a.DraneraCodd_IsOut)
+left join Code os on os.ID = (select min(ID) from Code where CodeTypeCode = 'OnlineStatus' and CodeCode = a.DraneraCodd_OnlineStatus)
+left join Code ss on ss.ID = (select min(ID) from Code where CodeTypeCode = 'SowStatus' and CodeCode = a.DraneraCodd_SowStatus)
+left join CorpCode va on va.ID = (select min(ID) from CorpCode where CorpID = a.CorpID and CodeTypeCode = 'Variety' and CodeCode = a.DraneraCodu_Variety)
+left join CorpCode so on so.ID = (select min(ID) from CorpCode where CorpID = a.CorpID and CodeTypeCode = 'Source' and CodeCode = a.DraneraCodu_Source)
+left join CorpCode ib on ib.ID = (select min(ID) from CorpCode where CorpID = a.CorpID and CodeTypeCode = 'InbreedDegree' and CodeCode = a.DraneraCodu_InbreedDegree)
+left join CorpCode ra on ra.ID = (select min(ID) from CorpCode where CorpID = a.CorpID and CodeTypeCode = 'Rating' and CodeCode = a.DraneraCodu_Rating)
+left join Breeder f on f.ID = (select min(ID) from Breeder where CorpID = a.CorpID and DeptID = a.DeptID and EarNumber = a.FatherEarNumber)
+left join Breeder m on m.ID = (select min(ID) from Breeder where CorpID = a.CorpID and DeptID = a.DeptID and EarNumber = a.MatherEarNumber)
+left join Breeder ff on ff.ID = (select min(ID) from Breeder where CorpID = a.CorpID and DeptID = a.DeptID and EarNumber = f.FatherEarNumber)
+left join Breeder fm on fm.ID = (select min(ID) from Breeder where CorpID = a.CorpID and DeptID = a.DeptID and EarNumber = f.MatherEarNumber)
+left join Breeder mf on mf.ID = (select min(ID) from Breeder where CorpID = a.CorpID and DeptID = a.DeptID and EarNumber = m.FatherEarNumber)
+left join Breeder mm on mm.ID = (select min(ID) from Breeder where CorpID = a.CorpID and DeptID = a.DeptID and EarNumber = m.MatherEarNumber);
+create view if not exists v_Birth as
+select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.BirthTime, a.PigStyID, p.PigstyNumber as PigStyNumber, s.RealName,
+  a.SowEarNumber, a.BoarEarNumber, a.BirthTimes, a.Piggys, a.LivePiggys, a.LivePiggysWeight, a.StillbornPiggys, a.Mummys,
+  a.Deformitys, a.Weaks, a.remark, a.WeanTime, a.Weans, a.WeanWeight, a.MilkPerformance, a.MatingWeanDays, a.Fosters,
+  a.Meats, a.Breeders, a.Boars, a.Sows, a.MatingID, a.IntervalDays
+from Birth a
+left join PigSty p on p.ID = a.PigStyID
+left join Staff s on s.ID = a.UserID;
+create view if not exists v_VaccineConsume as
+select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber,
+  a.DraneraID_Vaccine_VaccineName, v.VaccineName, a.ConsumeTime, a.EarNumber, a.PigAmount, a.Amount, a.Price, a.Remark
+from VaccineConsume a
+left join PigSty p on p.ID = a.PigStyID
+left join Vaccine v on v.ID = a.DraneraID_Vaccine_VaccineName;

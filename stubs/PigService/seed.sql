@@ -117,3 +117,32 @@ insert into Mating (CorpID, DeptID, PigStyID, MatingTime, SowEarNumber, BoarEarN
 -- grant the login every menu and permission row above (repeated after each block of rows)
 insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
   select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);
+
+-- issue 5: breeders. The client codes a breeder's sex '0' 母 (sow), '1' 公 (boar) everywhere
+-- (frmBreeder0/1, EditBreeder0/1, BreederList's 公猪/母猪 boxes): the Sex names and the seeded breeders follow it.
+update Code set CodeName = '母' where CodeTypeCode = 'Sex' and CodeCode = '0';
+update Code set CodeName = '公' where CodeTypeCode = 'Sex' and CodeCode = '1';
+update Breeder set DraneraCodd_Sex = '0', DraneraCodd_OnlineStatus = '1' where CorpID = 'pig01' and EarNumber = 'S001';
+update Breeder set DraneraCodd_Sex = '1', DraneraCodd_OnlineStatus = '1' where CorpID = 'pig01' and EarNumber = 'B001';
+-- OnlineStatus: '1' a breeder (种猪), '0' young stock (frmBreeder2); SowStatus: the sow's stage
+insert into Code (CodeTypeCode, CodeCode, CodeName)
+  select t, c, n from (select 'OnlineStatus' as t, '0' as c, '仔猪' as n union all select 'OnlineStatus', '1', '种猪'
+    union all select 'SowStatus', '0', '空怀' union all select 'SowStatus', '1', '妊娠' union all select 'SowStatus', '2', '哺乳')
+  where not exists (select 1 from Code where CodeTypeCode = t and CodeCode = c);
+
+insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
+  ('1', '母猪管理', 'frmBreeder0', '1', '0', 10),
+  ('1', '公猪管理', 'frmBreeder1', '1', '0', 20),
+  ('1', '仔猪管理', 'frmBreeder2', '1', '0', 30),
+  ('1', '新增母猪', 'AddBreeder0', '0', '0', 0),
+  ('1', '修改母猪', 'EditBreeder0', '0', '0', 0),
+  ('1', '删除母猪', 'DelBreeder0', '0', '0', 0),
+  ('1', '新增公猪', 'AddBreeder1', '0', '0', 0),
+  ('1', '修改公猪', 'EditBreeder1', '0', '0', 0),
+  ('1', '删除公猪', 'DelBreeder1', '0', '0', 0),
+  ('1', '新增仔猪', 'AddBreeder2', '0', '0', 0),
+  ('1', '修改仔猪', 'EditBreeder2', '0', '0', 0),
+  ('1', '删除仔猪', 'DelBreeder2', '0', '0', 0);
+
+insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
+  select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);

@@ -12,7 +12,7 @@ namespace PigService.Services
     {
         // in-farm sows (a), with their pen number
         const string Sows = " from Breeder a left join PigSty p on p.ID = a.PigstyID"
-            + " where a.CorpID = @p0 and a.DeptID = @p1 and a.DraneraCodd_Sex = '1' and ifnull(a.DraneraCodd_IsOut, '0') <> '1'";
+            + " where a.CorpID = @p0 and a.DeptID = @p1 and a.DraneraCodd_Sex = '0' and ifnull(a.DraneraCodd_IsOut, '0') <> '1'";
         // the sow's last mating (m), last farrowing (b) and last weaning (w)
         const string LastMating = "(select max(MatingTime) from Mating where CorpID = a.CorpID and DeptID = a.DeptID and SowEarNumber = a.EarNumber)";
         const string LastBirth = "(select max(BirthTime) from Birth where CorpID = a.CorpID and DeptID = a.DeptID and SowEarNumber = a.EarNumber)";
@@ -88,7 +88,7 @@ namespace PigService.Services
         public DataSet ToVaccine(string CorpID, int DeptID, DateTime BeginTime, DateTime EndTime)
         {
             string sql = "select t.PigTypeName as PigType, v.VaccineName, v.UnitName, p.PigstyNumber as PigStyNumber, a.EarNumber,"
-                + " case when a.DraneraCodd_Sex = '1' then a.EarNumber else '' end as SowEarNumber, g.VaccineProgramName,"
+                + " case when a.DraneraCodd_Sex = '0' then a.EarNumber else '' end as SowEarNumber, g.VaccineProgramName,"
                 + " c.CodeName as PromptTypeName, g.VaccineBegin, g.VaccineEnd, g.Dose"
                 + " from VaccineProgram g join Vaccine v on v.ID = g.DraneraID_Vaccine_VaccineName"
                 + " join PigType t on t.ID = g.PigTypeID"
