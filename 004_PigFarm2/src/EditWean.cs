@@ -797,7 +797,7 @@ namespace PigFarm2
             //利用具体参数来执行听过webServicer接口的向数据库增加数据
             Wean m_w = e.Argument as Wean;
             PigFarm2.SRWean.SWeanClient sAdd = new PigFarm2.SRWean.SWeanClient();
-            string re = sAdd.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, m_w.PigStyID, m_w.WeanTime, m_w.SowEarNumber, m_w.EarNumber, m_w.Amount, m_w.Defects, m_w.Weight, m_w.MilkPerformance, m_w.IntoPigStyID, m_w.IntoPigStyID1, m_w.Remark, 0);
+            string re = sAdd.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, m_w.PigStyID, m_w.WeanTime, m_w.SowEarNumber, m_w.EarNumber, m_w.Amount, m_w.Defects, m_w.Weight, m_w.IntoPigStyID, m_w.IntoPigStyID1, m_w.MilkPerformance, m_w.Remark, 0);
             sAdd.Close();
             //如果不为空，就说明返回了错误信息，向上一级报错
             if (re != "")
@@ -848,7 +848,7 @@ namespace PigFarm2
             Wean m_w = e.Argument as Wean;
             PigFarm2.SRWean.SWeanClient sAdd = new PigFarm2.SRWean.SWeanClient();
 
-            string re = sAdd.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, m_w.PigStyID, m_w.WeanTime, m_w.SowEarNumber, m_w.EarNumber, m_w.Amount, m_w.Defects, m_w.Weight, m_w.MilkPerformance, m_w.IntoPigStyID, m_w.IntoPigStyID1, m_w.Remark, m_w.BirthID);
+            string re = sAdd.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, m_w.PigStyID, m_w.WeanTime, m_w.SowEarNumber, m_w.EarNumber, m_w.Amount, m_w.Defects, m_w.Weight, m_w.IntoPigStyID, m_w.IntoPigStyID1, m_w.MilkPerformance, m_w.Remark, m_w.BirthID);
 
             sAdd.Close();
             //如果不为空，就说明返回了错误信息，向上一级报错

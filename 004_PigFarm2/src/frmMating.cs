@@ -492,10 +492,9 @@ namespace PigFarm2
 			{
 				int index = this.dataGridView1.CurrentRow.Index;
 				string str = this.dataGridView1.Rows[index].Cells["SowEarNumber"].Value.ToString();
-				DataRow[] dataRowArray = null;
-				EditMating editMating = new EditMating(this.myPlus, dataRowArray, str);
-				editMating.StartPosition = FormStartPosition.CenterScreen;
-				editMating.ShowDialog(this);
+				RenewMating renewMating = new RenewMating(this, this.myPlus);
+				renewMating.StartPosition = FormStartPosition.CenterScreen;
+				renewMating.ShowDialog(this);
 				this.DataBind();
 			}
 			else

@@ -684,3 +684,27 @@ create table VaccineProgram (
   Dose int,
   Remark varchar
 );
+
+-- issue 7: breeding records: list views of matings, pregnancy checks, farrowings and weanings (pen number, operator, check result's name)
+create view v_Mating as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber, s.RealName as RealName,
+    a.MatingTime, a.SowEarNumber, a.BoarEarNumber, a.BoarEarNumber1, a.ExpectedBirthDate, a.BackloveTime, a.NonpregnantTime,
+    a.AbortionTime, a.BirthTime, a.WeanTime, a.remark, a.BreedingStaff, a.WeanMatingDays
+  from Mating a left join PigSty p on p.ID = a.PigStyID left join Staff s on s.ID = a.UserID;
+create view v_MatingCheck as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.CheckTime, s.RealName as RealName, a.EarNumber,
+    a.DraneraCodd_MatingCheckResult, c.CodeName as MatingCheckResult, a.Remark, a.MatingID
+  from MatingCheck a left join Staff s on s.ID = a.UserID
+    left join Code c on c.CodeTypeCode = 'MatingCheckResult' and c.CodeCode = a.DraneraCodd_MatingCheckResult;
+create view v_Birth as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.BirthTime, a.PigStyID, p.PigstyNumber as PigStyNumber, s.RealName as RealName,
+    a.SowEarNumber, a.BoarEarNumber, a.BirthTimes, a.Piggys, a.LivePiggys, a.LivePiggysWeight, a.StillbornPiggys, a.Mummys,
+    a.Deformitys, a.Weaks, a.remark, a.WeanTime, a.Weans, a.WeanWeight, a.MilkPerformance, a.MatingWeanDays, a.Fosters, a.Meats,
+    a.Breeders, a.Boars, a.Sows, a.MatingID, a.IntervalDays
+  from Birth a left join PigSty p on p.ID = a.PigStyID left join Staff s on s.ID = a.UserID;
+create view v_Wean as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber, a.WeanTime, s.RealName as RealName,
+    a.SowEarNumber, a.EarNumber, a.Amount, a.Defects, a.Weight, a.IntoPigStyID, i.PigstyNumber as IntoPigStyNumber,
+    a.IntoPigStyID1, i1.PigstyNumber as IntoPigStyINumber, a.MilkPerformance, a.Remark, a.BirthID
+  from Wean a left join PigSty p on p.ID = a.PigStyID left join Staff s on s.ID = a.UserID
+    left join PigSty i on i.ID = a.IntoPigStyID left join PigSty i1 on i1.ID = a.IntoPigStyID1;

@@ -117,3 +117,25 @@ insert into Mating (CorpID, DeptID, PigStyID, MatingTime, SowEarNumber, BoarEarN
 -- grant the login every menu and permission row above (repeated after each block of rows)
 insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
   select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);
+
+-- issue 7: breeding records: the mating, pregnancy-check, farrowing and weaning lists in 日常管理, with their permission rows
+insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
+  ('0', '配种记录', 'frmMating', '1', '0', 10),
+  ('0', '新增配种', 'AddMating', '0', '0', 0),
+  ('0', '修改配种', 'EditMating', '0', '0', 0),
+  ('0', '删除配种', 'DelMating', '0', '0', 0),
+  ('0', '妊娠检查', 'frmMatingCheck', '1', '0', 20),
+  ('0', '新增妊娠检查', 'AddMatingCheck', '0', '0', 0),
+  ('0', '修改妊娠检查', 'EditMatingCheck', '0', '0', 0),
+  ('0', '删除妊娠检查', 'DelMatingCheck', '0', '0', 0),
+  ('0', '分娩记录', 'frmBirth', '1', '0', 30),
+  ('0', '新增分娩', 'AddBirth', '0', '0', 0),
+  ('0', '修改分娩', 'EditBirth', '0', '0', 0),
+  ('0', '删除分娩', 'DelBirth', '0', '0', 0),
+  ('0', '断奶记录', 'frmWean', '1', '0', 40),
+  ('0', '新增断奶', 'AddWean', '0', '0', 0),
+  ('0', '修改断奶', 'EditWean', '0', '0', 0),
+  ('0', '删除断奶', 'DelWean', '0', '0', 0);
+
+insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
+  select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);

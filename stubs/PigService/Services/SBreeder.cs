@@ -1,0 +1,37 @@
+// Stand-in for the farm server's breeder service, as far as the breeding forms need it (issue 7):
+// the sows of a status and the breeder rows their autocomplete reads. The breeder lists themselves
+// with their readable columns belong to the breeding-herd job.
+using System;
+using System.Data;
+using System.ServiceModel;
+using PigFarm2.SRBreeder;
+
+namespace PigService.Services
+{
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
+    public class SBreeder : ISBreeder
+    {
+        /// <summary>The in-farm sows of the status (DraneraCodd_SowStatus, see Sows): EarNumber, ID.</summary>
+        public DataSet GetBreederEarNumberTable(string CorpID, int DeptID, string State)
+        {
+            return Db.Query("select ID, EarNumber from Breeder where CorpID = @p0 and DeptID = @p1 and DraneraCodd_SowStatus = @p2 and ifnull(DraneraCodd_IsOut, '0') <> '1' order by EarNumber",
+                CorpID, DeptID, State);
+        }
+
+        public DataSet getBreederTable(string CorpID, int DeptID, string WhereStr, int PageSize, int PageNo)
+        {
+            return Db.Page("Breeder", CorpID, DeptID, WhereStr, PageSize, PageNo);
+        }
+
+        public bool Exist(string CorpID, int DeptID, string WhereStr) { throw new NotSupportedException(); }
+        public int GetPageCount(string CorpID, int DeptID, string WhereStr, int PageSize) { throw new NotSupportedException(); }
+        public int GetRecordCount(string CorpID, int DeptID, string WhereStr) { throw new NotSupportedException(); }
+        public PigFarm2.SRBreeder.Breeder GetBreeder(string CorpID, int DeptID, int ID) { throw new NotSupportedException(); }
+        public int Delete(string CorpID, int DeptID, string WhereStr) { throw new NotSupportedException(); }
+        public string Updates(int UserID, int ID, string CorpID, int DeptID, string EarNumber, string DraneraCodd_Sex, int PigstyID, string FatherEarNumber, string MatherEarNumber, string DraneraCodu_Variety, string DraneraCodu_Source, System.Nullable<System.DateTime> Birthday, decimal BirthWeight, decimal WeanWeight, System.Nullable<System.DateTime> IncomeDate, int IncomeDays, string DraneraCodu_InbreedDegree, string DraneraCodu_Rating, string DraneraCodd_IsOut, System.Nullable<System.DateTime> OutDate, string Remark, int LeftTeatNumber, int RightTeatNumber, int MatingTimes, int ConceptionTimes, int BackloveTimes, int NonpregnantTimes, int AbortionTimes, int BirthTimes, string DraneraCodd_OnlineStatus, string DraneraCodd_SowStatus, int MilkPerformance, int Piggys, string ff, string fm, string mf, string mm, string fff, string ffm, string fmf, string fmm, string mff, string mfm, string mmf, string mmm, string parentpath, int WorkDays, int NotWorkDays, int WeanTimes, int BirthIntervalDays, System.Nullable<System.DateTime> LastMatingTime, System.Nullable<System.DateTime> LastMatingCheckTime, System.Nullable<System.DateTime> LastBackloveTime, System.Nullable<System.DateTime> LastNonpregnantTime, System.Nullable<System.DateTime> LastAbortionTime, System.Nullable<System.DateTime> LastBirthTime, System.Nullable<System.DateTime> LastWeanTime) { throw new NotSupportedException(); }
+        public int Update(int UserID, int ID, string CorpID, int DeptID, string EarNumber, string DraneraCodd_Sex, int PigstyID, string FatherEarNumber, string MatherEarNumber, string DraneraCodu_Variety, string DraneraCodu_Source, System.Nullable<System.DateTime> Birthday, decimal BirthWeight, decimal WeanWeight, System.Nullable<System.DateTime> IncomeDate, int IncomeDays, string DraneraCodu_InbreedDegree, string DraneraCodu_Rating, string DraneraCodd_IsOut, System.Nullable<System.DateTime> OutDate, string Remark, int LeftTeatNumber, int RightTeatNumber, int MatingTimes, int ConceptionTimes, int BackloveTimes, int NonpregnantTimes, int AbortionTimes, int BirthTimes, string DraneraCodd_OnlineStatus, string DraneraCodd_SowStatus, int MilkPerformance, int Piggys, string ff, string fm, string mf, string mm, string fff, string ffm, string fmf, string fmm, string mff, string mfm, string mmf, string mmm, string parentpath, int WorkDays, int NotWorkDays, int WeanTimes, int BirthIntervalDays, System.Nullable<System.DateTime> LastMatingTime, System.Nullable<System.DateTime> LastMatingCheckTime, System.Nullable<System.DateTime> LastBackloveTime, System.Nullable<System.DateTime> LastNonpregnantTime, System.Nullable<System.DateTime> LastAbortionTime, System.Nullable<System.DateTime> LastBirthTime, System.Nullable<System.DateTime> LastWeanTime) { throw new NotSupportedException(); }
+        public string Inserts(int UserID, string CorpID, int DeptID, string EarNumber, string DraneraCodd_Sex, int PigstyID, string FatherEarNumber, string MatherEarNumber, string DraneraCodu_Variety, string DraneraCodu_Source, System.Nullable<System.DateTime> Birthday, decimal BirthWeight, decimal WeanWeight, System.Nullable<System.DateTime> IncomeDate, int IncomeDays, string DraneraCodu_InbreedDegree, string DraneraCodu_Rating, string DraneraCodd_IsOut, System.Nullable<System.DateTime> OutDate, string Remark, int LeftTeatNumber, int RightTeatNumber, int MatingTimes, int ConceptionTimes, int BackloveTimes, int NonpregnantTimes, int AbortionTimes, int BirthTimes, string DraneraCodd_OnlineStatus, string DraneraCodd_SowStatus, int MilkPerformance, int Piggys, string ff, string fm, string mf, string mm, string fff, string ffm, string fmf, string fmm, string mff, string mfm, string mmf, string mmm, string parentpath, int WorkDays, int NotWorkDays, int WeanTimes, int BirthIntervalDays, System.Nullable<System.DateTime> LastMatingTime, System.Nullable<System.DateTime> LastMatingCheckTime, System.Nullable<System.DateTime> LastBackloveTime, System.Nullable<System.DateTime> LastNonpregnantTime, System.Nullable<System.DateTime> LastAbortionTime, System.Nullable<System.DateTime> LastBirthTime, System.Nullable<System.DateTime> LastWeanTime) { throw new NotSupportedException(); }
+        public int Insert(int UserID, string CorpID, int DeptID, string EarNumber, string DraneraCodd_Sex, int PigstyID, string FatherEarNumber, string MatherEarNumber, string DraneraCodu_Variety, string DraneraCodu_Source, System.Nullable<System.DateTime> Birthday, decimal BirthWeight, decimal WeanWeight, System.Nullable<System.DateTime> IncomeDate, int IncomeDays, string DraneraCodu_InbreedDegree, string DraneraCodu_Rating, string DraneraCodd_IsOut, System.Nullable<System.DateTime> OutDate, string Remark, int LeftTeatNumber, int RightTeatNumber, int MatingTimes, int ConceptionTimes, int BackloveTimes, int NonpregnantTimes, int AbortionTimes, int BirthTimes, string DraneraCodd_OnlineStatus, string DraneraCodd_SowStatus, int MilkPerformance, int Piggys, string ff, string fm, string mf, string mm, string fff, string ffm, string fmf, string fmm, string mff, string mfm, string mmf, string mmm, string parentpath, int WorkDays, int NotWorkDays, int WeanTimes, int BirthIntervalDays, System.Nullable<System.DateTime> LastMatingTime, System.Nullable<System.DateTime> LastMatingCheckTime, System.Nullable<System.DateTime> LastBackloveTime, System.Nullable<System.DateTime> LastNonpregnantTime, System.Nullable<System.DateTime> LastAbortionTime, System.Nullable<System.DateTime> LastBirthTime, System.Nullable<System.DateTime> LastWeanTime) { throw new NotSupportedException(); }
+        public int GetNewID(string CorpID) { throw new NotSupportedException(); }
+    }
+}
