@@ -736,3 +736,21 @@ select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNum
 from VaccineConsume a
 left join PigSty p on p.ID = a.PigStyID
 left join Vaccine v on v.ID = a.DraneraID_Vaccine_VaccineName;
+
+-- issue 7: breeding records: list views of matings, pregnancy checks, farrowings and weanings (pen number, operator, check result's name)
+create view v_Mating as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber, s.RealName as RealName,
+    a.MatingTime, a.SowEarNumber, a.BoarEarNumber, a.BoarEarNumber1, a.ExpectedBirthDate, a.BackloveTime, a.NonpregnantTime,
+    a.AbortionTime, a.BirthTime, a.WeanTime, a.remark, a.BreedingStaff, a.WeanMatingDays
+  from Mating a left join PigSty p on p.ID = a.PigStyID left join Staff s on s.ID = a.UserID;
+create view v_MatingCheck as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.CheckTime, s.RealName as RealName, a.EarNumber,
+    a.DraneraCodd_MatingCheckResult, c.CodeName as MatingCheckResult, a.Remark, a.MatingID
+  from MatingCheck a left join Staff s on s.ID = a.UserID
+    left join Code c on c.CodeTypeCode = 'MatingCheckResult' and c.CodeCode = a.DraneraCodd_MatingCheckResult;
+create view v_Wean as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber, a.WeanTime, s.RealName as RealName,
+    a.SowEarNumber, a.EarNumber, a.Amount, a.Defects, a.Weight, a.IntoPigStyID, i.PigstyNumber as IntoPigStyNumber,
+    a.IntoPigStyID1, i1.PigstyNumber as IntoPigStyINumber, a.MilkPerformance, a.Remark, a.BirthID
+  from Wean a left join PigSty p on p.ID = a.PigStyID left join Staff s on s.ID = a.UserID
+    left join PigSty i on i.ID = a.IntoPigStyID left join PigSty i1 on i1.ID = a.IntoPigStyID1;
