@@ -11,6 +11,16 @@ namespace PigService.Services
     public class SDataCheck : ISDataCheck
     {
         /// <summary>The pen of the breeder (or else the piglet) with the ear number; 0 when unknown.</summary>
+        public bool Init(string CorpID, int DeptID, bool LeftBreeder, bool LeftPigSty)
+        {
+            return FarmData.Init(CorpID, DeptID, LeftBreeder, LeftPigSty);
+        }
+
+        public string InitData(string CorpID, int DeptID, int UserID, DateTime InitDate, DataSet ds)
+        {
+            return FarmData.InitData(CorpID, DeptID, UserID, InitDate, ds);
+        }
+
         public int EarNumberPigStyID(string CorpID, int DeptID, DateTime EndTime, string EarNumbers)
         {
             object id = Db.Scalar("select PigstyID from Breeder where CorpID = @p0 and DeptID = @p1 and EarNumber = @p2"
@@ -30,7 +40,6 @@ namespace PigService.Services
         public bool ExistBirthsAfter(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
         public bool ExistWeansAfter(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
         public bool IsOuts(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
-        public bool Init(string CorpID, int DeptID, bool LeftBreeder, bool LeftPigSty) { throw new NotSupportedException(); }
         public decimal PiggyEarNumbersWeight(string CorpID, int DeptID, string EarNumbers) { throw new NotSupportedException(); }
         public decimal EarNumberWeight(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
         public bool IsOut(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber, string DraneraCodd_IsPiggy) { throw new NotSupportedException(); }
