@@ -126,7 +126,8 @@ namespace Tests
             {
                 var f = new PigCost(Farm.Plus());
                 f.Show();
-                UI.Settle();
+                // Mono's service host takes the next request to an endpoint only after a pause
+                UI.Pump(300);
                 UI.Find<DateTimePicker>(f, "dTPBeginTime").Value = DateTime.Today.AddDays(-10);
                 UI.Find<DateTimePicker>(f, "dTPEndTime").Value = DateTime.Today;
                 UI.Click(f, "button1");
