@@ -208,7 +208,7 @@ namespace Tests
             {
                 Farm.Start();
                 string sow = Sow();
-                Func<string, bool> listed = state => new PigFarm2.SRBreeder.SBreederClient().GetBreederEarNumberTable(Farm.CorpID, 2, state)
+                Func<string, bool> listed = state => Call((PigFarm2.SRBreeder.SBreederClient c) => c.GetBreederEarNumberTable(Farm.CorpID, 2, state))
                     .Tables[0].Rows.Cast<DataRow>().Any(x => x["EarNumber"].ToString() == sow);
                 Assert.True(listed("0"));
                 Mate(sow, DateTime.Today.AddDays(-140));
@@ -228,7 +228,7 @@ namespace Tests
                 Assert.Equal(1, Convert.ToInt32(b["BackloveTimes"]));
                 Assert.Equal(1, Convert.ToInt32(b["BirthTimes"]));
                 Assert.Equal(DateTime.Today.AddDays(-4), ((DateTime)b["LastBirthTime"]).Date);
-                Assert.Equal("", new PigFarm2.SRWean.SWeanClient().Inserts(1, Farm.CorpID, 2, 1, DateTime.Today, sow, "", 8, 0, 50m, 0, 0, 7, "", 0));
+                Assert.Equal("", Call((PigFarm2.SRWean.SWeanClient c) => c.Inserts(1, Farm.CorpID, 2, 1, DateTime.Today, sow, "", 8, 0, 50m, 0, 0, 7, "", 0)));
                 Assert.Equal("0", Status(sow));
                 // the next mating counts the days since weaning; the next farrowing its parity and interval
                 Mate(sow, DateTime.Today.AddDays(5));
@@ -248,10 +248,9 @@ namespace Tests
             {
                 SystemPlus plus = Farm.Plus();
                 string sow = Sow();
-                var check = new PigFarm2.SRMatingCheck.SMatingCheckClient();
-                Assert.Equal("母猪耳号[" + sow + "]在检查时间之前没有配种记录", check.Inserts(1, Farm.CorpID, 2, DateTime.Now, sow, "0", "", 0));
-                Assert.Equal("母猪耳号[NOSUCH]不存在", new PigFarm2.SRMating.SMatingClient().Inserts(1, Farm.CorpID, 2, 0, DateTime.Now, "NOSUCH", "B001", "", null, null, null, null, null, null, "", "", 0));
-                Assert.Equal("母猪耳号[" + sow + "]在断奶时间之前没有分娩记录", new PigFarm2.SRWean.SWeanClient().Inserts(1, Farm.CorpID, 2, 1, DateTime.Now, sow, "", 1, 0, 1m, 0, 0, 0, "", 0));
+                Assert.Equal("母猪耳号[" + sow + "]在检查时间之前没有配种记录", Call((PigFarm2.SRMatingCheck.SMatingCheckClient c) => c.Inserts(1, Farm.CorpID, 2, DateTime.Now, sow, "0", "", 0)));
+                Assert.Equal("母猪耳号[NOSUCH]不存在", Call((PigFarm2.SRMating.SMatingClient c) => c.Inserts(1, Farm.CorpID, 2, 0, DateTime.Now, "NOSUCH", "B001", "", null, null, null, null, null, null, "", "", 0)));
+                Assert.Equal("母猪耳号[" + sow + "]在断奶时间之前没有分娩记录", Call((PigFarm2.SRWean.SWeanClient c) => c.Inserts(1, Farm.CorpID, 2, 1, DateTime.Now, sow, "", 1, 0, 1m, 0, 0, 0, "", 0)));
 
                 // a mating with its check cannot be deleted from the list
                 Mate(sow, DateTime.Today.AddDays(-30));
@@ -268,8 +267,8 @@ namespace Tests
 
                 // nor a farrowing with its weaning
                 Farrow(sow, DateTime.Today.AddDays(-2));
-                Assert.Equal("", new PigFarm2.SRWean.SWeanClient().Inserts(1, Farm.CorpID, 2, 1, DateTime.Now, sow, "", 1, 0, 1m, 0, 0, 0, "", 0));
-                string refused = new PigFarm2.SRBirth.SBirthClient().Deletes(Farm.CorpID, 2, "and ID = " + Birth(sow)["ID"]);
+                Assert.Equal("", Call((PigFarm2.SRWean.SWeanClient c) => c.Inserts(1, Farm.CorpID, 2, 1, DateTime.Now, sow, "", 1, 0, 1m, 0, 0, 0, "", 0)));
+                string refused = Call((PigFarm2.SRBirth.SBirthClient c) => c.Deletes(Farm.CorpID, 2, "and ID = " + Birth(sow)["ID"]));
                 Assert.Equal("母猪[" + sow + "]的这次分娩已有断奶或仔猪记录，不能删除", refused);
             });
         }
@@ -384,17 +383,31 @@ namespace Tests
 
         static void Mate(string sow, DateTime time)
         {
-            Assert.Equal("", new PigFarm2.SRMating.SMatingClient().Inserts(1, Farm.CorpID, 2, 0, time.AddHours(9), sow, "B001", "", null, null, null, null, null, null, "", "", 0));
+            Assert.Equal("", Call((PigFarm2.SRMating.SMatingClient c) => c.Inserts(1, Farm.CorpID, 2, 0, time.AddHours(9), sow, "B001", "", null, null, null, null, null, null, "", "", 0)));
         }
 
         static void Check(string sow, DateTime time, string result)
         {
-            Assert.Equal("", new PigFarm2.SRMatingCheck.SMatingCheckClient().Inserts(1, Farm.CorpID, 2, time.AddHours(9), sow, result, "", 0));
+            Assert.Equal("", Call((PigFarm2.SRMatingCheck.SMatingCheckClient c) => c.Inserts(1, Farm.CorpID, 2, time.AddHours(9), sow, result, "", 0)));
         }
 
         static void Farrow(string sow, DateTime time)
         {
-            Assert.Equal("", new PigFarm2.SRBirth.SBirthClient().Inserts(1, Farm.CorpID, 2, time.AddHours(10), 0, sow, "B001", 1, 10, 10, 15m, 0, 0, 0, 0, "", null, 0, 0m, 0, 0, 0, 0, 0, 0, 0, 0, 0));
+            Assert.Equal("", Call((PigFarm2.SRBirth.SBirthClient c) => c.Inserts(1, Farm.CorpID, 2, time.AddHours(10), 0, sow, "B001", 1, 10, 10, 15m, 0, 0, 0, 0, "", null, 0, 0m, 0, 0, 0, 0, 0, 0, 0, 0, 0)));
+        }
+
+        /// <summary>One call of the operation through a client of its own, closed afterwards.</summary>
+        static TResult Call<TClient, TResult>(Func<TClient, TResult> call) where TClient : System.ServiceModel.ICommunicationObject, new()
+        {
+            var client = new TClient();
+            try
+            {
+                return call(client);
+            }
+            finally
+            {
+                client.Close();
+            }
         }
 
         /// <summary>The sow's last mating / farrowing as stored.</summary>
