@@ -23,8 +23,8 @@ insert into Code (CodeTypeCode, CodeCode, CodeName) values
   ('MenuClass', '5', '基础资料'),
   ('MenuClass', '6', '统计分析'),
   ('MenuClass', '7', '系统维护'),
-  ('Sex', '0', '公'),
-  ('Sex', '1', '母'),
+  ('Sex', '0', '母'),
+  ('Sex', '1', '公'),
   ('PriceType', '0', '按头'),
   ('PriceType', '1', '按重量'),
   ('MatingCheckResult', '0', '妊娠'),
@@ -66,11 +66,11 @@ insert into CorpCode (CodeTypeCode, CodeCode, CodeName, CorpID) values
 
 -- pig types: the IDs are PigTypeInfo.TCode's values
 insert into PigType (ID, PigTypeName, DraneraCodd_Sex) values
-  (1, '母猪', '1'),
-  (2, '后备母猪', '1'),
-  (3, '种公猪', '0'),
-  (4, '商品公猪', '0'),
-  (5, '后备公猪', '0'),
+  (1, '母猪', '0'),
+  (2, '后备母猪', '0'),
+  (3, '种公猪', '1'),
+  (4, '商品公猪', '1'),
+  (5, '后备公猪', '1'),
   (6, '哺乳仔猪', ''),
   (7, '保育猪', ''),
   (8, '育肥猪', '');
@@ -108,8 +108,8 @@ insert into PigSty (ID, PigstyNumber, PigTypeID, ParentID, CorpID, DeptID, Layer
   (2, '产房1', 1, 0, 'pig01', 2, 1, 2);
 
 insert into Breeder (EarNumber, DraneraCodd_Sex, PigstyID, DraneraCodu_Variety, DraneraCodd_IsOut, DraneraCodd_SowStatus, Birthday, CorpID, DeptID) values
-  ('S001', '1', 1, '02', '0', '1', datetime('now', 'localtime', '-400 days', 'start of day'), 'pig01', 2),
-  ('B001', '0', 1, '03', '0', '', datetime('now', 'localtime', '-500 days', 'start of day'), 'pig01', 2);
+  ('S001', '0', 1, '02', '0', '1', datetime('now', 'localtime', '-400 days', 'start of day'), 'pig01', 2),
+  ('B001', '1', 1, '03', '0', '', datetime('now', 'localtime', '-500 days', 'start of day'), 'pig01', 2);
 
 insert into Mating (CorpID, DeptID, PigStyID, MatingTime, SowEarNumber, BoarEarNumber, ExpectedBirthDate) values
   ('pig01', 2, 1, datetime('now', 'localtime', '-114 days', 'start of day', '+9 hours'), 'S001', 'B001', datetime('now', 'localtime', 'start of day', '+9 hours'));
