@@ -684,3 +684,40 @@ create table VaccineProgram (
   Dose int,
   Remark varchar
 );
+
+-- issue 6: herd changes, pen transfers, boar semen checks, disease records (the lists' views)
+-- BoarCheck lacked the check time of the 001 model
+alter table BoarCheck add column CheckTime datetime;
+create view v_Change as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.ChangeTime, s.RealName, a.PigStyID, p.PigstyNumber as PigStyNumber,
+    a.ChangeTypeID, t.ChangeTypeName, a.ChangeReason, a.EarNumber, a.Amount, a.PigDays, a.Defects, a.Weight, a.Price,
+    a.DraneraCodd_PriceType, c.CodeName as PriceType,
+    case when a.DraneraCodd_PriceType = '1' then a.Price * a.Weight else a.Price * a.Amount end as TotalPrice,
+    a.DraneraID_Company_CompanyName, m.CompanyName, a.Remark
+  from Change a
+  left join Staff s on s.ID = a.UserID
+  left join PigSty p on p.ID = a.PigStyID
+  left join ChangeType t on t.ID = a.ChangeTypeID
+  left join Code c on c.CodeTypeCode = 'PriceType' and c.CodeCode = a.DraneraCodd_PriceType
+  left join Company m on m.ID = a.DraneraID_Company_CompanyName;
+create view v_MoveSty as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.MoveTime, s.RealName, a.PigStyID, p.PigstyNumber as PigStyNumber,
+    a.IntoPigStyID, i.PigstyNumber as IntoPigStyNumber, a.EarNumber, a.Amount, a.Weight, a.Remark,
+    a.DraneraCodd_IsPiggy, c.CodeName as IsPiggy
+  from MoveSty a
+  left join Staff s on s.ID = a.UserID
+  left join PigSty p on p.ID = a.PigStyID
+  left join PigSty i on i.ID = a.IntoPigStyID
+  left join Code c on c.CodeTypeCode = 'IsPiggy' and c.CodeCode = a.DraneraCodd_IsPiggy;
+create view v_BoarCheck as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.CheckTime, s.RealName, a.EarNumber,
+    a.SemenPick, a.SemenLooks, a.SemenDensity, a.SemenLive, a.SemenDeformity
+  from BoarCheck a
+  left join Staff s on s.ID = a.UserID;
+create view v_Sick as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.SickTime, s.RealName, a.PigStyID, p.PigstyNumber as PigStyNumber,
+    a.DraneraCodu_SickName, k.CodeName as SickName, a.SowEarNumber, a.EarNumber, a.Amount, a.BirthDays, a.Remark
+  from Sick a
+  left join Staff s on s.ID = a.UserID
+  left join PigSty p on p.ID = a.PigStyID
+  left join CorpCode k on k.CorpID = a.CorpID and k.CodeTypeCode = 'SickName' and k.CodeCode = a.DraneraCodu_SickName;

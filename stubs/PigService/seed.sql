@@ -117,3 +117,24 @@ insert into Mating (CorpID, DeptID, PigStyID, MatingTime, SowEarNumber, BoarEarN
 -- grant the login every menu and permission row above (repeated after each block of rows)
 insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
   select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);
+
+-- issue 6: menu and permission rows of the herd changes, pen transfers, boar semen checks and disease records
+-- (frmBoarCheck guards its add, edit and delete with AddBoarCheck)
+insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
+  ('0', '变动记录', 'frmChange', '1', '0', 60),
+  ('0', '新增变动', 'AddChange', '0', '0', 0),
+  ('0', '修改变动', 'EditChange', '0', '0', 0),
+  ('0', '删除变动', 'DelChange', '0', '0', 0),
+  ('0', '转舍记录', 'frmMoveSty', '1', '0', 70),
+  ('0', '新增转舍', 'AddMoveSty', '0', '0', 0),
+  ('0', '修改转舍', 'EditMoveSty', '0', '0', 0),
+  ('0', '删除转舍', 'DelMoveSty', '0', '0', 0),
+  ('0', '疾病记录', 'frmSick', '1', '0', 80),
+  ('0', '新增疾病', 'AddSick', '0', '0', 0),
+  ('0', '修改疾病', 'EditSick', '0', '0', 0),
+  ('0', '删除疾病', 'DelSick', '0', '0', 0),
+  ('1', '公猪精液检查', 'frmBoarCheck', '1', '0', 50),
+  ('1', '公猪精液检查权限', 'AddBoarCheck', '0', '0', 0);
+
+insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
+  select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);
