@@ -99,7 +99,7 @@ namespace PigFarm2
                 this.txtVaccineProgramName.Text = Dr[0]["VaccineProgramName"].ToString();
                 this.txtDraneraID_Vaccine_VaccineName.Text = Dr[0]["DraneraID_Vaccine_VaccineName"].ToString();
                 this.txtVaccineName.Text = Dr[0]["VaccineName"].ToString();
-                this.cbPigType.SelectedValue = Dr[0]["PigTypeID"].ToString();
+                this.cbPigType.SelectedValue = Convert.ChangeType(Dr[0]["PigTypeID"], myPlus.PigTypeTable.Columns["ID"].DataType);
                 this.cbDraneraCodd_PromptType.SelectedValue = Dr[0]["DraneraCodd_PromptType"].ToString();
                 this.txtVaccineBegin.Text = Dr[0]["VaccineBegin"].ToString();
                 this.txtVaccineEnd.Text = Dr[0]["VaccineEnd"].ToString();

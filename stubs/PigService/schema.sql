@@ -684,3 +684,38 @@ create table VaccineProgram (
   Dose int,
   Remark varchar
 );
+
+-- issue 10: views of the vaccine and consumables lists (catalogues, purchases, stock counts, consumption, immunisation programmes)
+create view v_Vaccine as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DraneraCodu_VaccineClass, c.CodeName as VaccineClass, a.VaccineName, a.UnitName
+  from Vaccine a left join CorpCode c on c.CorpID = a.CorpID and c.CodeTypeCode = 'VaccineClass' and c.CodeCode = a.DraneraCodu_VaccineClass;
+create view v_VaccineBuy as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.DraneraID_Vaccine_VaccineName, v.VaccineName, a.BuyTime, a.Amount, a.Price, a.Money,
+    a.DraneraID_Company_CompanyName, m.CompanyName, a.Remark
+  from VaccineBuy a left join Vaccine v on v.ID = a.DraneraID_Vaccine_VaccineName left join Company m on m.ID = a.DraneraID_Company_CompanyName;
+create view v_VaccineAmount as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.InventoryDate, a.DraneraID_Vaccine_VaccineName, v.VaccineName, a.Amount, a.RealAmount
+  from VaccineAmount a left join Vaccine v on v.ID = a.DraneraID_Vaccine_VaccineName;
+create view v_VaccineConsume as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber, a.DraneraID_Vaccine_VaccineName, v.VaccineName,
+    a.ConsumeTime, a.EarNumber, a.PigAmount, a.Amount, a.Price, a.Remark
+  from VaccineConsume a left join PigSty p on p.ID = a.PigStyID left join Vaccine v on v.ID = a.DraneraID_Vaccine_VaccineName;
+create view v_VaccineProgram as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.VaccineProgramName, a.DraneraID_Vaccine_VaccineName, v.VaccineName, a.PigTypeID, t.PigTypeName,
+    a.DraneraCodd_PromptType, c.CodeName as PromptType, a.VaccineBegin, a.VaccineEnd, a.Dose, a.Remark
+  from VaccineProgram a left join Vaccine v on v.ID = a.DraneraID_Vaccine_VaccineName left join PigType t on t.ID = a.PigTypeID
+    left join Code c on c.CodeTypeCode = 'PromptType' and c.CodeCode = a.DraneraCodd_PromptType;
+create view v_Consumables as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DraneraCodu_ConsumablesClass, c.CodeName as ConsumablesClass, a.ConsumablesName, a.UnitName
+  from Consumables a left join CorpCode c on c.CorpID = a.CorpID and c.CodeTypeCode = 'ConsumablesClass' and c.CodeCode = a.DraneraCodu_ConsumablesClass;
+create view v_ConsumablesBuy as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.DraneraID_Consumables_ConsumablesName, s.ConsumablesName, a.BuyTime, a.Amount, a.Price, a.Money,
+    a.DraneraID_Company_CompanyName, m.CompanyName, a.Remark
+  from ConsumablesBuy a left join Consumables s on s.ID = a.DraneraID_Consumables_ConsumablesName left join Company m on m.ID = a.DraneraID_Company_CompanyName;
+create view v_ConsumablesAmount as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.InventoryDate, a.DraneraID_Consumables_ConsumablesName, s.ConsumablesName, a.Amount, a.RealAmount
+  from ConsumablesAmount a left join Consumables s on s.ID = a.DraneraID_Consumables_ConsumablesName;
+create view v_ConsumablesConsume as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber, a.PigAmount, a.DraneraID_Consumables_ConsumablesName,
+    s.ConsumablesName, a.ConsumeTime, a.Amount, a.Price, a.Remark
+  from ConsumablesConsume a left join PigSty p on p.ID = a.PigStyID left join Consumables s on s.ID = a.DraneraID_Consumables_ConsumablesName;

@@ -117,3 +117,41 @@ insert into Mating (CorpID, DeptID, PigStyID, MatingTime, SowEarNumber, BoarEarN
 -- grant the login every menu and permission row above (repeated after each block of rows)
 insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
   select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);
+
+-- issue 10: menu and permission rows of the vaccine and consumables forms (物资管理), and a supplier for their purchases
+insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
+  ('3', '疫苗采购', 'frmVaccineBuy', '1', '0', 50),
+  ('3', '新增疫苗采购', 'AddVaccineBuy', '0', '0', 0),
+  ('3', '修改疫苗采购', 'EditVaccineBuy', '0', '0', 0),
+  ('3', '删除疫苗采购', 'DelVaccineBuy', '0', '0', 0),
+  ('3', '疫苗盘点', 'frmVaccineAmount', '1', '0', 51),
+  ('3', '新增疫苗盘点', 'AddVaccineAmount', '0', '0', 0),
+  ('3', '修改疫苗盘点', 'EditVaccineAmount', '0', '0', 0),
+  ('3', '删除疫苗盘点', 'DelVaccineAmount', '0', '0', 0),
+  ('3', '免疫记录', 'frmVaccineConsume', '1', '0', 52),
+  ('3', '新增免疫记录', 'AddVaccineConsume', '0', '0', 0),
+  ('3', '修改免疫记录', 'EditVaccineConsume', '0', '0', 0),
+  ('3', '删除免疫记录', 'DelVaccineConsume', '0', '0', 0),
+  ('3', '免疫程序', 'frmVaccineProgram', '1', '0', 53),
+  ('3', '新增免疫程序', 'AddVaccineProgram', '0', '0', 0),
+  ('3', '修改免疫程序', 'EditVaccineProgram', '0', '0', 0),
+  ('3', '删除免疫程序', 'DelVaccineProgram', '0', '0', 0),
+  ('3', '免疫提示', 'ToVaccine', '1', '0', 54),
+  ('3', '易耗品采购', 'frmConsumablesBuy', '1', '0', 60),
+  ('3', '新增易耗品采购', 'AddConsumablesBuy', '0', '0', 0),
+  ('3', '修改易耗品采购', 'EditConsumablesBuy', '0', '0', 0),
+  ('3', '删除易耗品采购', 'DelConsumablesBuy', '0', '0', 0),
+  ('3', '易耗品盘点', 'frmConsumablesAmount', '1', '0', 61),
+  ('3', '新增易耗品盘点', 'AddConsumableAmount', '0', '0', 0),
+  ('3', '修改易耗品盘点', 'EditConsumableAmount', '0', '0', 0),
+  ('3', '删除易耗品盘点', 'DelConsumableAmount', '0', '0', 0),
+  ('3', '易耗品消耗', 'frmConsumablesConsume', '1', '0', 62),
+  ('3', '新增易耗品消耗', 'AddConsumablesConsume', '0', '0', 0),
+  ('3', '修改易耗品消耗', 'EditConsumablesConsume', '0', '0', 0),
+  ('3', '删除易耗品消耗', 'DelConsumablesConsume', '0', '0', 0);
+
+insert into Company (CompanyName, Address, Contactor, Tel, CorpID) values
+  ('华农兽药站', '', '', '', 'pig01');
+
+insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
+  select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);

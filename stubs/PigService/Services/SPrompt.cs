@@ -81,7 +81,7 @@ namespace PigService.Services
         }
 
         /// <summary>
-        /// Pigs due for a vaccination of a programme in the period: by day-age (PromptType '0',
+        /// Pigs (in a pen of the programme's pig type, of that type's sex) due for a vaccination of a programme in the period: by day-age (PromptType '0',
         /// from Birthday), by days after mating ('1') or after farrowing ('2'), from VaccineBegin
         /// to VaccineEnd days; a vaccination of that vaccine since the start of the window ends it.
         /// </summary>
@@ -95,6 +95,7 @@ namespace PigService.Services
                 + " left join Code c on c.CodeTypeCode = 'PromptType' and c.CodeCode = g.DraneraCodd_PromptType"
                 + " join Breeder a on a.CorpID = g.CorpID and a.DeptID = g.DeptID and ifnull(a.DraneraCodd_IsOut, '0') <> '1'"
                 + " join PigSty p on p.ID = a.PigstyID and p.PigTypeID = g.PigTypeID"
+                + " and (ifnull(t.DraneraCodd_Sex, '') = '' or t.DraneraCodd_Sex = a.DraneraCodd_Sex)"
                 + " join (select a2.ID, case g2.DraneraCodd_PromptType"
                 + "     when '1' then (select max(MatingTime) from Mating where CorpID = a2.CorpID and DeptID = a2.DeptID and SowEarNumber = a2.EarNumber)"
                 + "     when '2' then (select max(BirthTime) from Birth where CorpID = a2.CorpID and DeptID = a2.DeptID and SowEarNumber = a2.EarNumber)"

@@ -1,0 +1,119 @@
+// Stand-in for the farm server's data check service: stocks at a date and the checks for later records.
+using System;
+using System.Data;
+using System.ServiceModel;
+using PigFarm2.SRDataCheck;
+
+namespace PigService.Services
+{
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
+    public class SDataCheck : ISDataCheck
+    {
+        /// <summary>
+        /// Stock of an item at the end of the day EndTime: the real amount of its last count on or
+        /// before that day (none: 0), plus the purchases and less the consumption after that count
+        /// up to the end of the day.
+        /// </summary>
+        static decimal Stock(string amountTable, string buyTable, string consumeTable, string itemColumn, string CorpID, int DeptID, DateTime EndTime, int itemID)
+        {
+            const string item = " where CorpID = @p0 and DeptID = @p1 and {0} = @p2";
+            DataTable count = Db.Query("select InventoryDate, RealAmount from " + amountTable + string.Format(item, itemColumn)
+                + " and date(InventoryDate) <= date(@p3) order by InventoryDate desc, ID desc limit 1", CorpID, DeptID, itemID, EndTime).Tables[0];
+            decimal stock = 0;
+            object since = null;
+            if (count.Rows.Count > 0)
+            {
+                stock = count.Rows[0]["RealAmount"] == DBNull.Value ? 0 : Convert.ToDecimal(count.Rows[0]["RealAmount"]);
+                since = count.Rows[0]["InventoryDate"];
+            }
+            string after = " and (@p4 is null or {0} > @p4) and date({0}) <= date(@p3)";
+            stock += Convert.ToDecimal(Db.Scalar("select ifnull(sum(Amount), 0) from " + buyTable + string.Format(item, itemColumn) + string.Format(after, "BuyTime"),
+                CorpID, DeptID, itemID, EndTime, since));
+            stock -= Convert.ToDecimal(Db.Scalar("select ifnull(sum(Amount), 0) from " + consumeTable + string.Format(item, itemColumn) + string.Format(after, "ConsumeTime"),
+                CorpID, DeptID, itemID, EndTime, since));
+            return stock;
+        }
+
+        /// <summary>True when the farm has a record of the item (its date in timeColumn) on a day after EndTime's day.</summary>
+        static bool ExistAfter(string table, string timeColumn, string itemColumn, string CorpID, int DeptID, DateTime EndTime, int itemID)
+        {
+            return Db.Scalar("select ID from " + table + " where CorpID = @p0 and DeptID = @p1 and " + itemColumn + " = @p2 and date(" + timeColumn + ") > date(@p3) limit 1",
+                CorpID, DeptID, itemID, EndTime) != null;
+        }
+
+        public decimal VaccineAmount(string CorpID, int DeptID, DateTime EndTime, int VaccineID)
+        {
+            return Stock("VaccineAmount", "VaccineBuy", "VaccineConsume", "DraneraID_Vaccine_VaccineName", CorpID, DeptID, EndTime, VaccineID);
+        }
+
+        public bool VaccineConsumeExistAfter(string CorpID, int DeptID, DateTime EndTime, int VaccineID)
+        {
+            return ExistAfter("VaccineConsume", "ConsumeTime", "DraneraID_Vaccine_VaccineName", CorpID, DeptID, EndTime, VaccineID);
+        }
+
+        public bool VaccineAmountExistAfter(string CorpID, int DeptID, DateTime EndTime, int VaccineID)
+        {
+            return ExistAfter("VaccineAmount", "InventoryDate", "DraneraID_Vaccine_VaccineName", CorpID, DeptID, EndTime, VaccineID);
+        }
+
+        public decimal ConsumablesAmount(string CorpID, int DeptID, DateTime EndTime, int ConsumablesID)
+        {
+            return Stock("ConsumablesAmount", "ConsumablesBuy", "ConsumablesConsume", "DraneraID_Consumables_ConsumablesName", CorpID, DeptID, EndTime, ConsumablesID);
+        }
+
+        public bool ConsumablesConsumeExistAfter(string CorpID, int DeptID, DateTime EndTime, int ConsumablesID)
+        {
+            return ExistAfter("ConsumablesConsume", "ConsumeTime", "DraneraID_Consumables_ConsumablesName", CorpID, DeptID, EndTime, ConsumablesID);
+        }
+
+        public bool ConsumablesAmountExistAfter(string CorpID, int DeptID, DateTime EndTime, int ConsumablesID)
+        {
+            return ExistAfter("ConsumablesAmount", "InventoryDate", "DraneraID_Consumables_ConsumablesName", CorpID, DeptID, EndTime, ConsumablesID);
+        }
+
+        /// <summary>Also called by EditVaccineAmount, which passes its vaccine's ID (a client slip, kept).</summary>
+        public bool FeedConsumeExistAfter(string CorpID, int DeptID, DateTime EndTime, int FeedID)
+        {
+            return ExistAfter("FeedConsume", "ConsumeTime", "DraneraID_Feed_FeedName", CorpID, DeptID, EndTime, FeedID);
+        }
+
+        public bool ExistMatingCheckAfter(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistBirthAfter(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistWeanAfter(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistMoveStyAfter_EarNumbers(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistChange_EarNumbers(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistChangeReduce_EarNumbers(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistChangeAdd_EarNumbers(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistMatingsAfter(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistMatingChecksAfter(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistBirthsAfter(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistWeansAfter(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool IsOuts(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool Init(string CorpID, int DeptID, bool LeftBreeder, bool LeftPigSty) { throw new NotSupportedException(); }
+        public int EarNumberPigStyID(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public decimal PiggyEarNumbersWeight(string CorpID, int DeptID, string EarNumbers) { throw new NotSupportedException(); }
+        public decimal EarNumberWeight(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool IsOut(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber, string DraneraCodd_IsPiggy) { throw new NotSupportedException(); }
+        public int PigAmount(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
+        public decimal PigWeight(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
+        public int PigAmountNoEarNumber(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
+        public decimal PigWeightNoEarNumber(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
+        public string PigStyEarNumbers(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
+        public bool Recorded(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
+        public bool RecordedEarNumber(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public decimal FeedAmount(string CorpID, int DeptID, System.DateTime EndTime, int FeedID) { throw new NotSupportedException(); }
+        public bool FeedAmountExistAfter(string CorpID, int DeptID, System.DateTime EndTime, int FeedID) { throw new NotSupportedException(); }
+        public decimal DrugAmount(string CorpID, int DeptID, System.DateTime EndTime, int DrugID) { throw new NotSupportedException(); }
+        public bool DrugConsumeExistAfter(string CorpID, int DeptID, System.DateTime EndTime, int DrugID) { throw new NotSupportedException(); }
+        public bool DrugAmountExistAfter(string CorpID, int DeptID, System.DateTime EndTime, int DrugID) { throw new NotSupportedException(); }
+        public bool ExistPigAmountAfter(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
+        public bool ExistMoveOutAfter(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID, string DraneraCodd_IsPiggy) { throw new NotSupportedException(); }
+        public bool ExistMoveInAfter(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID, string DraneraCodd_IsPiggy) { throw new NotSupportedException(); }
+        public bool ExistMoveStyAfter_EarNumber(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistChangeReduce(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID, string DraneraCodd_IsPiggy) { throw new NotSupportedException(); }
+        public bool ExistChange_EarNumber(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistChangeReduce_EarNumber(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistChangeAdd_EarNumber(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistMatingAfter(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+    }
+}
