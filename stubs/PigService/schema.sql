@@ -730,12 +730,6 @@ select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.BirthTime, a.PigStyID
 from Birth a
 left join PigSty p on p.ID = a.PigStyID
 left join Staff s on s.ID = a.UserID;
-create view if not exists v_VaccineConsume as
-select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber,
-  a.DraneraID_Vaccine_VaccineName, v.VaccineName, a.ConsumeTime, a.EarNumber, a.PigAmount, a.Amount, a.Price, a.Remark
-from VaccineConsume a
-left join PigSty p on p.ID = a.PigStyID
-left join Vaccine v on v.ID = a.DraneraID_Vaccine_VaccineName;
 
 -- issue 7: breeding records: list views of matings, pregnancy checks, farrowings and weanings (pen number, operator, check result's name)
 create view v_Mating as
