@@ -75,7 +75,7 @@ namespace PigFarm2
                 //初使化猪舍号
                 txtPigstyNumber.Text = Dr[0]["PigstyNumber"].ToString();
                 //初使化猪舍类别
-                cbPigType.SelectedValue = Dr[0]["PigTypeID"].ToString();
+                cbPigType.SelectedValue = Convert.ChangeType(Dr[0]["PigTypeID"], myPlus.PigTypeTable.Columns["ID"].DataType);
             }
             SRFeedTower.SFeedTowerClient s = new SRFeedTower.SFeedTowerClient();
             DataTable dt = s.GetFeedTowerList(myPlus.CorpID, myPlus.DeptID, "").Tables[0];

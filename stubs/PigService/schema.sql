@@ -684,3 +684,17 @@ create table VaccineProgram (
   Dose int,
   Remark varchar
 );
+
+-- issue 4: pens, feed towers (lists with the names of parent pen, pig type, feed tower and operator)
+create view v_PigSty as
+  select a.ID, a.UserID, a.InsertTime, a.FeedTowerID, a.ParentID, a.ParentPath, a.PigstyNumber, a.PigTypeID, a.DeptID, a.CorpID,
+    a.Layer, a.Orders, a.childs, a.Amount, a.Weight, a.Piggys, a.Piggysweight as PiggysWeight,
+    p.PigstyNumber as ParentNumber, t.PigTypeName, f.FeedTowerNumber
+  from PigSty a
+  left join PigSty p on p.ID = a.ParentID
+  left join PigType t on t.ID = a.PigTypeID
+  left join FeedTower f on f.ID = a.FeedTowerID;
+create view v_FeedTower as
+  select a.*, s.RealName
+  from FeedTower a
+  left join Staff s on s.ID = a.UserID;

@@ -117,3 +117,20 @@ insert into Mating (CorpID, DeptID, PigStyID, MatingTime, SowEarNumber, BoarEarN
 -- grant the login every menu and permission row above (repeated after each block of rows)
 insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
   select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);
+
+-- issue 4: menu rows of pens and feed towers (基础资料) and their permission rows; the seeded pens get the tree fields an edit sends back
+insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
+  ('5', '猪舍管理', 'frmPigSty', '1', '0', 10),
+  ('5', '新增猪舍', 'AddPigSty', '0', '0', 0),
+  ('5', '修改猪舍', 'EditPigSty', '0', '0', 0),
+  ('5', '删除猪舍', 'DelPigSty', '0', '0', 0),
+  ('5', '料塔管理', 'frmFeedTower', '1', '0', 20),
+  ('5', '新增料塔', 'AddFeedTower', '0', '0', 0),
+  ('5', '修改料塔', 'EditFeedTower', '0', '0', 0),
+  ('5', '删除料塔', 'DelFeedTower', '0', '0', 0);
+
+update PigSty set FeedTowerID = ifnull(FeedTowerID, 0), ParentPath = ifnull(ParentPath, ''), Layer = ifnull(Layer, 1), Orders = ifnull(Orders, ID), childs = ifnull(childs, 0)
+  where ID in (1, 2);
+
+insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
+  select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);

@@ -59,9 +59,18 @@ namespace PigService.Services
                 + " where r.UserID = @p0 order by a.DraneraCodd_MenuClass, a.Orders, a.ID", StaffID);
         }
 
-        public int GetPageCount(string CorpID, string WhereStr, int PageSize) { throw new NotSupportedException(); }
+        public int GetPageCount(string CorpID, string WhereStr, int PageSize)
+        {
+            return Db.PageCount("Staff", CorpID, null, WhereStr, PageSize);
+        }
+
+        /// <summary>The company's staff (the Staff columns; the picker reads ID and RealName).</summary>
+        public DataSet getStaffTable(string CorpID, string WhereStr, int PageSize, int PageNo)
+        {
+            return Db.Page("Staff", CorpID, null, WhereStr, PageSize, PageNo);
+        }
+
         public int GetRecordCount(string CorpID, string WhereStr) { throw new NotSupportedException(); }
-        public DataSet getStaffTable(string CorpID, string WhereStr, int PageSize, int PageNo) { throw new NotSupportedException(); }
         public int Delete(string CorpID, string WhereStr) { throw new NotSupportedException(); }
         public int Update(int ID, string LoginName, string Password, string RealName, string MobileTel, string Email, string QQ, string CorpID) { throw new NotSupportedException(); }
         public int Insert(int UserID, string LoginName, string Password, string RealName, string MobileTel, string Email, string QQ, string CorpID) { throw new NotSupportedException(); }
