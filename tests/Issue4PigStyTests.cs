@@ -11,14 +11,6 @@ namespace Tests
     /// <summary>Pens, feed towers, trading partners, the staff picker and the DataCheck helpers (issue 4).</summary>
     public class Issue4PigStyTests
     {
-        static Issue4PigStyTests()
-        {
-            // Mono's HttpWebRequest now and then sends a call over a kept-alive connection that the
-            // stand-in has already closed and then waits minutes for the answer: keep no connection idle
-            System.Net.ServicePointManager.MaxServicePointIdleTime = 0;
-            System.Net.ServicePointManager.FindServicePoint(new Uri("http://127.0.0.1:18731/")).MaxIdleTime = 0;
-        }
-
         static int serial;
 
         /// <summary>A name no other test uses.</summary>
