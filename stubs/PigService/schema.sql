@@ -820,3 +820,17 @@ create view v_ConsumablesConsume as
   select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber, a.PigAmount, a.DraneraID_Consumables_ConsumablesName,
     s.ConsumablesName, a.ConsumeTime, a.Amount, a.Price, a.Remark
   from ConsumablesConsume a left join PigSty p on p.ID = a.PigStyID left join Consumables s on s.ID = a.DraneraID_Consumables_ConsumablesName;
+
+-- issue 4: pens, feed towers (lists with the names of parent pen, pig type, feed tower and operator)
+create view v_PigSty as
+  select a.ID, a.UserID, a.InsertTime, a.FeedTowerID, a.ParentID, a.ParentPath, a.PigstyNumber, a.PigTypeID, a.DeptID, a.CorpID,
+    a.Layer, a.Orders, a.childs, a.Amount, a.Weight, a.Piggys, a.Piggysweight as PiggysWeight,
+    p.PigstyNumber as ParentNumber, t.PigTypeName, f.FeedTowerNumber
+  from PigSty a
+  left join PigSty p on p.ID = a.ParentID
+  left join PigType t on t.ID = a.PigTypeID
+  left join FeedTower f on f.ID = a.FeedTowerID;
+create view v_FeedTower as
+  select a.*, s.RealName
+  from FeedTower a
+  left join Staff s on s.ID = a.UserID;

@@ -9,7 +9,6 @@ namespace PigService.Services
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
     public class SDataCheck : ISDataCheck
     {
-        /// <summary>The pen of the breeder (or else the piglet) with the ear number; 0 when unknown.</summary>
         public bool Init(string CorpID, int DeptID, bool LeftBreeder, bool LeftPigSty)
         {
             return FarmData.Init(CorpID, DeptID, LeftBreeder, LeftPigSty);
@@ -20,11 +19,22 @@ namespace PigService.Services
             return FarmData.InitData(CorpID, DeptID, UserID, InitDate, ds);
         }
 
+        /// <summary>
+        /// The pen the ear number (a breeder's, else a piglet's) was in at EndTime: the pen of its
+        /// last transfer up to EndTime's day, else the pen its first later transfer took it from, else its
+        /// registered pen; 0 when the farm does not know the ear number.
+        /// </summary>
         public int EarNumberPigStyID(string CorpID, int DeptID, DateTime EndTime, string EarNumbers)
         {
-            object id = Db.Scalar("select PigstyID from Breeder where CorpID = @p0 and DeptID = @p1 and EarNumber = @p2"
-                + " union all select PigStyID from PiggyBreeder where CorpID = @p0 and DeptID = @p1 and EarNumber = @p2 limit 1", CorpID, DeptID, EarNumbers);
-            return id == null ? 0 : Convert.ToInt32(id);
+            const string moves = " from MoveSty where CorpID = @p0 and DeptID = @p1 and (',' || replace(EarNumber, ' ', '') || ',') like '%,' || @p3 || ',%'";
+            object pen = Db.Scalar("select IntoPigStyID" + moves + " and date(MoveTime) <= date(@p2) order by MoveTime desc, ID desc limit 1", CorpID, DeptID, EndTime, EarNumbers);
+            if (pen == null)
+                pen = Db.Scalar("select PigStyID" + moves + " and date(MoveTime) > date(@p2) order by MoveTime, ID limit 1", CorpID, DeptID, EndTime, EarNumbers);
+            if (pen == null)
+                pen = Db.Scalar("select PigstyID from Breeder where CorpID = @p0 and DeptID = @p1 and EarNumber = @p2 order by ID desc limit 1", CorpID, DeptID, EarNumbers);
+            if (pen == null)
+                pen = Db.Scalar("select PigStyID from PiggyBreeder where CorpID = @p0 and DeptID = @p1 and EarNumber = @p2 order by ID desc limit 1", CorpID, DeptID, EarNumbers);
+            return pen == null ? 0 : Convert.ToInt32(pen);
         }
 
         /// <summary>
