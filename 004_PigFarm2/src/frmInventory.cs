@@ -176,8 +176,8 @@ namespace PigFarm2
                     MessageBox.Show("没有权限");
                     return;
                 case "print":
-                    var report = new SFeedAmountClient();
-                    Ds = report.getFeedAmountTable(myPlus.CorpID, myPlus.DeptID, WhereStr, 10000, 1);
+                    var report = new SPigInventoryClient();
+                    Ds = report.getPigInventoryTable(myPlus.CorpID, myPlus.DeptID, WhereStr, 10000, 1);
                     report.Close();
                     var colName = new Dictionary<string, string>();
                     colName.Add("RealName", "操作员");

@@ -684,3 +684,29 @@ create table VaccineProgram (
   Dose int,
   Remark varchar
 );
+
+-- issue 11: sales orders, sale lines, stock-taking (views of the list operations)
+-- the order with its customer's and its saler's names
+create view v_PigSale as
+  select a.*, c.CompanyName, s.RealName
+  from PigSale a
+  left join Company c on c.ID = a.DraneraID_Company_CompanyName
+  left join Staff s on s.ID = a.DraneraID_Staff_RealName;
+-- a sale line with its order's sale time, its pen's number and its price type's name
+create view v_PigSaleDetail as
+  select a.*, o.SaleTime, p.PigstyNumber as PigStyNumber, c.CodeName as PriceType
+  from PigSaleDetail a
+  left join PigSale o on o.CorpID = a.CorpID and o.DeptID = a.DeptID and o.OrderNumber = a.OrderNumber
+  left join PigSty p on p.ID = a.PigStyID
+  left join Code c on c.CodeTypeCode = 'PriceType' and c.CodeCode = a.DraneraCodd_PriceType;
+-- a stock-taking plan with the name of the staff who entered it
+create view v_PigInventory as
+  select a.*, s.RealName
+  from PigInventory a
+  left join Staff s on s.ID = a.UserID;
+-- a counted line with its pen's number and its pig type's name
+create view v_PigAmount as
+  select a.*, p.PigstyNumber as PigStyNumber, t.PigTypeName
+  from PigAmount a
+  left join PigSty p on p.ID = a.PigStyID
+  left join PigType t on t.ID = a.PigTypeID;

@@ -117,3 +117,27 @@ insert into Mating (CorpID, DeptID, PigStyID, MatingTime, SowEarNumber, BoarEarN
 -- grant the login every menu and permission row above (repeated after each block of rows)
 insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
   select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);
+
+-- issue 11: sales orders, sale lines, stock-taking: menu rows (class 4 销售与盘点), the permission rows
+-- the list forms look up, and a customer for the sale orders
+insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
+  ('4', '销售单', 'frmPigSale', '1', '0', 10),
+  ('4', '销售明细', 'frmPigSaleDetail', '1', '0', 20),
+  ('4', '盘点计划', 'frmInventory', '1', '0', 30),
+  ('4', '猪只盘点', 'frmPigAmount', '1', '0', 40),
+  ('4', '新增销售单', 'AddPigSale', '0', '0', 0),
+  ('4', '修改销售单', 'EditPigSale', '0', '0', 0),
+  ('4', '删除销售单', 'DelPigSale', '0', '0', 0),
+  ('4', '新增销售明细', 'AddPigSaleDetail', '0', '0', 0),
+  ('4', '修改销售明细', 'EditPigSaleDetail', '0', '0', 0),
+  ('4', '删除销售明细', 'DelPigSaleDetail', '0', '0', 0),
+  ('4', '新增盘点计划', 'AddInventory', '0', '0', 0),
+  ('4', '修改盘点计划', 'EditInventory', '0', '0', 0),
+  ('4', '新增猪只盘点', 'AddPigAmount', '0', '0', 0),
+  ('4', '修改猪只盘点', 'EditPigAmount', '0', '0', 0);
+
+insert into Company (CompanyName, Address, Contactor, Tel, CorpID) values
+  ('华南肉联厂', '广州市', '陈经理', '020-12345678', 'pig01');
+
+insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
+  select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);

@@ -1,0 +1,111 @@
+// Stand-in for the farm server's data check service: the stock of a pen and the weight of an animal
+// at a date, as the stock-taking forms read them.
+using System;
+using System.Data;
+using System.Linq;
+using System.ServiceModel;
+using PigFarm2.SRDataCheck;
+
+namespace PigService.Services
+{
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
+    public class SDataCheck : ISDataCheck
+    {
+        /// <summary>
+        /// The pigs without ear number in the pen at EndTime (col = Amount or Weight): the last approved
+        /// count of the pen's untagged pigs up to EndTime, plus the pigs weaned or moved into the pen since,
+        /// less those moved out, plus or minus the herd changes (by the change type's NumberAdd), less those sold.
+        /// </summary>
+        static decimal PenStock(string CorpID, int DeptID, DateTime EndTime, int PigStyID, string col)
+        {
+            const string untagged = " and ifnull(EarNumber, '') = ''";
+            const string since = " > @p4 and {0} <= @p2";
+            DataTable last = Db.Query("select InventoryDate, RealAmount, RealWeight from PigAmount where CorpID = @p0 and DeptID = @p1 and PigStyID = @p3" + untagged
+                + " and State = 1 and InventoryDate <= @p2 order by InventoryDate desc, ID desc limit 1", CorpID, DeptID, EndTime, PigStyID).Tables[0];
+            decimal stock = 0;
+            DateTime from = DateTime.MinValue;
+            if (last.Rows.Count > 0)
+            {
+                from = Convert.ToDateTime(last.Rows[0]["InventoryDate"]);
+                stock = Convert.ToDecimal(last.Rows[0]["Real" + col] == DBNull.Value ? 0 : last.Rows[0]["Real" + col]);
+            }
+            string sql = "select"
+                + " ifnull((select sum(" + col + ") from Wean where CorpID = @p0 and DeptID = @p1 and IntoPigStyID = @p3 and WeanTime" + string.Format(since, "WeanTime") + "), 0)"
+                + " + ifnull((select sum(" + col + ") from MoveSty where CorpID = @p0 and DeptID = @p1 and IntoPigStyID = @p3" + untagged + " and MoveTime" + string.Format(since, "MoveTime") + "), 0)"
+                + " - ifnull((select sum(" + col + ") from MoveSty where CorpID = @p0 and DeptID = @p1 and PigStyID = @p3" + untagged + " and MoveTime" + string.Format(since, "MoveTime") + "), 0)"
+                + " + ifnull((select sum(case t.DraneraCodd_NumberAdd when '1' then c." + col + " else -c." + col + " end) from Change c join ChangeType t on t.ID = c.ChangeTypeID"
+                + "   where c.CorpID = @p0 and c.DeptID = @p1 and c.PigStyID = @p3 and ifnull(c.EarNumber, '') = '' and c.ChangeTime" + string.Format(since, "c.ChangeTime") + "), 0)"
+                + " - ifnull((select sum(d." + col + ") from PigSaleDetail d left join PigSale o on o.CorpID = d.CorpID and o.DeptID = d.DeptID and o.OrderNumber = d.OrderNumber"
+                + "   where d.CorpID = @p0 and d.DeptID = @p1 and d.PigStyID = @p3 and ifnull(d.EarNumber, '') = '' and ifnull(o.SaleTime, d.InsertTime)" + string.Format(since, "ifnull(o.SaleTime, d.InsertTime)") + "), 0)";
+            return stock + Convert.ToDecimal(Db.Scalar(sql, CorpID, DeptID, EndTime, PigStyID, from));
+        }
+
+        public int PigAmountNoEarNumber(string CorpID, int DeptID, DateTime EndTime, int PigStyID)
+        {
+            return (int)PenStock(CorpID, DeptID, EndTime, PigStyID, "Amount");
+        }
+
+        public decimal PigWeightNoEarNumber(string CorpID, int DeptID, DateTime EndTime, int PigStyID)
+        {
+            return PenStock(CorpID, DeptID, EndTime, PigStyID, "Weight");
+        }
+
+        /// <summary>The animal's weight at EndTime: its last approved count up to then, else its breeder record's present weight, else 0.</summary>
+        public decimal EarNumberWeight(string CorpID, int DeptID, DateTime EndTime, string EarNumber)
+        {
+            object w = Db.Scalar("select RealWeight from PigAmount where CorpID = @p0 and DeptID = @p1 and EarNumber = @p3 and State = 1 and InventoryDate <= @p2"
+                + " order by InventoryDate desc, ID desc limit 1", CorpID, DeptID, EndTime, EarNumber)
+                ?? Db.Scalar("select NowWeight from Breeder where CorpID = @p0 and DeptID = @p1 and EarNumber = @p2", CorpID, DeptID, EarNumber);
+            return w == null ? 0 : Convert.ToDecimal(w);
+        }
+
+        /// <summary>The ear numbers of the breeders in the farm that the pen holds, comma-separated.</summary>
+        public string PigStyEarNumbers(string CorpID, int DeptID, DateTime EndTime, int PigStyID)
+        {
+            DataTable t = Db.Query("select EarNumber from Breeder where CorpID = @p0 and DeptID = @p1 and PigstyID = @p2 and ifnull(DraneraCodd_IsOut, '0') <> '1' order by EarNumber", CorpID, DeptID, PigStyID).Tables[0];
+            return string.Join(",", t.Rows.Cast<DataRow>().Select(r => r["EarNumber"].ToString()));
+        }
+
+        public bool ExistMatingCheckAfter(string CorpID, int DeptID, DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistBirthAfter(string CorpID, int DeptID, DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistWeanAfter(string CorpID, int DeptID, DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistMoveStyAfter_EarNumbers(string CorpID, int DeptID, DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistChange_EarNumbers(string CorpID, int DeptID, DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistChangeReduce_EarNumbers(string CorpID, int DeptID, DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistChangeAdd_EarNumbers(string CorpID, int DeptID, DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistMatingsAfter(string CorpID, int DeptID, DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistMatingChecksAfter(string CorpID, int DeptID, DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistBirthsAfter(string CorpID, int DeptID, DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool ExistWeansAfter(string CorpID, int DeptID, DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool IsOuts(string CorpID, int DeptID, DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public bool Init(string CorpID, int DeptID, bool LeftBreeder, bool LeftPigSty) { throw new NotSupportedException(); }
+        public int EarNumberPigStyID(string CorpID, int DeptID, DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
+        public decimal PiggyEarNumbersWeight(string CorpID, int DeptID, string EarNumbers) { throw new NotSupportedException(); }
+        public bool IsOut(string CorpID, int DeptID, DateTime EndTime, string EarNumber, string DraneraCodd_IsPiggy) { throw new NotSupportedException(); }
+        public int PigAmount(string CorpID, int DeptID, DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
+        public decimal PigWeight(string CorpID, int DeptID, DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
+        public bool Recorded(string CorpID, int DeptID, DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
+        public bool RecordedEarNumber(string CorpID, int DeptID, DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public decimal FeedAmount(string CorpID, int DeptID, DateTime EndTime, int FeedID) { throw new NotSupportedException(); }
+        public bool FeedConsumeExistAfter(string CorpID, int DeptID, DateTime EndTime, int FeedID) { throw new NotSupportedException(); }
+        public bool FeedAmountExistAfter(string CorpID, int DeptID, DateTime EndTime, int FeedID) { throw new NotSupportedException(); }
+        public decimal DrugAmount(string CorpID, int DeptID, DateTime EndTime, int DrugID) { throw new NotSupportedException(); }
+        public bool DrugConsumeExistAfter(string CorpID, int DeptID, DateTime EndTime, int DrugID) { throw new NotSupportedException(); }
+        public bool DrugAmountExistAfter(string CorpID, int DeptID, DateTime EndTime, int DrugID) { throw new NotSupportedException(); }
+        public decimal VaccineAmount(string CorpID, int DeptID, DateTime EndTime, int VaccineID) { throw new NotSupportedException(); }
+        public bool VaccineConsumeExistAfter(string CorpID, int DeptID, DateTime EndTime, int VaccineID) { throw new NotSupportedException(); }
+        public bool VaccineAmountExistAfter(string CorpID, int DeptID, DateTime EndTime, int VaccineID) { throw new NotSupportedException(); }
+        public decimal ConsumablesAmount(string CorpID, int DeptID, DateTime EndTime, int ConsumablesID) { throw new NotSupportedException(); }
+        public bool ConsumablesConsumeExistAfter(string CorpID, int DeptID, DateTime EndTime, int ConsumablesID) { throw new NotSupportedException(); }
+        public bool ConsumablesAmountExistAfter(string CorpID, int DeptID, DateTime EndTime, int ConsumablesID) { throw new NotSupportedException(); }
+        public bool ExistPigAmountAfter(string CorpID, int DeptID, DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
+        public bool ExistMoveOutAfter(string CorpID, int DeptID, DateTime EndTime, int PigStyID, string DraneraCodd_IsPiggy) { throw new NotSupportedException(); }
+        public bool ExistMoveInAfter(string CorpID, int DeptID, DateTime EndTime, int PigStyID, string DraneraCodd_IsPiggy) { throw new NotSupportedException(); }
+        public bool ExistMoveStyAfter_EarNumber(string CorpID, int DeptID, DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistChangeReduce(string CorpID, int DeptID, DateTime EndTime, int PigStyID, string DraneraCodd_IsPiggy) { throw new NotSupportedException(); }
+        public bool ExistChange_EarNumber(string CorpID, int DeptID, DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistChangeReduce_EarNumber(string CorpID, int DeptID, DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistChangeAdd_EarNumber(string CorpID, int DeptID, DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+        public bool ExistMatingAfter(string CorpID, int DeptID, DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
+    }
+}
