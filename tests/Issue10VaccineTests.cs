@@ -83,7 +83,7 @@ namespace Tests
             UI.Click(list, "button2");
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void VaccinePurchaseIsAddedWithANewVaccineChangedAndDeleted()
         {
             UI.Run(() =>
@@ -150,7 +150,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void VaccineNameTwiceIsRefused()
         {
             UI.Run(() =>
@@ -181,7 +181,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void VaccineStockCountIsAddedChangedAndDeleted()
         {
             UI.Run(() =>
@@ -236,7 +236,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void VaccineStockIsLastCountPlusPurchasesLessVaccinationsAndLaterRecordsBlockCounts()
         {
             UI.Run(() =>
@@ -332,7 +332,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void VaccinationIsAddedWithThePurchasePriceChangedAndDeleted()
         {
             UI.Run(() =>
@@ -398,7 +398,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void ProgrammeIsAddedChangedPromptsItsSowsUntilVaccinatedAndIsDeleted()
         {
             UI.Run(() =>
@@ -511,7 +511,7 @@ namespace Tests
             return t == null ? new DataRow[0] : t.Rows.Cast<DataRow>().ToArray();
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void ConsumablesPurchaseIsAddedWithANewItemChangedAndDeleted()
         {
             UI.Run(() =>
@@ -573,7 +573,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void ConsumablesStockCountIsAddedChangedAndDeleted()
         {
             UI.Run(() =>
@@ -643,7 +643,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void ConsumablesUseIsAddedWithThePurchasePriceChangedAndDeleted()
         {
             UI.Run(() =>
@@ -713,7 +713,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void SearchesFindTheVaccinationsOfAVaccine()
         {
             UI.Run(() =>

@@ -23,7 +23,6 @@ namespace Tests
 
         static SystemPlus Plus()
         {
-            PendingServices.Start();
             return Farm.Plus();
         }
 
@@ -536,92 +535,6 @@ namespace Tests
                 Assert.Equal(weightBefore - 30, check.PigWeightNoEarNumber(plus.CorpID, plus.DeptID, later, PenFarrow));
                 check.Close();
             });
-        }
-
-        /// <summary>
-        /// The pen and breeder operations these forms also call (SRPigSty getPigStyTable and
-        /// GetPigStyByNumber, SRBreeder getBreederTable and Exist) are issues 4 and 5's. While the
-        /// stand-in has no service for such a contract, the tests serve these few operations (same
-        /// contract name, actions and parameters) on the stand-in's tables.
-        /// </summary>
-        public static class PendingServices
-        {
-            static bool started;
-
-            public static void Start()
-            {
-                Farm.Start();
-                if (started)
-                    return;
-                started = true;
-                var t = new Thread(() =>
-                {
-                    Serve(new PigSty(), typeof(PigFarm2.SRPigSty.ISPigSty), typeof(IPigSty), "SRPigSty");
-                    Serve(new Breeder(), typeof(PigFarm2.SRBreeder.ISBreeder), typeof(IBreeder), "SRBreeder");
-                });
-                t.Start();
-                t.Join();
-            }
-
-            static void Serve(object service, Type contract, Type part, string name)
-            {
-                if (typeof(PigService.Host).Assembly.GetTypes().Any(t => contract.IsAssignableFrom(t)))
-                    return;
-                var h = new ServiceHost(service, new Uri("http://127.0.0.1:18731/" + name));
-                h.AddServiceEndpoint(part, new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "");
-                h.Open();
-            }
-
-            [ServiceContract(Name = "ISPigSty", Namespace = "http://tempuri.org/")]
-            public interface IPigSty
-            {
-                [OperationContract(Action = "http://tempuri.org/ISPigSty/getPigStyTable", ReplyAction = "http://tempuri.org/ISPigSty/getPigStyTableResponse")]
-                DataSet getPigStyTable(string CorpID, int DeptID, string WhereStr, int PageSize, int PageNo);
-
-                [OperationContract(Action = "http://tempuri.org/ISPigSty/GetPigStyByNumber", ReplyAction = "http://tempuri.org/ISPigSty/GetPigStyByNumberResponse")]
-                PigFarm2.SRPigSty.PigSty GetPigStyByNumber(string CorpID, int DeptID, string PigStyNumber);
-            }
-
-            [ServiceContract(Name = "ISBreeder", Namespace = "http://tempuri.org/")]
-            public interface IBreeder
-            {
-                [OperationContract(Action = "http://tempuri.org/ISBreeder/getBreederTable", ReplyAction = "http://tempuri.org/ISBreeder/getBreederTableResponse")]
-                DataSet getBreederTable(string CorpID, int DeptID, string WhereStr, int PageSize, int PageNo);
-
-                [OperationContract(Action = "http://tempuri.org/ISBreeder/Exist", ReplyAction = "http://tempuri.org/ISBreeder/ExistResponse")]
-                bool Exist(string CorpID, int DeptID, string WhereStr);
-            }
-
-            [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
-            class PigSty : IPigSty
-            {
-                public DataSet getPigStyTable(string CorpID, int DeptID, string WhereStr, int PageSize, int PageNo)
-                {
-                    return Db.Page("PigSty", CorpID, DeptID, WhereStr, PageSize, PageNo);
-                }
-
-                public PigFarm2.SRPigSty.PigSty GetPigStyByNumber(string CorpID, int DeptID, string PigStyNumber)
-                {
-                    DataTable t = Db.Query("select ID, PigstyNumber, PigTypeID from PigSty where CorpID = @p0 and DeptID = @p1 and PigstyNumber = @p2", CorpID, DeptID, PigStyNumber).Tables[0];
-                    if (t.Rows.Count == 0)
-                        return null;
-                    return new PigFarm2.SRPigSty.PigSty { ID = Convert.ToInt32(t.Rows[0]["ID"]), PigstyNumber = t.Rows[0]["PigstyNumber"].ToString(), PigTypeID = Convert.ToInt32(t.Rows[0]["PigTypeID"]) };
-                }
-            }
-
-            [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
-            class Breeder : IBreeder
-            {
-                public DataSet getBreederTable(string CorpID, int DeptID, string WhereStr, int PageSize, int PageNo)
-                {
-                    return Db.Page("Breeder", CorpID, DeptID, WhereStr, PageSize, PageNo);
-                }
-
-                public bool Exist(string CorpID, int DeptID, string WhereStr)
-                {
-                    return Db.Count("Breeder", CorpID, DeptID, WhereStr) > 0;
-                }
-            }
         }
     }
 }

@@ -140,7 +140,7 @@ namespace Tests
             });
         }
     
-        [Fact(Skip = "waits for issue 4: SRPigSty.Inserts")]
+        [Fact]
         public void ClearingAFarmNeedsThePasswordAndKeepsWhatIsAsked()
         {
             UI.Run(() =>

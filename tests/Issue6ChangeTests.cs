@@ -119,7 +119,7 @@ namespace Tests
             return PigService.Db.Scalar("select " + col + " from Breeder where EarNumber = @p0", ear);
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void ChangeIsAddedFoundChangedSearchedPrintedAndDeleted()
         {
             UI.Run(() =>
@@ -186,7 +186,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void ChangeTakingPigsAwayMarksItsBreedersOutUntilItIsChangedOrDeleted()
         {
             UI.Run(() =>
@@ -223,7 +223,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void ChangesListOnlyTheFarmsRecordsAndCountPagesOfAtLeastOne()
         {
             UI.Run(() =>
@@ -246,7 +246,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void TransferIsAddedFoundChangedSearchedAndDeleted()
         {
             UI.Run(() =>
@@ -300,7 +300,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void TransferWithoutReceivingPenIsNotSaved()
         {
             UI.Run(() =>
@@ -321,7 +321,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void TransferMovesItsBreedersAndChangingOrDeletingItMovesThemBack()
         {
             UI.Run(() =>
@@ -345,7 +345,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void BoarCheckIsAddedFoundChangedSearchedAndDeleted()
         {
             UI.Run(() =>
@@ -396,7 +396,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void SickRecordIsAddedFoundChangedSearchedAndDeleted()
         {
             UI.Run(() =>
@@ -451,7 +451,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void SickRecordWithoutAmountIsNotSaved()
         {
             UI.Run(() =>
@@ -472,7 +472,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void TheFourListsOpenFromTheMenu()
         {
             UI.Run(() =>

@@ -12,7 +12,7 @@ namespace Tests
     {
         // ---- the jobs, through the program's own forms ----
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void MatingIsAddedFoundChangedAndDeleted()
         {
             UI.Run(() =>
@@ -53,7 +53,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void PregnancyCheckIsAddedFoundChangedAndDeleted()
         {
             UI.Run(() =>
@@ -94,7 +94,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void FarrowingIsAddedFoundChangedAndDeleted()
         {
             UI.Run(() =>
@@ -144,7 +144,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void WeaningIsAddedFoundChangedAndDeleted()
         {
             UI.Run(() =>
@@ -201,7 +201,7 @@ namespace Tests
 
         // ---- the rules the jobs rest on ----
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void SowStatusFollowsTheRecordsAndThePickersReadIt()
         {
             UI.Run(() =>
@@ -241,7 +241,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void RecordsWithoutTheirAntecedentOrWithDependentsAreRefused()
         {
             UI.Run(() =>
@@ -273,7 +273,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void ContextMenusOpenTheNextRecordForTheSow()
         {
             UI.Run(() =>
@@ -337,7 +337,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "waits for its issue: not yet passing against the merged stand-in")]
+        [Fact]
         public void SearchNarrowsTheMatingList()
         {
             UI.Run(() =>

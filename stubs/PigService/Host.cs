@@ -16,6 +16,9 @@ namespace PigService
         public static void Start(int port, string dbFile, string scriptDir)
         {
             Db.Open(dbFile, scriptDir);
+            // each open host keeps pool threads waiting for its requests: without enough ready
+            // threads a request waits until the pool grows (half a minute and more)
+            System.Threading.ThreadPool.SetMinThreads(200, 200);
             var binding = new BasicHttpBinding
             {
                 MaxReceivedMessageSize = int.MaxValue,

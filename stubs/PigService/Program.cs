@@ -13,7 +13,8 @@ namespace PigService
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             int port = int.Parse(ConfigurationManager.AppSettings["Port"]);
-            string db = Path.Combine(dir, ConfigurationManager.AppSettings["Database"]);
+            // the database file may be given as the first argument (the tests give each run its own)
+            string db = args.Length > 0 ? args[0] : Path.Combine(dir, ConfigurationManager.AppSettings["Database"]);
             Host.Start(port, db, dir);
             Console.WriteLine("PigService stand-in listening on http://127.0.0.1:" + port + "/, database " + db);
             Thread.Sleep(Timeout.Infinite);

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -26,11 +27,23 @@ namespace Tests
                 if (started)
                     return;
                 System.Net.ServicePointManager.Expect100Continue = false;
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
                 string db = Path.Combine(Path.GetTempPath(), "pigfarm-test-" + Guid.NewGuid().ToString("N") + ".db");
-                // opened on a thread of its own: a host opened on the UI thread would serve its calls there
-                var t = new System.Threading.Thread(() => PigService.Host.Start(18731, db, AppDomain.CurrentDomain.BaseDirectory));
-                t.Start();
-                t.Join();
+                // the tests read and seed the same file; the stand-in runs in a process of its own, as
+                // the README starts it (hosted in this process its calls now and then waited for the pool)
+                PigService.Db.Open(db, dir);
+                var server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "PigService.exe") + "\" \"" + db + "\"")
+                {
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true,
+                });
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch (InvalidOperationException) { } };
+                string line;
+                while ((line = server.StandardOutput.ReadLine()) != null && !line.Contains("listening"))
+                {
+                }
+                if (line == null)
+                    throw new Exception("the stand-in did not start");
                 started = true;
             }
         }

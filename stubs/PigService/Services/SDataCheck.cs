@@ -1,6 +1,7 @@
 // Stand-in for the farm server's data check service: stocks at a date and the checks for later records.
 using System;
 using System.Data;
+using System.Linq;
 using System.ServiceModel;
 using PigFarm2.SRDataCheck;
 
