@@ -91,7 +91,7 @@ namespace PigFarm2
             if (CommonClass.Common.IsDecimal(c) == true) { _c = decimal.Parse(c); }
             /*****************数据有效性检测*******************************/
             SDataCheckClient Cclient = new SDataCheckClient();
-            if (Cclient.DrugAmountExistAfter(myPlus.CorpID,myPlus.DeptID,_InventoryDate,_a)==true||Cclient.FeedConsumeExistAfter(myPlus.CorpID,myPlus.DeptID,_InventoryDate,_a)==true)
+            if (Cclient.DrugAmountExistAfter(myPlus.CorpID,myPlus.DeptID,_InventoryDate,_a)==true||Cclient.DrugConsumeExistAfter(myPlus.CorpID,myPlus.DeptID,_InventoryDate,_a)==true)
             {
                 MessageBox.Show("该药品该时间之后已经有了盘点、消耗的记录!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;

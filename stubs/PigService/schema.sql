@@ -684,3 +684,37 @@ create table VaccineProgram (
   Dose int,
   Remark varchar
 );
+
+-- issue 9: drugs and feed (catalogues, purchases, stock counts, consumption)
+-- the two dates that the 001 models declare as Nullable<DateTime>
+alter table DrugAmount add column InventoryDate datetime;
+alter table DrugBuy add column BuyTime datetime;
+create view v_Drug as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DraneraCodu_DrugClass, c.CodeName as DrugClass, a.DrugName, a.UnitName
+  from Drug a left join CorpCode c on c.CorpID = a.CorpID and c.CodeTypeCode = 'DrugClass' and c.CodeCode = a.DraneraCodu_DrugClass;
+create view v_Feed as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DraneraCodu_FeedClass, c.CodeName as FeedClass, a.FeedName, a.UnitName
+  from Feed a left join CorpCode c on c.CorpID = a.CorpID and c.CodeTypeCode = 'FeedClass' and c.CodeCode = a.DraneraCodu_FeedClass;
+create view v_DrugBuy as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.DraneraID_Drug_DrugName, d.DrugName, a.BuyTime, a.Amount, a.Price, a.Money,
+    a.DraneraID_Company_CompanyName, m.CompanyName, a.Remark
+  from DrugBuy a left join Drug d on d.ID = a.DraneraID_Drug_DrugName left join Company m on m.ID = a.DraneraID_Company_CompanyName;
+create view v_FeedBuy as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.DraneraID_Feed_FeedName, f.FeedName, a.BuyTime, a.Amount, a.Price, a.Money,
+    a.DraneraID_Company_CompanyName, m.CompanyName, a.Remark
+  from FeedBuy a left join Feed f on f.ID = a.DraneraID_Feed_FeedName left join Company m on m.ID = a.DraneraID_Company_CompanyName;
+create view v_DrugAmount as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.InventoryDate, a.DraneraID_Drug_DrugName, d.DrugName, a.Amount, a.RealAmount
+  from DrugAmount a left join Drug d on d.ID = a.DraneraID_Drug_DrugName;
+create view v_FeedAmount as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.InventoryDate, a.DraneraID_Feed_FeedName, f.FeedName, a.Amount, a.RealAmount
+  from FeedAmount a left join Feed f on f.ID = a.DraneraID_Feed_FeedName;
+create view v_DrugConsume as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber, a.DraneraID_Drug_DrugName, d.DrugName,
+    a.ConsumeTime, a.EarNumber, a.PigAmount, a.Amount, a.Price, a.Remark
+  from DrugConsume a left join PigSty p on p.ID = a.PigStyID left join Drug d on d.ID = a.DraneraID_Drug_DrugName;
+create view v_FeedConsume as
+  select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber, a.DraneraID_Feed_FeedName, f.FeedName,
+    a.ConsumeTime, a.PigAmount, a.Amount, a.Price, a.Remark, a.DraneraCodd_IsPiggy, c.CodeName as IsPiggy
+  from FeedConsume a left join PigSty p on p.ID = a.PigStyID left join Feed f on f.ID = a.DraneraID_Feed_FeedName
+    left join Code c on c.CodeTypeCode = 'IsPiggy' and c.CodeCode = a.DraneraCodd_IsPiggy;

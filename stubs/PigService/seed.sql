@@ -117,3 +117,35 @@ insert into Mating (CorpID, DeptID, PigStyID, MatingTime, SowEarNumber, BoarEarN
 -- grant the login every menu and permission row above (repeated after each block of rows)
 insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
   select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);
+
+-- issue 9: drugs and feed: menu rows (class 3 物资管理), the permission rows of their list forms, and a supplier
+insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
+  ('3', '药品采购', 'frmDrugBuy', '1', '0', 10),
+  ('3', '药品盘点', 'frmDrugAmount', '1', '0', 20),
+  ('3', '药品消耗', 'frmDrugConsume', '1', '0', 30),
+  ('3', '饲料采购', 'frmFeedBuy', '1', '0', 40),
+  ('3', '饲料盘点', 'frmFeedAmount', '1', '0', 50),
+  ('3', '饲料消耗', 'frmFeedConsume', '1', '0', 60),
+  ('3', '新增药品采购', 'AddDrugBuy', '0', '0', 0),
+  ('3', '修改药品采购', 'EditDrugBuy', '0', '0', 0),
+  ('3', '删除药品采购', 'DelDrugBuy', '0', '0', 0),
+  ('3', '新增药品盘点', 'AddDrugAmount', '0', '0', 0),
+  ('3', '修改药品盘点', 'EditDrugAmount', '0', '0', 0),
+  ('3', '删除药品盘点', 'DelDrugAmount', '0', '0', 0),
+  ('3', '新增药品消耗', 'AddDrugConsume', '0', '0', 0),
+  ('3', '修改药品消耗', 'EditDrugConsume', '0', '0', 0),
+  ('3', '删除药品消耗', 'DelDrugConsume', '0', '0', 0),
+  ('3', '新增饲料采购', 'AddFeedBuy', '0', '0', 0),
+  ('3', '修改饲料采购', 'EditFeedBuy', '0', '0', 0),
+  ('3', '删除饲料采购', 'DelFeedBuy', '0', '0', 0),
+  ('3', '新增饲料盘点', 'AddFeedAmount', '0', '0', 0),
+  ('3', '修改饲料盘点', 'EditFeedAmount', '0', '0', 0),
+  ('3', '删除饲料盘点', 'DelFeedAmount', '0', '0', 0),
+  ('3', '新增饲料消耗', 'AddFeedConsume', '0', '0', 0),
+  ('3', '修改饲料消耗', 'EditFeedConsume', '0', '0', 0),
+  ('3', '删除饲料消耗', 'DelFeedConsume', '0', '0', 0);
+
+insert into Company (UserID, CorpID, CompanyName, Contactor) values (1, 'pig01', '康达兽药饲料公司', '王经理');
+
+insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
+  select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);

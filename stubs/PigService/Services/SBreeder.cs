@@ -1,0 +1,31 @@
+// Stand-in for the farm server's breeder service: only the breeder list that the drug consumption form
+// loads for the ear-number completion of a pen (issue 5 does the breeder forms and the other operations).
+using System;
+using System.Data;
+using System.ServiceModel;
+using PigFarm2.SRBreeder;
+
+namespace PigService.Services
+{
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
+    public class SBreeder : ISBreeder
+    {
+        /// <summary>The farm's breeders that WhereStr picks (the table's columns).</summary>
+        public DataSet getBreederTable(string CorpID, int DeptID, string WhereStr, int PageSize, int PageNo)
+        {
+            return Db.Page("Breeder", CorpID, DeptID, WhereStr, PageSize, PageNo);
+        }
+
+        public bool Exist(string CorpID, int DeptID, string WhereStr) { throw new NotSupportedException(); }
+        public int GetPageCount(string CorpID, int DeptID, string WhereStr, int PageSize) { throw new NotSupportedException(); }
+        public int GetRecordCount(string CorpID, int DeptID, string WhereStr) { throw new NotSupportedException(); }
+        public PigFarm2.SRBreeder.Breeder GetBreeder(string CorpID, int DeptID, int ID) { throw new NotSupportedException(); }
+        public int Delete(string CorpID, int DeptID, string WhereStr) { throw new NotSupportedException(); }
+        public string Updates(int UserID, int ID, string CorpID, int DeptID, string EarNumber, string DraneraCodd_Sex, int PigstyID, string FatherEarNumber, string MatherEarNumber, string DraneraCodu_Variety, string DraneraCodu_Source, DateTime? Birthday, decimal BirthWeight, decimal WeanWeight, DateTime? IncomeDate, int IncomeDays, string DraneraCodu_InbreedDegree, string DraneraCodu_Rating, string DraneraCodd_IsOut, DateTime? OutDate, string Remark, int LeftTeatNumber, int RightTeatNumber, int MatingTimes, int ConceptionTimes, int BackloveTimes, int NonpregnantTimes, int AbortionTimes, int BirthTimes, string DraneraCodd_OnlineStatus, string DraneraCodd_SowStatus, int MilkPerformance, int Piggys, string ff, string fm, string mf, string mm, string fff, string ffm, string fmf, string fmm, string mff, string mfm, string mmf, string mmm, string parentpath, int WorkDays, int NotWorkDays, int WeanTimes, int BirthIntervalDays, DateTime? LastMatingTime, DateTime? LastMatingCheckTime, DateTime? LastBackloveTime, DateTime? LastNonpregnantTime, DateTime? LastAbortionTime, DateTime? LastBirthTime, DateTime? LastWeanTime) { throw new NotSupportedException(); }
+        public int Update(int UserID, int ID, string CorpID, int DeptID, string EarNumber, string DraneraCodd_Sex, int PigstyID, string FatherEarNumber, string MatherEarNumber, string DraneraCodu_Variety, string DraneraCodu_Source, DateTime? Birthday, decimal BirthWeight, decimal WeanWeight, DateTime? IncomeDate, int IncomeDays, string DraneraCodu_InbreedDegree, string DraneraCodu_Rating, string DraneraCodd_IsOut, DateTime? OutDate, string Remark, int LeftTeatNumber, int RightTeatNumber, int MatingTimes, int ConceptionTimes, int BackloveTimes, int NonpregnantTimes, int AbortionTimes, int BirthTimes, string DraneraCodd_OnlineStatus, string DraneraCodd_SowStatus, int MilkPerformance, int Piggys, string ff, string fm, string mf, string mm, string fff, string ffm, string fmf, string fmm, string mff, string mfm, string mmf, string mmm, string parentpath, int WorkDays, int NotWorkDays, int WeanTimes, int BirthIntervalDays, DateTime? LastMatingTime, DateTime? LastMatingCheckTime, DateTime? LastBackloveTime, DateTime? LastNonpregnantTime, DateTime? LastAbortionTime, DateTime? LastBirthTime, DateTime? LastWeanTime) { throw new NotSupportedException(); }
+        public string Inserts(int UserID, string CorpID, int DeptID, string EarNumber, string DraneraCodd_Sex, int PigstyID, string FatherEarNumber, string MatherEarNumber, string DraneraCodu_Variety, string DraneraCodu_Source, DateTime? Birthday, decimal BirthWeight, decimal WeanWeight, DateTime? IncomeDate, int IncomeDays, string DraneraCodu_InbreedDegree, string DraneraCodu_Rating, string DraneraCodd_IsOut, DateTime? OutDate, string Remark, int LeftTeatNumber, int RightTeatNumber, int MatingTimes, int ConceptionTimes, int BackloveTimes, int NonpregnantTimes, int AbortionTimes, int BirthTimes, string DraneraCodd_OnlineStatus, string DraneraCodd_SowStatus, int MilkPerformance, int Piggys, string ff, string fm, string mf, string mm, string fff, string ffm, string fmf, string fmm, string mff, string mfm, string mmf, string mmm, string parentpath, int WorkDays, int NotWorkDays, int WeanTimes, int BirthIntervalDays, DateTime? LastMatingTime, DateTime? LastMatingCheckTime, DateTime? LastBackloveTime, DateTime? LastNonpregnantTime, DateTime? LastAbortionTime, DateTime? LastBirthTime, DateTime? LastWeanTime) { throw new NotSupportedException(); }
+        public int Insert(int UserID, string CorpID, int DeptID, string EarNumber, string DraneraCodd_Sex, int PigstyID, string FatherEarNumber, string MatherEarNumber, string DraneraCodu_Variety, string DraneraCodu_Source, DateTime? Birthday, decimal BirthWeight, decimal WeanWeight, DateTime? IncomeDate, int IncomeDays, string DraneraCodu_InbreedDegree, string DraneraCodu_Rating, string DraneraCodd_IsOut, DateTime? OutDate, string Remark, int LeftTeatNumber, int RightTeatNumber, int MatingTimes, int ConceptionTimes, int BackloveTimes, int NonpregnantTimes, int AbortionTimes, int BirthTimes, string DraneraCodd_OnlineStatus, string DraneraCodd_SowStatus, int MilkPerformance, int Piggys, string ff, string fm, string mf, string mm, string fff, string ffm, string fmf, string fmm, string mff, string mfm, string mmf, string mmm, string parentpath, int WorkDays, int NotWorkDays, int WeanTimes, int BirthIntervalDays, DateTime? LastMatingTime, DateTime? LastMatingCheckTime, DateTime? LastBackloveTime, DateTime? LastNonpregnantTime, DateTime? LastAbortionTime, DateTime? LastBirthTime, DateTime? LastWeanTime) { throw new NotSupportedException(); }
+        public int GetNewID(string CorpID) { throw new NotSupportedException(); }
+        public DataSet GetBreederEarNumberTable(string CorpID, int DeptID, string State) { throw new NotSupportedException(); }
+    }
+}
