@@ -152,11 +152,32 @@ namespace PigService.Services
 
         public bool Recorded(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
         public bool RecordedEarNumber(string CorpID, int DeptID, System.DateTime EndTime, string EarNumber) { throw new NotSupportedException(); }
-        public decimal FeedAmount(string CorpID, int DeptID, System.DateTime EndTime, int FeedID) { throw new NotSupportedException(); }
-        public bool FeedAmountExistAfter(string CorpID, int DeptID, System.DateTime EndTime, int FeedID) { throw new NotSupportedException(); }
-        public decimal DrugAmount(string CorpID, int DeptID, System.DateTime EndTime, int DrugID) { throw new NotSupportedException(); }
-        public bool DrugConsumeExistAfter(string CorpID, int DeptID, System.DateTime EndTime, int DrugID) { throw new NotSupportedException(); }
-        public bool DrugAmountExistAfter(string CorpID, int DeptID, System.DateTime EndTime, int DrugID) { throw new NotSupportedException(); }
+
+        public decimal FeedAmount(string CorpID, int DeptID, DateTime EndTime, int FeedID)
+        {
+            return Stock("FeedAmount", "FeedBuy", "FeedConsume", "DraneraID_Feed_FeedName", CorpID, DeptID, EndTime, FeedID);
+        }
+
+        public bool FeedAmountExistAfter(string CorpID, int DeptID, DateTime EndTime, int FeedID)
+        {
+            return ExistAfter("FeedAmount", "InventoryDate", "DraneraID_Feed_FeedName", CorpID, DeptID, EndTime, FeedID);
+        }
+
+        public decimal DrugAmount(string CorpID, int DeptID, DateTime EndTime, int DrugID)
+        {
+            return Stock("DrugAmount", "DrugBuy", "DrugConsume", "DraneraID_Drug_DrugName", CorpID, DeptID, EndTime, DrugID);
+        }
+
+        public bool DrugConsumeExistAfter(string CorpID, int DeptID, DateTime EndTime, int DrugID)
+        {
+            return ExistAfter("DrugConsume", "ConsumeTime", "DraneraID_Drug_DrugName", CorpID, DeptID, EndTime, DrugID);
+        }
+
+        public bool DrugAmountExistAfter(string CorpID, int DeptID, DateTime EndTime, int DrugID)
+        {
+            return ExistAfter("DrugAmount", "InventoryDate", "DraneraID_Drug_DrugName", CorpID, DeptID, EndTime, DrugID);
+        }
+
         public bool ExistPigAmountAfter(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID) { throw new NotSupportedException(); }
         public bool ExistMoveOutAfter(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID, string DraneraCodd_IsPiggy) { throw new NotSupportedException(); }
         public bool ExistMoveInAfter(string CorpID, int DeptID, System.DateTime EndTime, int PigStyID, string DraneraCodd_IsPiggy) { throw new NotSupportedException(); }
