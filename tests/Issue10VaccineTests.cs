@@ -409,9 +409,9 @@ namespace Tests
                 string sow = Unique("S"), boar = Unique("B");
                 int id = NewVaccine(name);
                 // a sow and a boar of 200 days in the sow pen
-                PigService.Db.Insert("insert into Breeder (EarNumber, DraneraCodd_Sex, PigstyID, DraneraCodd_IsOut, Birthday, CorpID, DeptID) values (@p0, '1', 1, '0', @p1, 'pig01', 2)",
-                    sow, DateTime.Today.AddDays(-200));
                 PigService.Db.Insert("insert into Breeder (EarNumber, DraneraCodd_Sex, PigstyID, DraneraCodd_IsOut, Birthday, CorpID, DeptID) values (@p0, '0', 1, '0', @p1, 'pig01', 2)",
+                    sow, DateTime.Today.AddDays(-200));
+                PigService.Db.Insert("insert into Breeder (EarNumber, DraneraCodd_Sex, PigstyID, DraneraCodd_IsOut, Birthday, CorpID, DeptID) values (@p0, '1', 1, '0', @p1, 'pig01', 2)",
                     boar, DateTime.Today.AddDays(-200));
 
                 var f = new frmVaccineProgram(plus);

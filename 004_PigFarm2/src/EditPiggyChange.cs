@@ -149,9 +149,10 @@ namespace PigFarm2
             if (Dr != null)
             {
                 dTPChangeTime.Value = DateTime.Parse(DateTime.Parse(Dr[0]["ChangeTime"].ToString()).ToShortDateString());
-                cbChangeType.SelectedValue = Dr[0]["ChangeTypeID"].ToString();
+                cbChangeType.SelectedIndex = cbChangeType.FindStringExact(Dr[0]["ChangeTypeName"].ToString());
                 txtChangeReason.Text = Dr[0]["ChangeReason"].ToString();
                 txtPigStyID.Text = Dr[0]["PigStyID"].ToString();
+                PigStyID = txtPigStyID.Text;
                 txtPigStyNumber.Text = Dr[0]["PigStyNumber"].ToString();
                 txtSowEarNumber.Text = Dr[0]["SowEarNumber"].ToString();
                 txtEarNumber.Text = Dr[0]["EarNumber"].ToString();
@@ -161,7 +162,7 @@ namespace PigFarm2
                 txtDraneraID_Company_CompanyName.Text = Dr[0]["DraneraID_Company_CompanyName"].ToString();
                 txtCompanyName.Text = Dr[0]["CompanyName"].ToString();
                 txtRemark.Text = Dr[0]["Remark"].ToString();
-                cmbPriceType.SelectedValue = Dr[0]["PriceType"].ToString();
+                cmbPriceType.SelectedValue = Dr[0]["DraneraCodd_PriceType"].ToString();
             }
             SRPigSty.SPigStyClient _SPigStyClient = new SRPigSty.SPigStyClient();
             DtPigSty = _SPigStyClient.getPigStyTable(myPlus.CorpID, myPlus.DeptID, "", 1000, 1).Tables[0];

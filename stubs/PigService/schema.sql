@@ -894,3 +894,37 @@ create view v_FeedConsume as
     a.ConsumeTime, a.PigAmount, a.Amount, a.Price, a.Remark, a.DraneraCodd_IsPiggy, c.CodeName as IsPiggy
   from FeedConsume a left join PigSty p on p.ID = a.PigStyID left join Feed f on f.ID = a.DraneraID_Feed_FeedName
     left join Code c on c.CodeTypeCode = 'IsPiggy' and c.CodeCode = a.DraneraCodd_IsPiggy;
+
+-- issue 8: suckling piglets (register, changes, cross-fostering)
+-- the 001 model PiggyMoveSty has MoveTime, the table above lacks it
+alter table PiggyMoveSty add column MoveTime datetime;
+-- piglets: EarNumber is column 7 (PiggyBreederList reads Cells[8] after its check box column)
+create view v_PiggyBreeder as
+select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.BreederTime, a.PigStyID, a.EarNumber, a.SowEarNumber,
+  p.PigstyNumber as PigStyNumber, a.DraneraCodd_Sex, s.CodeName as Sex, a.BirthWeight, a.DraneraCodu_Variety, v.CodeName as Variety,
+  a.FosterSowEarNumber, a.WeanTime, a.Remark, a.BirthID
+from PiggyBreeder a
+left join PigSty p on p.ID = a.PigStyID
+left join Code s on s.CodeTypeCode = 'Sex' and s.CodeCode = a.DraneraCodd_Sex
+left join CorpCode v on v.CorpID = a.CorpID and v.CodeTypeCode = 'Variety' and v.CodeCode = a.DraneraCodu_Variety;
+-- piglet changes: TotalPrice is the price times the weight (PriceType '1') or times the head count
+create view v_PiggyChange as
+select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber, a.ChangeTime, u.RealName,
+  a.ChangeTypeID, t.ChangeTypeName, a.ChangeReason, a.SowEarNumber, a.EarNumber, a.Amount, a.Weight, a.Price,
+  a.DraneraCodd_PriceType, c.CodeName as PriceType,
+  cast(ifnull(a.Price, 0) * (case a.DraneraCodd_PriceType when '1' then ifnull(a.Weight, 0) else ifnull(a.Amount, 0) end) as real) as TotalPrice,
+  a.DraneraID_Company_CompanyName, m.CompanyName, a.Remark
+from PiggyChange a
+left join PigSty p on p.ID = a.PigStyID
+left join Staff u on u.ID = a.UserID
+left join ChangeType t on t.ID = a.ChangeTypeID
+left join Code c on c.CodeTypeCode = 'PriceType' and c.CodeCode = a.DraneraCodd_PriceType
+left join Company m on m.ID = a.DraneraID_Company_CompanyName;
+-- cross-fostering: from pen and sow into pen and sow
+create view v_PiggyMoveSty as
+select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.MoveTime, u.RealName, a.PigStyID, p.PigstyNumber as PigStyNumber,
+  a.SowEarNumber, a.EarNumber, a.IntoPigStyID, q.PigstyNumber as IntoPigStyNumber, a.IntoSowEarNumber, a.Amount, a.Weight, a.Remark
+from PiggyMoveSty a
+left join PigSty p on p.ID = a.PigStyID
+left join PigSty q on q.ID = a.IntoPigStyID
+left join Staff u on u.ID = a.UserID;

@@ -288,6 +288,20 @@ insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCo
   ('3', '删除饲料消耗', 'DelFeedConsume', '0', '0', 0);
 
 insert into Company (UserID, CorpID, CompanyName, Contactor) values (1, 'pig01', '康达兽药饲料公司', '王经理');
+-- issue 8: suckling piglets: menu rows (class 2 仔猪管理) and the permission rows of their list forms
+insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
+  ('2', '哺乳仔猪育种', 'frmPiggyBreeder', '1', '0', 10),
+  ('2', '新增哺乳仔猪', 'AddPiggyBreeder', '0', '0', 0),
+  ('2', '修改哺乳仔猪', 'EditPiggyBreeder', '0', '0', 0),
+  ('2', '删除哺乳仔猪', 'DelPiggyBreeder', '0', '0', 0),
+  ('2', '哺乳仔猪变动', 'frmPiggyChange', '1', '0', 20),
+  ('2', '新增仔猪变动', 'AddPiggyChange', '0', '0', 0),
+  ('2', '修改仔猪变动', 'EditPiggyChange', '0', '0', 0),
+  ('2', '删除仔猪变动', 'DelPiggyChange', '0', '0', 0),
+  ('2', '哺乳仔猪拼窝', 'frmPiggyMoveSty', '1', '0', 30),
+  ('2', '新增仔猪拼窝', 'AddPiggyMoveSty', '0', '0', 0),
+  ('2', '修改仔猪拼窝', 'EditPiggyMoveSty', '0', '0', 0),
+  ('2', '删除仔猪拼窝', 'DelPiggyMoveSty', '0', '0', 0);
 
 insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
   select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);

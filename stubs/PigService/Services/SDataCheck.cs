@@ -1,5 +1,6 @@
 // Stand-in for the farm server's data check service: stocks at a date and the checks for later records.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.ServiceModel;
@@ -118,7 +119,19 @@ namespace PigService.Services
         public bool ExistBirthsAfter(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
         public bool ExistWeansAfter(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
         public bool IsOuts(string CorpID, int DeptID, System.DateTime EndTime, string EarNumbers) { throw new NotSupportedException(); }
-        public decimal PiggyEarNumbersWeight(string CorpID, int DeptID, string EarNumbers) { throw new NotSupportedException(); }
+
+        /// <summary>The summed birth weight of the farm's piglets whose ear numbers the comma-separated list names.</summary>
+        public decimal PiggyEarNumbersWeight(string CorpID, int DeptID, string EarNumbers)
+        {
+            List<string> ears = (EarNumbers ?? "").Split(',').Select(e => e.Trim()).Where(e => e != "").ToList();
+            if (ears.Count == 0)
+                return 0;
+            var args = new List<object> { CorpID, DeptID };
+            args.AddRange(ears);
+            string list = string.Join(", ", ears.Select((e, i) => "@p" + (i + 2)));
+            object sum = Db.Scalar("select sum(BirthWeight) from PiggyBreeder where CorpID = @p0 and DeptID = @p1 and EarNumber in (" + list + ")", args.ToArray());
+            return sum == null ? 0 : Convert.ToDecimal(sum);
+        }
 
         /// <summary>The animal's weight at EndTime: its last approved count up to then, else its breeder record's present weight, else 0.</summary>
         public decimal EarNumberWeight(string CorpID, int DeptID, DateTime EndTime, string EarNumber)
