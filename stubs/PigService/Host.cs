@@ -5,6 +5,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 
 namespace PigService
 {
@@ -40,7 +43,7 @@ namespace PigService
                         continue;
                     string name = (sc.ConfigurationName ?? contract.Name).Split('.')[0];
                     var h = new ServiceHost(Activator.CreateInstance(t), new Uri("http://127.0.0.1:" + port + "/" + name));
-                    h.AddServiceEndpoint(contract, binding, "");
+                    h.AddServiceEndpoint(contract, binding, "").Behaviors.Add(new CloseConnection());
                     h.Open();
                     hosts.Add(h);
                 }
@@ -53,5 +56,29 @@ namespace PigService
                 h.Close();
             hosts.Clear();
         }
+    }
+
+    /// <summary>
+    /// Answers every call with "Connection: close": Mono's listener drops a reused connection after
+    /// 15 idle seconds, and Mono's client that sends on such a connection waits for its timeout.
+    /// </summary>
+    class CloseConnection : IEndpointBehavior, IDispatchMessageInspector
+    {
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
+        {
+            endpointDispatcher.DispatchRuntime.MessageInspectors.Add(this);
+        }
+
+        public void BeforeSendReply(ref Message reply, object correlationState)
+        {
+            var http = new HttpResponseMessageProperty();
+            http.Headers["Connection"] = "close";
+            reply.Properties[HttpResponseMessageProperty.Name] = http;
+        }
+
+        public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext instanceContext) { return null; }
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) { }
+        public void Validate(ServiceEndpoint endpoint) { }
     }
 }
