@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -237,7 +238,7 @@ namespace Tests
                 SystemPlus plus = Farm.Plus();
                 var search = new SearchPigAmount(plus);
                 search.Show();
-                int shown = -1;
+                List<DataRow> shown = null;
                 Script<PigStyList>(p =>
                 {
                     UI.Settle();
@@ -245,12 +246,15 @@ namespace Tests
                     UI.Set(p, "txtPigStyNumber", "产房");
                     UI.Click(p, "button1");
                     UI.Settle();
-                    shown = Grid(p).Rows.Count;
+                    shown = Grid(p).Rows.Cast<DataRow>().ToList();
                     DoubleClick(p, "PigstyNumber", "产房1");
                 });
                 ClickControl(search, "pictureBoxPigStyID");
                 Check();
-                Assert.Equal(1, shown);
+                // other tests add pens too: every pen shown is a sow pen with 产房 in its number
+                Assert.NotEmpty(shown);
+                Assert.All(shown, r => Assert.Equal("母猪", r["PigTypeName"]));
+                Assert.All(shown, r => Assert.Contains("产房", r["PigstyNumber"].ToString()));
                 Assert.Equal("2", search.PigStyID);
                 Assert.Equal("产房1", search.PigStyNumber);
             });

@@ -30,7 +30,7 @@ namespace Tests
                     UI.Set(e, "txtPigStyNumber", "产房1");
                     UI.Set(e, "txtSowEarNumber", "S001");
                     UI.Set(e, "txtEarNumber", ear);
-                    UI.Find<ComboBox>(e, "cbDraneraCodd_Sex").SelectedValue = "1";
+                    UI.Find<ComboBox>(e, "cbDraneraCodd_Sex").SelectedValue = "0";
                     UI.Set(e, "txtBirthWeight", "1.4");
                     UI.Find<ComboBox>(e, "cbDraneraCodu_Variety").SelectedValue = "02";
                     UI.Set(e, "txtRemark", "初生");
@@ -55,7 +55,7 @@ namespace Tests
                 OnShown<EditPiggyBreeder>(e =>
                 {
                     Assert.Equal("S001", UI.Find<TextBox>(e, "txtSowEarNumber").Text);
-                    UI.Find<ComboBox>(e, "cbDraneraCodd_Sex").SelectedValue = "0";
+                    UI.Find<ComboBox>(e, "cbDraneraCodd_Sex").SelectedValue = "1";
                     UI.Set(e, "txtBirthWeight", "1.6");
                     UI.Set(e, "txtFosterSowEarNumber", "S001");
                     UI.Click(e, "button1");
