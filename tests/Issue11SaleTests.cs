@@ -149,7 +149,10 @@ namespace Tests
                 {
                     UI.Set(e, "txtDraneraID_Company_CompanyName", CustomerID().ToString());
                     UI.Set(e, "txtDraneraID_Staff_RealName", "1");
-                    UI.OnShown<EditPigSaleDetail>(d => FillLine(d, PenSows, "妊娠舍1", "S001,B001", "2", "300", "0", "3000"));
+                    // a line for each breeder: the cards pick the lines' ear numbers
+                    UI.OnShown<EditPigSaleDetail>(d => FillLine(d, PenSows, "妊娠舍1", "S001", "1", "150", "0", "1500"));
+                    UI.Click(e, "button2");
+                    UI.OnShown<EditPigSaleDetail>(d => FillLine(d, PenSows, "妊娠舍1", "B001", "1", "150", "0", "1500"));
                     UI.Click(e, "button2");
                     UI.Set(e, "txtRemark", remark);
                     UI.Click(e, "button1");
@@ -165,7 +168,7 @@ namespace Tests
                     var order = Application.OpenForms.OfType<PigSaleReport>().Single();
                     var tabs = UI.Find<TabControl>(order, "tabs");
                     Assert.Equal(remark, ((DataTable)UI.Find<DataGridView>(tabs, "DataSet_PigSale_Report_PigSale").DataSource).Rows[0]["Remark"].ToString());
-                    Assert.Equal("S001,B001", ((DataTable)UI.Find<DataGridView>(tabs, "DataSet_PigSaleDetail_Report_PigSaleDetail").DataSource).Rows[0]["EarNumber"].ToString());
+                    Assert.Equal(new[] { "B001", "S001" }, ((DataTable)UI.Find<DataGridView>(tabs, "DataSet_PigSaleDetail_Report_PigSaleDetail").DataSource).Rows.Cast<DataRow>().Select(r => r["EarNumber"].ToString()).OrderBy(x => x));
                     order.Close();
 
                     // 公猪资料卡 lists the sold breeders of sex '1', 母猪资料卡 those of sex '0'
@@ -238,7 +241,7 @@ namespace Tests
                 Select(f, "EarNumber", ears);
                 UI.OnShown<EditPigSaleDetail>(d =>
                 {
-                    Assert.Equal("230", UI.Find<TextBox>(d, "txtWeight").Text.TrimEnd('0').TrimEnd('.'));
+                    Assert.Equal(230m, decimal.Parse(UI.Find<TextBox>(d, "txtWeight").Text));
                     UI.Find<ComboBox>(d, "cmbPriceType").SelectedValue = "1";
                     UI.Set(d, "txtPrice", "16");
                     UI.Click(d, "button1");
@@ -426,8 +429,9 @@ namespace Tests
                     UI.Click(e, "button1");
                 });
                 UI.Tool(f, "new");
+                UI.Settle();
                 DataRow line = Row(f, "PigStyNumber", "产房1");
-                Assert.NotNull(line);
+                Assert.True(line != null, planID + ": " + string.Join(",", Table(f).Rows.Cast<DataRow>().Select(r => r["PigStyNumber"] + "/" + r["PigInventoryID"])) + " DB: " + string.Join(",", PigService.Db.Query("select PigStyID, PigInventoryID, InventoryDate from PigAmount order by ID desc limit 3").Tables[0].Rows.Cast<DataRow>().Select(r => r[0] + "/" + r[1] + "/" + r[2])));
                 Assert.Equal(10, Convert.ToInt32(line["RealAmount"]));
                 Assert.Equal("未审核", line["StateName"].ToString());
                 int count = Table(f).Rows.Count;
@@ -494,6 +498,7 @@ namespace Tests
                     e.Close();
                 });
                 UI.Tool(plans, "new");
+                UI.Settle();
                 DataRow planRow = Row(plans, "PlanName", plan);
                 int planID = Convert.ToInt32(planRow["ID"]);
                 DateTime date = Convert.ToDateTime(planRow["InventoryDate"]);
@@ -508,6 +513,7 @@ namespace Tests
                     UI.Click(e, "button1");
                 });
                 UI.Tool(f, "new");
+                UI.Settle();
                 Select(f, "PigStyNumber", "产房1");
                 UI.Click(f, "btnConfirm");
 

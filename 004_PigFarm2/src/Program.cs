@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace PigFarm2
@@ -14,6 +15,8 @@ namespace PigFarm2
         {
             // Mono的HttpWebRequest默认发送Expect: 100-continue，每次调用多等一轮
             System.Net.ServicePointManager.Expect100Continue = false;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(new UiContext(new WindowsFormsSynchronizationContext()));
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             new Login().Show();
@@ -28,6 +31,40 @@ namespace PigFarm2
                 Application.Idle -= new EventHandler(Application_Idle);
                 Application.ExitThread();
             }
+        }
+    }
+
+    /// <summary>
+    /// The windows' context: the forms call the services synchronously on this thread, and Mono's web
+    /// client awaits inside such a call; a continuation it posts here would wait for the call that waits
+    /// for it, so awaited continuations run on the thread pool. Everything else (BackgroundWorker's
+    /// progress and completion) runs on this thread as usual.
+    /// </summary>
+    class UiContext : SynchronizationContext
+    {
+        private readonly SynchronizationContext windows;
+
+        public UiContext(SynchronizationContext windows)
+        {
+            this.windows = windows;
+        }
+
+        public override void Post(SendOrPostCallback d, object state)
+        {
+            if (d.Method.DeclaringType.Assembly == typeof(object).Assembly)
+                ThreadPool.QueueUserWorkItem(s => d(s), state);
+            else
+                windows.Post(d, state);
+        }
+
+        public override void Send(SendOrPostCallback d, object state)
+        {
+            windows.Send(d, state);
+        }
+
+        public override SynchronizationContext CreateCopy()
+        {
+            return new UiContext(windows);
         }
     }
 }

@@ -93,7 +93,6 @@ namespace Microsoft.Reporting.WinForms
                 grid.AllowUserToDeleteRows = false;
                 grid.DataSource = Table(source.Value);
                 var page = new TabPage(source.Name);
-                page.Name = source.Name;
                 page.Controls.Add(grid);
                 tabs.TabPages.Add(page);
             }

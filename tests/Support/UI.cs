@@ -37,7 +37,9 @@ namespace Tests
             {
                 uiThread = new Thread(() =>
                 {
-                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                    // the program's own context for its windows (Program.Main installs it)
+                    WindowsFormsSynchronizationContext.AutoInstall = false;
+                    SynchronizationContext.SetSynchronizationContext(new PigFarm2.UiContext(new WindowsFormsSynchronizationContext()));
                     Application.ThreadException += (s, e) => errors.Add(e.Exception);
                     var timer = new System.Windows.Forms.Timer { Interval = 100 };
                     timer.Tick += (s, e) => Serve();
@@ -105,7 +107,19 @@ namespace Tests
                         var script = scripts[i].Value;
                         scripts.RemoveAt(i);
                         // run outside the timer's tick, so that the timer goes on serving the message boxes the script raises
-                        f.BeginInvoke(new Action(() => script(f)));
+                        // a failing script closes its form, so that the test ends with the failure
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                script(f);
+                            }
+                            catch (Exception ex)
+                            {
+                                errors.Add(ex);
+                                f.Close();
+                            }
+                        }));
                         break;
                     }
                 }
