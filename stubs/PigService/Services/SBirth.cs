@@ -35,6 +35,9 @@ namespace PigService.Services
                 return "母猪耳号[" + SowEarNumber + "]不存在";
             DateTime time = BirthTime ?? DateTime.Now;
             int mating = MatingID != 0 ? MatingID : FreeMating(CorpID, DeptID, SowEarNumber, time);
+            // without a mating, the first litter of a newly entered sow is her opening balance: her entered parity
+            if (mating == 0 && Db.Scalar("select ID from Birth where CorpID = @p0 and DeptID = @p1 and SowEarNumber = @p2 limit 1", CorpID, DeptID, SowEarNumber) == null)
+                BirthTimes = Math.Max(1, Convert.ToInt32(Db.Scalar("select ifnull(BirthTimes, 0) from Breeder where CorpID = @p0 and DeptID = @p1 and EarNumber = @p2", CorpID, DeptID, SowEarNumber)));
             int id = Db.Insert("insert into Birth (UserID, InsertTime, CorpID, DeptID, BirthTime, PigStyID, SowEarNumber, BoarEarNumber, BirthTimes, Piggys, LivePiggys, LivePiggysWeight,"
                 + " StillbornPiggys, Mummys, Deformitys, Weaks, remark, WeanTime, Weans, WeanWeight, MilkPerformance, MatingWeanDays, Fosters, Meats, Breeders, Boars, Sows, MatingID, IntervalDays)"
                 + " values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16, @p17, @p18, @p19, @p20, @p21, @p22, @p23, @p24, @p25, @p26, @p27, @p28)",
@@ -101,13 +104,12 @@ namespace PigService.Services
         }
 
         /// <summary>
-        /// Parity (the count of the sow's farrowings up to this one, unless a parity above 1 was
-        /// entered, as for an opening balance), the days since her previous farrowing and the
-        /// mating's days since weaning.
+        /// Parity (one more than her previous farrowing's, unless a parity above 1 was entered, as
+        /// for an opening balance), the days since her previous farrowing and the mating's days since weaning.
         /// </summary>
         static void Derive(int id, string CorpID, int DeptID, string sow, DateTime time, int mating, int entered)
         {
-            int parity = Convert.ToInt32(Db.Scalar("select count(*) from Birth where CorpID = @p0 and DeptID = @p1 and SowEarNumber = @p2 and (BirthTime < @p3 or (BirthTime = @p3 and ID <= @p4))",
+            int parity = Convert.ToInt32(Db.Scalar("select ifnull(max(BirthTimes), 0) + 1 from Birth where CorpID = @p0 and DeptID = @p1 and SowEarNumber = @p2 and (BirthTime < @p3 or (BirthTime = @p3 and ID < @p4))",
                 CorpID, DeptID, sow, time, id));
             DateTime? previous = Sows.Date(Db.Scalar("select max(BirthTime) from Birth where CorpID = @p0 and DeptID = @p1 and SowEarNumber = @p2 and BirthTime < @p3 and ID <> @p4",
                 CorpID, DeptID, sow, time, id));
