@@ -424,6 +424,7 @@ namespace Tests
                 {
                     UI.Set(e, "txtPigStyID", PenFarrow.ToString());
                     UI.Set(e, "txtPigStyNumber", "产房1");
+                    e.PigStyNumber = "产房1";
                     UI.Set(e, "txtRealAmount", "10");
                     UI.Set(e, "txtRealWeight", "80");
                     UI.Click(e, "button1");
@@ -431,7 +432,7 @@ namespace Tests
                 UI.Tool(f, "new");
                 UI.Settle();
                 DataRow line = Row(f, "PigStyNumber", "产房1");
-                Assert.True(line != null, planID + ": " + string.Join(",", Table(f).Rows.Cast<DataRow>().Select(r => r["PigStyNumber"] + "/" + r["PigInventoryID"])) + " DB: " + string.Join(",", PigService.Db.Query("select PigStyID, PigInventoryID, InventoryDate from PigAmount order by ID desc limit 3").Tables[0].Rows.Cast<DataRow>().Select(r => r[0] + "/" + r[1] + "/" + r[2])));
+                Assert.NotNull(line);
                 Assert.Equal(10, Convert.ToInt32(line["RealAmount"]));
                 Assert.Equal("未审核", line["StateName"].ToString());
                 int count = Table(f).Rows.Count;
@@ -441,6 +442,7 @@ namespace Tests
                 {
                     UI.Set(e, "txtPigStyID", PenFarrow.ToString());
                     UI.Set(e, "txtPigStyNumber", "产房1");
+                    e.PigStyNumber = "产房1";
                     UI.Set(e, "txtRealAmount", "5");
                     UI.Click(e, "button1");
                     e.Close();
@@ -506,22 +508,23 @@ namespace Tests
                 var f = Open(new frmPigAmount(plus, " and PigInventoryID = '" + planID + "' ", planID, date));
                 UI.OnShown<EditPigAmount>(e =>
                 {
-                    UI.Set(e, "txtPigStyID", PenFarrow.ToString());
-                    UI.Set(e, "txtPigStyNumber", "产房1");
+                    UI.Set(e, "txtPigStyID", PenSows.ToString());
+                    UI.Set(e, "txtPigStyNumber", "妊娠舍1");
+                    e.PigStyNumber = "妊娠舍1";
                     UI.Set(e, "txtRealAmount", "30");
                     UI.Set(e, "txtRealWeight", "240");
                     UI.Click(e, "button1");
                 });
                 UI.Tool(f, "new");
                 UI.Settle();
-                Select(f, "PigStyNumber", "产房1");
+                Select(f, "PigStyNumber", "妊娠舍1");
                 UI.Click(f, "btnConfirm");
 
                 // a new count on that date offers the approved count as the pen's book stock
                 UI.OnShown<EditPigAmount>(e =>
                 {
-                    UI.Set(e, "txtPigStyID", PenFarrow.ToString());
-                    UI.Set(e, "txtPigStyNumber", "产房1");
+                    UI.Set(e, "txtPigStyID", PenSows.ToString());
+                    UI.Set(e, "txtPigStyNumber", "妊娠舍1");
                     Assert.Equal("30", UI.Find<TextBox>(e, "txtAmount").Text);
                     Assert.Equal(240m, decimal.Parse(UI.Find<TextBox>(e, "txtWeight").Text));
                     e.Close();
@@ -531,14 +534,14 @@ namespace Tests
                 // selling 4 untagged pigs of the pen takes them off the stock
                 var check = new PigFarm2.SRDataCheck.SDataCheckClient();
                 DateTime later = DateTime.Now.AddDays(1);
-                int before = check.PigAmountNoEarNumber(plus.CorpID, plus.DeptID, later, PenFarrow);
-                decimal weightBefore = check.PigWeightNoEarNumber(plus.CorpID, plus.DeptID, later, PenFarrow);
+                int before = check.PigAmountNoEarNumber(plus.CorpID, plus.DeptID, later, PenSows);
+                decimal weightBefore = check.PigWeightNoEarNumber(plus.CorpID, plus.DeptID, later, PenSows);
                 var lines = Open(new frmPigSaleDetail(plus));
-                UI.OnShown<EditPigSaleDetail>(d => FillLine(d, PenFarrow, "产房1", "", "4", "30", "1", "20"));
+                UI.OnShown<EditPigSaleDetail>(d => FillLine(d, PenSows, "妊娠舍1", "", "4", "30", "1", "20"));
                 UI.Tool(lines, "new");
                 UI.Settle();
-                Assert.Equal(before - 4, check.PigAmountNoEarNumber(plus.CorpID, plus.DeptID, later, PenFarrow));
-                Assert.Equal(weightBefore - 30, check.PigWeightNoEarNumber(plus.CorpID, plus.DeptID, later, PenFarrow));
+                Assert.Equal(before - 4, check.PigAmountNoEarNumber(plus.CorpID, plus.DeptID, later, PenSows));
+                Assert.Equal(weightBefore - 30, check.PigWeightNoEarNumber(plus.CorpID, plus.DeptID, later, PenSows));
                 check.Close();
             });
         }
