@@ -229,6 +229,9 @@ namespace Tests
                 row = Rows(f).Single(r => r["VaccineName"].ToString() == name);
                 Assert.Equal(10m, Convert.ToDecimal(row["RealAmount"]));
 
+                UI.Tool(f, "print");
+                UI.Printed(Rows(f).Length, "疫苗名称");
+
                 SelectRow(f, row["ID"]);
                 UI.Tool(f, "del");
                 UI.Settle();
@@ -286,20 +289,24 @@ namespace Tests
                 var f = new frmVaccineAmount(plus);
                 f.Show();
                 UI.Settle();
-                // a count dated before the later count is refused
-                UI.OnShown<EditVaccineAmount>(e =>
+                // a count dated before the later count, or after it but before the vaccination, is refused
+                foreach (int day in new[] { -8, -4 })
                 {
-                    UI.Find<DateTimePicker>(e, "dTPInventoryDate").Value = DateTime.Today.AddDays(-8);
-                    UI.Set(e, "txtDraneraID_Vaccine_VaccineName", id.ToString());
-                    UI.Set(e, "txtVaccineName", name);
-                    Assert.Equal(50m, decimal.Parse(UI.Find<TextBox>(e, "txtAmount").Text));
-                    UI.Set(e, "txtRealAmount", "49");
-                    UI.Click(e, "button1");
-                    e.Close();
-                });
-                UI.Tool(f, "new");
-                Assert.Contains("该药品该时间之后已经有了盘点、消耗的记录!", UI.Messages);
-                Assert.DoesNotContain(Rows(f), r => r["VaccineName"].ToString() == name && Convert.ToDecimal(r["RealAmount"]) == 49m);
+                    UI.Messages.Clear();
+                    UI.OnShown<EditVaccineAmount>(e =>
+                    {
+                        UI.Find<DateTimePicker>(e, "dTPInventoryDate").Value = DateTime.Today.AddDays(day);
+                        UI.Set(e, "txtDraneraID_Vaccine_VaccineName", id.ToString());
+                        UI.Set(e, "txtVaccineName", name);
+                        Assert.Equal(day == -8 ? 50m : 45m, decimal.Parse(UI.Find<TextBox>(e, "txtAmount").Text));
+                        UI.Set(e, "txtRealAmount", "49");
+                        UI.Click(e, "button1");
+                        e.Close();
+                    });
+                    UI.Tool(f, "new");
+                    Assert.Contains("该药品该时间之后已经有了盘点、消耗的记录!", UI.Messages);
+                    Assert.DoesNotContain(Rows(f), r => r["VaccineName"].ToString() == name && Convert.ToDecimal(r["RealAmount"]) == 49m);
+                }
 
                 // the count six days ago cannot be deleted: a vaccination follows it
                 UI.Messages.Clear();

@@ -120,6 +120,16 @@ namespace Tests
                 UI.OnShown<EditPigSale>(e =>
                 {
                     Assert.Equal(2, ((DataTable)UI.Find<DataGridView>(e, "dataGridView1").DataSource).Rows.Count);
+                    // one line changed, the other deleted
+                    Select(e, "Amount", "2");
+                    UI.OnShown<EditPigSaleDetail>(d =>
+                    {
+                        UI.Set(d, "txtAmount", "3");
+                        UI.Click(d, "button1");
+                    });
+                    UI.Click(e, "button3");
+                    Select(e, "Amount", "1");
+                    UI.Click(e, "button4");
                     UI.Set(e, "txtRemark", changed);
                     UI.Click(e, "button1");
                 });
@@ -127,6 +137,8 @@ namespace Tests
                 UI.Settle();
                 Assert.Null(Row(f, "Remark", remark));
                 Assert.Equal(order["OrderNumber"].ToString(), Row(f, "Remark", changed)["OrderNumber"].ToString());
+                lines = new PigFarm2.SRPigSaleDetail.SPigSaleDetailClient().getPigSaleDetailTable(plus.CorpID, plus.DeptID, byNumber, 100, 1).Tables[0];
+                Assert.Equal(3, Convert.ToInt32(Assert.Single(lines.Rows.Cast<DataRow>())["Amount"]));
 
                 // the order's lines go with it
                 Select(f, "Remark", changed);
@@ -449,6 +461,22 @@ namespace Tests
                 });
                 UI.Tool(f, "new");
                 Assert.Equal(count, Table(f).Rows.Count);
+
+                // counted by ear number: the line is the plan's too
+                string ear = Unique("S");
+                Db.Insert("insert into Breeder (EarNumber, DraneraCodd_Sex, PigstyID, DraneraCodd_IsOut, DraneraCodd_OnlineStatus, CorpID, DeptID) values (@p0, '0', @p1, '0', '1', 'pig01', 2)", ear, PenSows);
+                UI.OnShown<EditPigAmount>(e =>
+                {
+                    UI.Set(e, "txtPigStyID", PenSows.ToString());
+                    UI.Set(e, "txtPigStyNumber", "妊娠舍1");
+                    e.PigStyNumber = "妊娠舍1";
+                    UI.Set(e, "txtEarNumber", ear);
+                    UI.Set(e, "txtRealWeight", "150");
+                    UI.Click(e, "button1");
+                });
+                UI.Tool(f, "new");
+                UI.Settle();
+                Assert.NotNull(Row(f, "EarNumber", ear));
 
                 Select(f, "PigStyNumber", "产房1");
                 UI.OnShown<EditPigAmount>(e =>

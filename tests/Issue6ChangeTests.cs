@@ -154,6 +154,7 @@ namespace Tests
                 On<EditChange>(e =>
                 {
                     Assert.Equal("300", UI.Find<TextBox>(e, "txtWeight").Text);
+                    Assert.Equal("销售", UI.Find<ComboBox>(e, "cbChangeType").Text);
                     Choose(e, "cbChangeType", "死亡");
                     Choose(e, "cmbPriceType", "按头");
                     Set(e, "txtAmount", "4");

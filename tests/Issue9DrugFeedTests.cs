@@ -254,7 +254,7 @@ namespace Tests
                 Assert.Equal(id, Convert.ToInt32(Grid(f).Rows.Cast<DataRow>().Single()["ID"]));
 
                 UI.Tool(f, "print");
-                Assert.Contains(Application.OpenForms.OfType<Report_Sample>(), p => UI.Find<DataGridView>(p, "dataGridView1").Rows.Count == 1);
+                UI.Printed(1, "药品名称");
 
                 SelectRow(f, id, "DrugName");
                 UI.Tool(f, "del");
@@ -316,6 +316,9 @@ namespace Tests
                 UI.Settle();
                 Assert.Equal(id, Convert.ToInt32(Grid(f).Rows.Cast<DataRow>().Single()["ID"]));
 
+                UI.Tool(f, "print");
+                UI.Printed(1, "饲料名称");
+
                 SelectRow(f, id, "FeedName");
                 UI.Tool(f, "del");
                 UI.Settle();
@@ -356,8 +359,11 @@ namespace Tests
                     UI.Settle();
                     e.Close();
                 });
+                // the saved message stays open while the list's worker reads it again: its progress window closes all the same
+                UI.Hold = TimeSpan.FromSeconds(4);
                 UI.Tool(f, "new");
                 UI.Settle();
+                UI.Hold = TimeSpan.Zero;
                 Assert.Contains("添加完成！", UI.Messages);
                 DataRow r = Row(f, "DrugName", drug);
                 Assert.Equal("妊娠舍1", r["PigStyNumber"]);

@@ -112,7 +112,7 @@ namespace PigFarm2
             if (Dr != null)
             {
                 dTPChangeTime.Value = DateTime.Parse(DateTime.Parse(Dr[0]["ChangeTime"].ToString()).ToShortDateString());
-                cbChangeType.SelectedValue = Dr[0]["ChangeTypeID"].ToString();
+                cbChangeType.SelectedValue = Convert.ChangeType(Dr[0]["ChangeTypeID"], ((DataTable)cbChangeType.DataSource).Columns["ID"].DataType);
                 txtChangeReason.Text = Dr[0]["ChangeReason"].ToString();
                 txtPigStyID.Text = Dr[0]["PigStyID"].ToString();
                 txtPigStyNumber.Text = Dr[0]["PigStyNumber"].ToString();

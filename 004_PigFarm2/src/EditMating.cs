@@ -70,7 +70,7 @@ namespace PigFarm2
         private void pictureBoxBoarEarNumber_Click(object sender, EventArgs e)
         {
 
-            BreederList f1 = new BreederList(myPlus, " and DraneraCodd_Sex = '1' and Not DraneraCodd_IsOut = '0' ");
+            BreederList f1 = new BreederList(myPlus, " and DraneraCodd_Sex = '1' and Not DraneraCodd_IsOut = '1' ");
             f1.Owner = this;
             f1.ShowDialog();
             txtBoarEarNumber.Text = _strValue;
@@ -79,7 +79,7 @@ namespace PigFarm2
         private void pictureBoxBoarEarNumber1_Click(object sender, EventArgs e)
         {
 
-            BreederList f1 = new BreederList(myPlus, " and DraneraCodd_Sex = '1' and Not DraneraCodd_IsOut = '0' ");
+            BreederList f1 = new BreederList(myPlus, " and DraneraCodd_Sex = '1' and Not DraneraCodd_IsOut = '1' ");
             f1.Owner = this;
             f1.ShowDialog();
             txtBoarEarNumber1.Text = _strValue;

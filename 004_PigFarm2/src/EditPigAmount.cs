@@ -268,7 +268,7 @@ namespace PigFarm2
                     for (int i = 0; i < arrEarNumber.Length; i++)
                     {
                         //如果栏位上有耳号 那么数据则添加入数据库
-                        client.Insert(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, int.Parse(PigStyID), 0, InventoryDate, PigTypeID, strMatherEarNumber, arrEarNumber[i], 1, Weight, 1, avgWeight, 0);                     
+                        client.Insert(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, int.Parse(PigStyID), InventoryID, InventoryDate, PigTypeID, strMatherEarNumber, arrEarNumber[i], 1, Weight, 1, avgWeight, 0);                     
                     }
                 }
                 else

@@ -265,6 +265,20 @@ namespace PigFarm2
             SPigSaleClient client = new SPigSaleClient();
             String result = client.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, PS.OrderNumber, PS.SaleTime, PS.DraneraID_Company_CompanyName, PS.Discount, PS.SaleMoney, PS.RealMoney, PS.DraneraID_Staff_RealName, PS.SalerPercent, PS.Remark);
             client.Close();
+            if (result == "")//明细的新增、修改、删除随销售单保存
+            {
+                SPigSaleDetailClient clientPSD = new SPigSaleDetailClient();
+                foreach (DataRow row in DSPS.Tables[0].Rows)
+                {
+                    if (row.RowState == DataRowState.Deleted)
+                        clientPSD.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + row["ID", DataRowVersion.Original].ToString());
+                    else if (row.RowState == DataRowState.Added)
+                        result += clientPSD.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, PS.OrderNumber, PS.SaleTime, int.Parse(row["PigStyID"].ToString()), row["SowEarNumber"].ToString(), row["EarNumber"].ToString(), int.Parse(row["Amount"].ToString()), decimal.Parse(row["Weight"].ToString()), decimal.Parse(row["Price"].ToString()), row["DraneraCodd_PriceType"].ToString(), decimal.Parse(row["Money"].ToString()));
+                    else if (row.RowState == DataRowState.Modified)
+                        result += clientPSD.Updates(myPlus.StaffID, int.Parse(row["ID"].ToString()), myPlus.CorpID, myPlus.DeptID, PS.OrderNumber, PS.SaleTime, int.Parse(row["PigStyID"].ToString()), row["SowEarNumber"].ToString(), row["EarNumber"].ToString(), int.Parse(row["Amount"].ToString()), decimal.Parse(row["Weight"].ToString()), decimal.Parse(row["Price"].ToString()), row["DraneraCodd_PriceType"].ToString(), decimal.Parse(row["Money"].ToString()));
+                }
+                clientPSD.Close();
+            }
             if (result != "")
             {
                 MessageBox.Show(result, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

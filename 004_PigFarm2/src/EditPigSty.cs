@@ -88,7 +88,7 @@ namespace PigFarm2
                 cmbFeedTowerList.DataSource = dt;
                 cmbFeedTowerList.DisplayMember = "FeedTowerNumber";
                 cmbFeedTowerList.ValueMember = "ID";
-                cmbFeedTowerList.SelectedIndex = (Dr == null ? 0 : int.Parse(Dr[0]["FeedTowerID"].ToString()));
+                cmbFeedTowerList.SelectedValue = Convert.ChangeType(Dr == null ? 0 : Dr[0]["FeedTowerID"], dt.Columns["ID"].DataType);
             }
             s.Close();
         }

@@ -77,14 +77,14 @@ namespace PigFarm2
             }
             PigFarm2.SRPigSty.SPigStyClient MyService = new PigFarm2.SRPigSty.SPigStyClient();
             int i = MyService.GetPigSty(myPlus.CorpID, myPlus.DeptID, int.Parse(PigStyID)).PigTypeID;
-            string strSex = "0";
+            string strSex = "2";
             if (i == Convert.ToInt32(PigTypeInfo.TCode.母猪) || i == Convert.ToInt32(PigTypeInfo.TCode.后备母猪))
             {
-                strSex = "1";
+                strSex = "0";
             }
             else if (i == Convert.ToInt32(PigTypeInfo.TCode.种公猪) || i == Convert.ToInt32(PigTypeInfo.TCode.商品公猪) || i == Convert.ToInt32(PigTypeInfo.TCode.后备公猪))
             {
-                strSex = "2";
+                strSex = "1";
             }
             string strSickTime = dTPSickTime.Value.ToShortDateString().Replace("'", "''").Replace("=", "");
             DateTime AStartDate = DateTime.Today;

@@ -131,7 +131,7 @@ namespace PigFarm2
             }
             SRDataCheck.SDataCheckClient mat = new SRDataCheck.SDataCheckClient();
 
-            if (mat.VaccineAmountExistAfter(myPlus.CorpID, myPlus.DeptID, inventorydate, DraneraID_Vaccine_VaccineName) || mat.FeedConsumeExistAfter(myPlus.CorpID, myPlus.DeptID, inventorydate, DraneraID_Vaccine_VaccineName))
+            if (mat.VaccineAmountExistAfter(myPlus.CorpID, myPlus.DeptID, inventorydate, DraneraID_Vaccine_VaccineName) || mat.VaccineConsumeExistAfter(myPlus.CorpID, myPlus.DeptID, inventorydate, DraneraID_Vaccine_VaccineName))
             {
                 MessageBox.Show("该药品该时间之后已经有了盘点、消耗的记录!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;

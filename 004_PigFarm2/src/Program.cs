@@ -13,15 +13,39 @@ namespace PigFarm2
         [STAThread]
         static void Main()
         {
-            // Mono的HttpWebRequest默认发送Expect: 100-continue，每次调用多等一轮
-            System.Net.ServicePointManager.Expect100Continue = false;
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            SynchronizationContext.SetSynchronizationContext(new UiContext(new WindowsFormsSynchronizationContext()));
+            Prepare();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             new Login().Show();
             Application.Idle += new EventHandler(Application_Idle);
             Application.Run();
+        }
+
+        /// <summary>
+        /// 窗口线程的准备（测试的窗口线程也调用）：服务调用、窗口的同步上下文、窗体异常和对话框的所有者
+        /// </summary>
+        internal static void Prepare()
+        {
+            // Mono的HttpWebRequest默认发送Expect: 100-continue，每次调用多等一轮
+            System.Net.ServicePointManager.Expect100Continue = false;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(new UiContext(new WindowsFormsSynchronizationContext()));
+            // 窗体中的异常：显示其信息，程序继续（Mono没有处理程序时结束程序）
+            Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.Message);
+            Application.Idle += new EventHandler(GiveBackOwners);
+        }
+
+        /// <summary>
+        /// A list form hosted in frmMain sets itself as its dialog's Owner; with a window manager, Mono's
+        /// ShowDialog makes the active window (frmMain) the owner instead, while the hosted form still
+        /// lists the dialog among its OwnedForms. Each such dialog gets its owner back while it waits for the user.
+        /// </summary>
+        private static void GiveBackOwners(object sender, EventArgs e)
+        {
+            foreach (Form form in Application.OpenForms)
+                foreach (Form owned in form.OwnedForms)
+                    if (owned.Owner != form)
+                        owned.Owner = form;
         }
 
         private static void Application_Idle(object sender, EventArgs e)

@@ -285,7 +285,7 @@ namespace PigFarm2
                     client.Close();
                     Dictionary<string, string> filed = new Dictionary<string, string>();
                     filed.Add("InventoryDate", "盘点时间");
-                    filed.Add("ConsumablesName", "药品名称");
+                    filed.Add("DrugName", "药品名称");
                     filed.Add("Amount", "系统库存");
                     filed.Add("RealAmount", "实际库存");
 

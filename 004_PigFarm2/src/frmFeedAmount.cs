@@ -234,7 +234,7 @@ namespace PigFarm2
                     mp.Close();
                     Dictionary<string, string> dCols = new Dictionary<string, string>();
                     dCols.Add("InventoryDate", "盘点时间");
-                    dCols.Add("ConsumablesName", "饲料名称");
+                    dCols.Add("FeedName", "饲料名称");
                     dCols.Add("Amount", "系统库存");
                     dCols.Add("RealAmount", "实际库存");
                     PigFarm2.Report_Sample myDialog = new PigFarm2.Report_Sample(this.Ds, "饲料盘点报表", dCols);

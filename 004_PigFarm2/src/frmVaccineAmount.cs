@@ -410,7 +410,7 @@ namespace PigFarm2
 
                     Dictionary<string, string> t = new Dictionary<string, string>();
                     t.Add("InventoryDate", "盘点时间");
-                    t.Add("ConsumablesName", "疫苗名称");
+                    t.Add("VaccineName", "疫苗名称");
                     t.Add("Amount", "系统库存");
                     t.Add("RealAmount", "实际库存");
                     Report_Sample r = new Report_Sample(Ds, "疫苗盘点报表", t);

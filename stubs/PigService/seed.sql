@@ -64,14 +64,14 @@ insert into CorpCode (CodeTypeCode, CodeCode, CodeName, CorpID) values
   ('RainOrShine', '02', '阴', 'pig01'),
   ('RainOrShine', '03', '雨', 'pig01');
 
--- pig types: the IDs are PigTypeInfo.TCode's values
+-- pig types: the IDs are PigTypeInfo.TCode's values; 哺乳仔猪 is 9 (EditPiggyChange's pen picker, EditPigAmount)
 insert into PigType (ID, PigTypeName, DraneraCodd_Sex) values
   (1, '母猪', '0'),
   (2, '后备母猪', '0'),
   (3, '种公猪', '1'),
   (4, '商品公猪', '1'),
   (5, '后备公猪', '1'),
-  (6, '哺乳仔猪', ''),
+  (9, '哺乳仔猪', ''),
   (7, '保育猪', ''),
   (8, '育肥猪', '');
 
@@ -302,6 +302,9 @@ insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCo
   ('2', '新增仔猪拼窝', 'AddPiggyMoveSty', '0', '0', 0),
   ('2', '修改仔猪拼窝', 'EditPiggyMoveSty', '0', '0', 0),
   ('2', '删除仔猪拼窝', 'DelPiggyMoveSty', '0', '0', 0);
+-- the breeders in a pen at a date (种猪管理)
+insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
+  ('1', '猪舍存栏耳号', 'EarNumberInPigSty', '1', '0', 40);
 
 insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
   select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PigFarm2;
@@ -59,6 +60,19 @@ namespace Tests
             UI.Set(login, "txtPassword", password);
             UI.Click(login, "btnLogin");
             return UI.WaitForForm<frmMain>();
+        }
+
+        /// <summary>Opens the form of the menu row (its Url) as a user does: the menu class's button, then the row; returns the form frmMain hosts.</summary>
+        public static Form FromMenu(frmMain main, string menuClass, string url)
+        {
+            UI.Pump(300);
+            UI.Click(main, menuClass);
+            UI.Pump(200);
+            var menu = UI.Find<ListView>(main, "listView1");
+            menu.Items.Cast<ListViewItem>().Single(i => (string)i.Tag == url).Selected = true;
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { EventArgs.Empty });
+            UI.Settle();
+            return (Form)main.Controls.Find(url, true).Single();
         }
 
         /// <summary>The SystemPlus that a login with the seeded account fills (the main window is closed again).</summary>

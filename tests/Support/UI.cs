@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -15,58 +16,59 @@ namespace Tests
     public static class UI
     {
         public static readonly List<string> Messages = new List<string>();
-        /// <summary>Exceptions a form let through to the message loop (Mono would end the program on them).</summary>
-        static readonly List<Exception> errors = new List<Exception>();
+        /// <summary>Exceptions a form let through to the message loop (the program shows their message and goes on).</summary>
+        public static readonly List<Exception> Errors = new List<Exception>();
         /// <summary>How the next message boxes are answered (OK boxes are always closed with OK).</summary>
         public static DialogResult Answer = DialogResult.Yes;
+        /// <summary>How long a message box stays open before it is answered (as a user reads it).</summary>
+        public static TimeSpan Hold = TimeSpan.Zero;
 
         static readonly List<KeyValuePair<Type, Action<Form>>> scripts = new List<KeyValuePair<Type, Action<Form>>>();
         static readonly FieldInfo msgboxText = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
             .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 
-        static readonly System.Collections.Concurrent.BlockingCollection<Action> jobs = new System.Collections.Concurrent.BlockingCollection<Action>();
-        static Thread uiThread;
+        /// <summary>A window of the UI thread that takes the tests' bodies into its message loop.</summary>
+        static Control jobs;
 
         /// <summary>
         /// Runs body on the one UI thread of the tests (Mono's Windows Forms serves a single UI
-        /// thread), which pumps messages between tests and whose timer serves message boxes and scripts.
+        /// thread), inside its message loop as the program runs (Application.Run), whose timer serves
+        /// message boxes and scripts.
         /// </summary>
         public static void Run(Action body)
         {
-            if (uiThread == null)
+            if (jobs == null)
             {
-                uiThread = new Thread(() =>
+                var ready = new ManualResetEvent(false);
+                var uiThread = new Thread(() =>
                 {
-                    // the program's own context for its windows (Program.Main installs it)
-                    WindowsFormsSynchronizationContext.AutoInstall = false;
-                    SynchronizationContext.SetSynchronizationContext(new PigFarm2.UiContext(new WindowsFormsSynchronizationContext()));
-                    Application.ThreadException += (s, e) => errors.Add(e.Exception);
+                    // the program's own set-up of its windows' thread (Program.Main runs it)
+                    PigFarm2.Program.Prepare();
+                    Application.ThreadException += (s, e) => Errors.Add(e.Exception);
                     var timer = new System.Windows.Forms.Timer { Interval = 100 };
                     timer.Tick += (s, e) => Serve();
                     timer.Start();
-                    while (true)
-                    {
-                        Action job;
-                        if (jobs.TryTake(out job, 20))
-                            job();
-                        else
-                            Application.DoEvents();
-                    }
+                    var window = new Control();
+                    GC.KeepAlive(window.Handle);   // its window, for BeginInvoke
+                    jobs = window;
+                    ready.Set();
+                    Application.Run();
                 });
                 uiThread.IsBackground = true;
                 uiThread.SetApartmentState(ApartmentState.STA);
                 uiThread.Start();
+                ready.WaitOne();
             }
             Exception error = null;
             var done = new ManualResetEvent(false);
-            jobs.Add(() =>
+            jobs.BeginInvoke(new Action(() =>
             {
                 try
                 {
-                    errors.Clear();
+                    Errors.Clear();
                     body();
-                    if (errors.Count > 0)
-                        throw new Exception("a form failed: " + errors[0], errors[0]);
+                    if (Errors.Count > 0)
+                        throw new Exception("a form failed: " + Errors[0], Errors[0]);
                 }
                 catch (Exception ex)
                 {
@@ -78,9 +80,10 @@ namespace Tests
                         f.Dispose();
                     scripts.Clear();
                     Answer = DialogResult.Yes;
+                    Hold = TimeSpan.Zero;
                     done.Set();
                 }
-            });
+            }));
             done.WaitOne();
             if (error != null)
                 throw new Exception(error.Message, error);
@@ -93,6 +96,9 @@ namespace Tests
                 if (f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
                 {
                     if (!f.Visible)
+                        continue;
+                    f.Tag = f.Tag ?? DateTime.Now;
+                    if (DateTime.Now - (DateTime)f.Tag < Hold)
                         continue;
                     Messages.Add((string)msgboxText.GetValue(f));
                     var buttons = f.Controls.OfType<Button>().ToList();
@@ -108,7 +114,7 @@ namespace Tests
                         scripts.RemoveAt(i);
                         // run outside the timer's tick, so that the timer goes on serving the message boxes the script raises
                         // a failing script closes its form, so that the test ends with the failure
-                        f.BeginInvoke(new Action(() =>
+                        Action run = () => f.BeginInvoke(new Action(() =>
                         {
                             try
                             {
@@ -116,10 +122,23 @@ namespace Tests
                             }
                             catch (Exception ex)
                             {
-                                errors.Add(ex);
+                                Errors.Add(ex);
                                 f.Close();
                             }
                         }));
+                        if (f.Modal)
+                        {
+                            // a user acts on a dialog once it waits for them: when its loop has gone idle
+                            EventHandler idle = null;
+                            idle = (s, e) =>
+                            {
+                                Application.Idle -= idle;
+                                run();
+                            };
+                            Application.Idle += idle;
+                        }
+                        else
+                            run();
                         break;
                     }
                 }
@@ -138,8 +157,8 @@ namespace Tests
             DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
             while (!cond())
             {
-                if (errors.Count > 0)
-                    throw new Exception("a form failed while waiting for " + what + ": " + errors[0], errors[0]);
+                if (Errors.Count > 0)
+                    throw new Exception("a form failed while waiting for " + what + ": " + Errors[0], Errors[0]);
                 if (DateTime.Now > end)
                     throw new TimeoutException("timed out waiting for " + what + "; messages: " + string.Join(" | ", Messages));
                 Application.DoEvents();
@@ -188,6 +207,55 @@ namespace Tests
         public static void Click(Control root, string name)
         {
             Find<Button>(root, name).PerformClick();
+        }
+
+        /// <summary>
+        /// Clicks the control as the mouse does: its window gets the button's messages, so that an
+        /// exception goes where the program's message loop sends it. Returns when the click's work is done
+        /// (a dialog it opens is closed).
+        /// </summary>
+        public static void Press(Control root, string name)
+        {
+            Control c = Find<Control>(root, name);
+            Assembly forms = typeof(Form).Assembly;
+            Type msg = forms.GetType("System.Windows.Forms.Msg");
+            MethodInfo wndProc = forms.GetType("System.Windows.Forms.NativeWindow").GetMethod("WndProc", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
+                null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            IntPtr at = (IntPtr)(2 | (2 << 16));
+            wndProc.Invoke(null, new object[] { c.Handle, Enum.ToObject(msg, 0x201), (IntPtr)1, at });   // WM_LBUTTONDOWN
+            wndProc.Invoke(null, new object[] { c.Handle, Enum.ToObject(msg, 0x202), IntPtr.Zero, at }); // WM_LBUTTONUP
+        }
+
+        /// <summary>The rows the form's grid shows.</summary>
+        public static DataRow[] Rows(Control root, string grid = "dataGridView1")
+        {
+            return ((DataTable)Find<DataGridView>(root, grid).DataSource).Rows.Cast<DataRow>().ToArray();
+        }
+
+        /// <summary>Makes the grid row whose column holds value the current row (as a click on it does).</summary>
+        public static DataGridViewRow Select(Control root, string column, string value)
+        {
+            var grid = Find<DataGridView>(root, "dataGridView1");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(((DataRowView)r.DataBoundItem)[column]) == value);
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            return row;
+        }
+
+        /// <summary>Double-clicks the picker's row whose column holds value (the pickers hand it back so).</summary>
+        public static void DoubleClick(Control root, string column, string value)
+        {
+            DataGridViewRow row = Select(root, column, value);
+            var grid = Find<DataGridView>(root, "dataGridView1");
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index) });
+        }
+
+        /// <summary>The report a list printed (Report_Sample) has the rows and a column captioned caption.</summary>
+        public static void Printed(int rows, string caption)
+        {
+            var grid = Find<DataGridView>(Application.OpenForms.OfType<PigFarm2.Report_Sample>().Single(), "dataGridView1");
+            Xunit.Assert.Equal(rows, grid.Rows.Count);
+            Xunit.Assert.Contains(grid.Columns.Cast<DataGridViewColumn>(), c => c.HeaderText == caption);
         }
 
         /// <summary>Clicks a tool strip button of a list form (new, edit, find, del, print).</summary>

@@ -39,9 +39,12 @@ namespace CommonClass
             progressBar1.Value = Math.Max(0, Math.Min(100, e.ProgressPercentage));
         }
 
+        /// <summary>
+        /// 关闭窗口；其他模式对话框（如消息框）打开时Mono不处理Close（窗口被禁用），所以释放窗口
+        /// </summary>
         public void OnProcessCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Close();
+            Dispose();
         }
     }
 }

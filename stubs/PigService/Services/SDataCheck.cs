@@ -101,7 +101,6 @@ namespace PigService.Services
             return ExistAfter("ConsumablesAmount", "InventoryDate", "DraneraID_Consumables_ConsumablesName", CorpID, DeptID, EndTime, ConsumablesID);
         }
 
-        /// <summary>Also called by EditVaccineAmount, which passes its vaccine's ID (a client slip, kept).</summary>
         public bool FeedConsumeExistAfter(string CorpID, int DeptID, DateTime EndTime, int FeedID)
         {
             return ExistAfter("FeedConsume", "ConsumeTime", "DraneraID_Feed_FeedName", CorpID, DeptID, EndTime, FeedID);
