@@ -58,15 +58,6 @@ namespace Tests
             return Grid(f).Rows.Cast<DataRow>().Where(r => r[column].ToString() == value).ToArray();
         }
 
-        /// <summary>Makes the grid row whose column holds value the current row (as a click on it does).</summary>
-        static DataGridViewRow Select(Control f, string column, string value)
-        {
-            var grid = UI.Find<DataGridView>(f, "dataGridView1");
-            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == value);
-            grid.CurrentCell = row.Cells[column];
-            return row;
-        }
-
         /// <summary>Picks the combo box item shown as text (as a user does).</summary>
         static void Pick(Control root, string name, string text)
         {
@@ -85,15 +76,6 @@ namespace Tests
         {
             Control c = UI.Find<Control>(root, name);
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>A double click on the picker's row whose column holds value.</summary>
-        static void DoubleClick(Control f, string column, string value)
-        {
-            DataGridViewRow row = Select(f, column, value);
-            var grid = UI.Find<DataGridView>(f, "dataGridView1");
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index) });
         }
 
         [Fact]
@@ -132,7 +114,7 @@ namespace Tests
                 Assert.Equal(0, Convert.ToInt32(added["FeedTowerID"]));
 
                 string changed = number + "改";
-                Select(f, "PigstyNumber", number);
+                UI.Select(f, "PigstyNumber", number);
                 Script<EditPigSty>(e =>
                 {
                     UI.Set(e, "txtPigstyNumber", changed);
@@ -162,7 +144,7 @@ namespace Tests
                 Assert.Equal(changed, Grid(report).Rows[0]["PigstyNumber"].ToString());
                 report.Close();
 
-                Select(f, "PigstyNumber", changed);
+                UI.Select(f, "PigstyNumber", changed);
                 UI.Tool(f, "del");
                 UI.Settle();
                 Assert.Empty(Grid(f).Rows);
@@ -180,7 +162,7 @@ namespace Tests
                 UI.Settle();
                 // the seeded sow S001 lives in 妊娠舍1
                 UI.Messages.Clear();
-                Select(f, "PigstyNumber", "妊娠舍1");
+                UI.Select(f, "PigstyNumber", "妊娠舍1");
                 UI.Tool(f, "del");
                 UI.Settle();
                 Assert.Contains("有关联数据，不能删除", UI.Messages);
@@ -247,7 +229,7 @@ namespace Tests
                     UI.Click(p, "button1");
                     UI.Settle();
                     shown = Grid(p).Rows.Cast<DataRow>().ToList();
-                    DoubleClick(p, "PigstyNumber", "产房1");
+                    UI.DoubleClick(p, "PigstyNumber", "产房1");
                 });
                 ClickControl(search, "pictureBoxPigStyID");
                 Check();
@@ -284,7 +266,7 @@ namespace Tests
                 Assert.Equal("东侧", added["Remark"].ToString());
                 Assert.Equal("管理员", added["RealName"].ToString());
 
-                Select(f, "FeedTowerNumber", number);
+                UI.Select(f, "FeedTowerNumber", number);
                 Script<EditFeedTower>(e =>
                 {
                     UI.Set(e, "txtRemark", "西侧");
@@ -300,7 +282,7 @@ namespace Tests
                 Assert.Contains(Grid(report).Rows.Cast<DataRow>(), r => r["FeedTowerNumber"].ToString() == number);
                 report.Close();
 
-                Select(f, "FeedTowerNumber", number);
+                UI.Select(f, "FeedTowerNumber", number);
                 UI.Tool(f, "del");
                 UI.Settle();
                 Assert.Empty(Rows(f, "FeedTowerNumber", number));
@@ -372,7 +354,7 @@ namespace Tests
                     UI.Click(c, "button1");
                     UI.Settle();
                     found = Grid(c).Rows.Count;
-                    DoubleClick(c, "CompanyName", name);
+                    UI.DoubleClick(c, "CompanyName", name);
                 });
                 ClickControl(search, "pictureBoxDraneraID_Company_CompanyName");
                 Check();
@@ -441,7 +423,7 @@ namespace Tests
                     UI.Settle();
                     found = Grid(s).Rows.Count;
                     // tick the row and confirm
-                    DataGridViewRow row = Select(s, "RealName", "管理员");
+                    DataGridViewRow row = UI.Select(s, "RealName", "管理员");
                     row.Cells[0].Value = true;
                     UI.Click(s, "button2");
                 });

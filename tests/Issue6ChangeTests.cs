@@ -28,14 +28,6 @@ namespace Tests
             return Grid(f).Rows.Cast<DataRow>().Where(r => r[col].ToString() == value).ToArray();
         }
 
-        /// <summary>Makes the grid row whose column col holds value the current row.</summary>
-        static void Select(Form f, string col, string value)
-        {
-            var grid = UI.Find<DataGridView>(f, "dataGridView1");
-            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[col].Value) == value);
-            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-        }
-
         /// <summary>Clicks the edit form's save button, waits for the saving and closes the form.</summary>
         static void Save(Form e)
         {
@@ -150,7 +142,7 @@ namespace Tests
                 // the totals row the list adds
                 Assert.Contains(Grid(f).Rows.Cast<DataRow>(), x => x["ChangeReason"].ToString() == "合计");
 
-                Select(f, "ChangeReason", reason);
+                UI.Select(f, "ChangeReason", reason);
                 On<EditChange>(e =>
                 {
                     Assert.Equal("300", UI.Find<TextBox>(e, "txtWeight").Text);
@@ -180,7 +172,7 @@ namespace Tests
                 Assert.Single(((DataTable)UI.Find<DataGridView>(report, "dataGridView1").DataSource).Rows);
                 report.Close();
 
-                Select(f, "ChangeReason", reason);
+                UI.Select(f, "ChangeReason", reason);
                 Tool(f, "del");
                 Assert.Contains("删除后将不能恢复！", UI.Messages);
                 Assert.Empty(Rows(f, "ChangeReason", reason));
@@ -274,7 +266,7 @@ namespace Tests
                 Assert.Equal("仔猪", r["IsPiggy"]);
                 Assert.Equal(65.5m, Convert.ToDecimal(r["Weight"]));
 
-                Select(f, "Remark", remark);
+                UI.Select(f, "Remark", remark);
                 On<EditMoveSty>(e =>
                 {
                     Assert.Equal("产房1", UI.Find<TextBox>(e, "txtIntoPigStyNumber").Text);
@@ -295,7 +287,7 @@ namespace Tests
                 Assert.Single(Rows(f, "Remark", remark));
                 Assert.Equal(2, Grid(f).Rows.Count); // and the totals row
 
-                Select(f, "Remark", remark);
+                UI.Select(f, "Remark", remark);
                 Tool(f, "del");
                 Assert.Empty(Rows(f, "Remark", remark));
             });
@@ -373,7 +365,7 @@ namespace Tests
                 Assert.Equal(3.5m, Convert.ToDecimal(r["SemenDensity"]));
                 Assert.Equal("管理员", r["RealName"]);
 
-                Select(f, "EarNumber", boar);
+                UI.Select(f, "EarNumber", boar);
                 On<EditBoarCheck>(e =>
                 {
                     Set(e, "txtSemenLive", "0.7");
@@ -391,7 +383,7 @@ namespace Tests
                 Tool(f, "find");
                 Assert.Equal(new[] { boar }, Grid(f).Rows.Cast<DataRow>().Select(x => x["EarNumber"].ToString()));
 
-                Select(f, "EarNumber", boar);
+                UI.Select(f, "EarNumber", boar);
                 Tool(f, "del");
                 Assert.Empty(Grid(f).Rows);
             });
@@ -421,7 +413,7 @@ namespace Tests
                 Assert.Equal("腹泻", r["SickName"]);
                 Assert.Equal(6, Convert.ToInt32(r["Amount"]));
 
-                Select(f, "Remark", remark);
+                UI.Select(f, "Remark", remark);
                 On<EditSick>(e =>
                 {
                     Assert.Equal("腹泻", UI.Find<ComboBox>(e, "cbDraneraCodu_SickName").Text);
@@ -446,7 +438,7 @@ namespace Tests
                 Assert.Single(((DataTable)UI.Find<DataGridView>(report, "dataGridView1").DataSource).Rows);
                 report.Close();
 
-                Select(f, "Remark", remark);
+                UI.Select(f, "Remark", remark);
                 Tool(f, "del");
                 Assert.Empty(Grid(f).Rows);
             });
@@ -479,18 +471,9 @@ namespace Tests
             UI.Run(() =>
             {
                 frmMain main = Farm.LoginForm();
-                UI.Pump(300);
-                var list = UI.Find<ListView>(main, "listView1");
-                var click = typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 foreach (var m in new[] { new[] { "0", "frmChange", "变动类型" }, new[] { "0", "frmMoveSty", "转入猪舍" }, new[] { "0", "frmSick", "疾病名称" }, new[] { "1", "frmBoarCheck", "精子活力" } })
                 {
-                    UI.Click(main, m[0]);
-                    UI.Pump(200);
-                    ListViewItem item = list.Items.Cast<ListViewItem>().Single(i => (string)i.Tag == m[1]);
-                    item.Selected = true;
-                    click.Invoke(list, new object[] { EventArgs.Empty });
-                    UI.Settle();
-                    var f = (Form)main.Controls.Find(m[1], true).Single();
+                    Form f = Farm.FromMenu(main, m[0], m[1]);
                     Assert.Contains(UI.Find<DataGridView>(f, "dataGridView1").Columns.Cast<DataGridViewColumn>(), c => c.HeaderText == m[2] && c.Visible);
                 }
                 main.Close();
