@@ -38,7 +38,9 @@ namespace Tests
                     UseShellExecute = false,
                     RedirectStandardOutput = true,
                 });
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch (InvalidOperationException) { } };
+                EventHandler stop = (s, e) => { try { server.Kill(); } catch (InvalidOperationException) { } };
+                AppDomain.CurrentDomain.ProcessExit += stop;
+                AppDomain.CurrentDomain.DomainUnload += stop;
                 string line;
                 while ((line = server.StandardOutput.ReadLine()) != null && !line.Contains("listening"))
                 {
