@@ -98,7 +98,19 @@ namespace Tests
         {
             UI.Run(() =>
             {
-                var f = new SowStyWorks(Farm.Plus());
+                SystemPlus plus = Farm.Plus();
+                // a sow of a pen of its own, mated, checked 返情 three weeks later, mated again and checked 妊娠
+                string penNumber = "i20舍" + Guid.NewGuid().ToString("N").Substring(0, 8), sow = "i20S" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                int penID = PigService.Db.Insert("insert into PigSty (PigstyNumber, PigTypeID, ParentID, CorpID, DeptID) values (@p0, 1, 0, 'pig01', 2)", penNumber);
+                PigService.Db.Insert("insert into Breeder (EarNumber, DraneraCodd_Sex, PigstyID, DraneraCodd_IsOut, DraneraCodd_OnlineStatus, CorpID, DeptID) values (@p0, '0', @p1, '0', '1', 'pig01', 2)", sow, penID);
+                var matings = new PigFarm2.SRMating.SMatingClient();
+                var checks = new PigFarm2.SRMatingCheck.SMatingCheckClient();
+                Assert.Equal("", matings.Inserts(plus.StaffID, plus.CorpID, plus.DeptID, 0, DateTime.Today.AddDays(-60), sow, "B001", "", null, null, null, null, null, null, "", "", 0));
+                Assert.Equal("", checks.Inserts(plus.StaffID, plus.CorpID, plus.DeptID, DateTime.Today.AddDays(-39), sow, "1", "", 0));
+                Assert.Equal("", matings.Inserts(plus.StaffID, plus.CorpID, plus.DeptID, 0, DateTime.Today.AddDays(-38), sow, "B001", "", null, null, null, null, null, null, "", "", 0));
+                Assert.Equal("", checks.Inserts(plus.StaffID, plus.CorpID, plus.DeptID, DateTime.Today.AddDays(-10), sow, "0", "", 0));
+
+                var f = new SowStyWorks(plus);
                 f.Show();
                 UI.Settle();
                 UI.Find<DateTimePicker>(f, "dTPBeginTime").Value = DateTime.Today.AddDays(-120);
@@ -107,6 +119,9 @@ namespace Tests
                 UI.Settle();
                 DataRow pen = Rows(f).Single(r => r["PigStyNumber"].ToString() == "妊娠舍1");
                 Assert.True(Convert.ToInt32(pen["matingcount"]) >= 1);
+                // each mating is conceived or returned through its own check alone
+                DataRow own = Rows(f).Single(r => r["PigStyNumber"].ToString() == penNumber);
+                Assert.Equal(new object[] { 2, 1, 50m, 1, 50m }, new object[] { Convert.ToInt32(own["matingcount"]), Convert.ToInt32(own["Pregnants"]), Convert.ToDecimal(own["PregnantPercent"]), Convert.ToInt32(own["BackLoves"]), Convert.ToDecimal(own["BackLovePercent"]) });
                 DataRow sum = Rows(f).Single(r => r["PigStyNumber"].ToString() == "合计");
                 Assert.Equal(Rows(f).Where(r => r != sum).Sum(r => Convert.ToInt32(r["matingcount"])), Convert.ToInt32(sum["matingcount"]));
 

@@ -28,7 +28,6 @@ namespace CommonClass
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.ControlBox = false;
             this.ShowInTaskbar = false;
-            this.TopMost = true;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Name = "ProgressForm";
             this.Text = "请稍候";

@@ -97,9 +97,9 @@ namespace PigService.Services
         }
 
         /// <summary>
-        /// Per sow pen: the matings of the period, how many of them conceived (a check found the
-        /// sow pregnant, or she farrowed) or came back in heat (a back-love time, or a check
-        /// result 返情), and the farrowings and weanings of the period.
+        /// Per sow pen: the matings of the period, how many of them conceived (their own check found
+        /// the sow pregnant, or the farrowing belongs to them) or came back in heat (a back-love time,
+        /// or their own check's result 返情), and the farrowings and weanings of the period.
         /// </summary>
         public DataSet SowStyWorks(string CorpID, int DeptID, DateTime BeginTime, DateTime EndTime)
         {
@@ -108,10 +108,10 @@ namespace PigService.Services
             const string matings = "from Mating m where m.CorpID = p.CorpID and m.DeptID = p.DeptID and m.PigStyID = p.ID and m.MatingTime >= @p2 and m.MatingTime <= @p3";
             string sql = "select p.PigstyNumber,"
                 + " (select count(*) " + matings + ") as matingcount,"
-                + " (select count(*) " + matings + " and (exists (select 1 from MatingCheck c where c.CorpID = m.CorpID and c.DeptID = m.DeptID and c.EarNumber = m.SowEarNumber and c.CheckTime >= m.MatingTime and c.DraneraCodd_MatingCheckResult = '0')"
-                + "   or exists (select 1 from Birth b where b.CorpID = m.CorpID and b.DeptID = m.DeptID and b.SowEarNumber = m.SowEarNumber and b.BirthTime >= m.MatingTime))) as Pregnants,"
+                + " (select count(*) " + matings + " and (exists (select 1 from MatingCheck c where c.MatingID = m.ID and c.DraneraCodd_MatingCheckResult = '0')"
+                + "   or exists (select 1 from Birth b where b.MatingID = m.ID))) as Pregnants,"
                 + " (select count(*) " + matings + " and (m.BackloveTime is not null"
-                + "   or exists (select 1 from MatingCheck c where c.CorpID = m.CorpID and c.DeptID = m.DeptID and c.EarNumber = m.SowEarNumber and c.CheckTime >= m.MatingTime and c.DraneraCodd_MatingCheckResult = '1'))) as BackLoves,"
+                + "   or exists (select 1 from MatingCheck c where c.MatingID = m.ID and c.DraneraCodd_MatingCheckResult = '1'))) as BackLoves,"
                 + " (select count(*) from Birth b where b.CorpID = p.CorpID and b.DeptID = p.DeptID and b.PigStyID = p.ID and b.BirthTime >= @p2 and b.BirthTime <= @p3) as Birthcount,"
                 + " (select count(*) from Wean w where w.CorpID = p.CorpID and w.DeptID = p.DeptID and w.PigStyID = p.ID and w.WeanTime >= @p2 and w.WeanTime <= @p3) as Weancount"
                 + " from PigSty p where p.CorpID = @p0 and p.DeptID = @p1 and p.PigTypeID = 1 order by p.PigstyNumber";
