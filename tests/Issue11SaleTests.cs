@@ -16,11 +16,6 @@ namespace Tests
         const int PenSows = 1;          // 妊娠舍1, holds S001 and B001
         const int PenFarrow = 2;        // 产房1
 
-        static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
         static SystemPlus Plus()
         {
             return Farm.Plus();
@@ -77,7 +72,7 @@ namespace Tests
             {
                 SystemPlus plus = Plus();
                 var f = Open(new frmPigSale(plus));
-                string remark = Unique("单");
+                string remark = Farm.Unique("单");
                 int lastNumber = new PigFarm2.SRPigSale.SPigSaleClient().GetNewID(plus.CorpID, plus.DeptID);
 
                 string saleMoney = null;
@@ -115,7 +110,7 @@ namespace Tests
                 Assert.Equal(new[] { "按头", "按重量" }, lines.Rows.Cast<DataRow>().Select(r => r["PriceType"].ToString()).OrderBy(s => s));
                 Assert.All(lines.Rows.Cast<DataRow>(), r => Assert.Equal("妊娠舍1", r["PigStyNumber"].ToString()));
 
-                string changed = Unique("改");
+                string changed = Farm.Unique("改");
                 Select(f, "Remark", remark);
                 UI.OnShown<EditPigSale>(e =>
                 {
@@ -156,7 +151,7 @@ namespace Tests
             {
                 SystemPlus plus = Plus();
                 var f = Open(new frmPigSale(plus));
-                string remark = Unique("卡");
+                string remark = Farm.Unique("卡");
                 UI.OnShown<EditPigSale>(e =>
                 {
                     UI.Set(e, "txtDraneraID_Company_CompanyName", CustomerID().ToString());
@@ -235,7 +230,7 @@ namespace Tests
             {
                 SystemPlus plus = Plus();
                 var f = Open(new frmPigSaleDetail(plus));
-                string ears = Unique("E") + "," + Unique("E");
+                string ears = Farm.Unique("E") + "," + Farm.Unique("E");
                 UI.Messages.Clear();
                 UI.OnShown<EditPigSaleDetail>(d => FillLine(d, PenSows, "妊娠舍1", ears, "", "230", "0", "1800"));
                 UI.Tool(f, "new");
@@ -293,7 +288,7 @@ namespace Tests
             {
                 SystemPlus plus = Plus();
                 var f = Open(new frmInventory(plus));
-                string plan = Unique("盘点");
+                string plan = Farm.Unique("盘点");
                 UI.Messages.Clear();
                 UI.OnShown<EditInventory>(e =>
                 {
@@ -326,7 +321,7 @@ namespace Tests
                 });
                 UI.Click(f, "btnDetails");
 
-                string renamed = Unique("盘点改");
+                string renamed = Farm.Unique("盘点改");
                 Select(f, "PlanName", plan);
                 UI.OnShown<EditInventory>(e =>
                 {
@@ -373,7 +368,7 @@ namespace Tests
             {
                 SystemPlus plus = Plus();
                 var f = Open(new frmInventory(plus));
-                string plan = Unique("盘点");
+                string plan = Farm.Unique("盘点");
                 UI.OnShown<EditInventory>(e =>
                 {
                     UI.Set(e, "txtPlanName", plan);
@@ -417,7 +412,7 @@ namespace Tests
             {
                 SystemPlus plus = Plus();
                 var plans = Open(new frmInventory(plus));
-                string plan = Unique("盘点");
+                string plan = Farm.Unique("盘点");
                 UI.OnShown<EditInventory>(e =>
                 {
                     UI.Set(e, "txtPlanName", plan);
@@ -463,8 +458,7 @@ namespace Tests
                 Assert.Equal(count, Table(f).Rows.Count);
 
                 // counted by ear number: the line is the plan's too
-                string ear = Unique("S");
-                Db.Insert("insert into Breeder (EarNumber, DraneraCodd_Sex, PigstyID, DraneraCodd_IsOut, DraneraCodd_OnlineStatus, CorpID, DeptID) values (@p0, '0', @p1, '0', '1', 'pig01', 2)", ear, PenSows);
+                string ear = Farm.Breeder("0", PenSows);
                 UI.OnShown<EditPigAmount>(e =>
                 {
                     UI.Set(e, "txtPigStyID", PenSows.ToString());
@@ -520,7 +514,7 @@ namespace Tests
             {
                 SystemPlus plus = Plus();
                 var plans = Open(new frmInventory(plus));
-                string plan = Unique("盘点");
+                string plan = Farm.Unique("盘点");
                 UI.OnShown<EditInventory>(e =>
                 {
                     UI.Set(e, "txtPlanName", plan);

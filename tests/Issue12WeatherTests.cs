@@ -100,9 +100,9 @@ namespace Tests
             {
                 SystemPlus plus = Farm.Plus();
                 // a sow of a pen of its own, mated, checked 返情 three weeks later, mated again and checked 妊娠
-                string penNumber = "i20舍" + Guid.NewGuid().ToString("N").Substring(0, 8), sow = "i20S" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                string penNumber = Farm.Unique("i20舍");
                 int penID = PigService.Db.Insert("insert into PigSty (PigstyNumber, PigTypeID, ParentID, CorpID, DeptID) values (@p0, 1, 0, 'pig01', 2)", penNumber);
-                PigService.Db.Insert("insert into Breeder (EarNumber, DraneraCodd_Sex, PigstyID, DraneraCodd_IsOut, DraneraCodd_OnlineStatus, CorpID, DeptID) values (@p0, '0', @p1, '0', '1', 'pig01', 2)", sow, penID);
+                string sow = Farm.Breeder("0", penID);
                 var matings = new PigFarm2.SRMating.SMatingClient();
                 var checks = new PigFarm2.SRMatingCheck.SMatingCheckClient();
                 Assert.Equal("", matings.Inserts(plus.StaffID, plus.CorpID, plus.DeptID, 0, DateTime.Today.AddDays(-60), sow, "B001", "", null, null, null, null, null, null, "", "", 0));

@@ -10,11 +10,6 @@ namespace Tests
     /// <summary>Faults found by running the jobs from the menu (issue 16); the others are in the jobs' own tests.</summary>
     public class Issue16FaultTests
     {
-        static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
         static T Open<T>(T f) where T : Form
         {
             f.Show();
@@ -24,15 +19,7 @@ namespace Tests
 
         static int Pen(int pigTypeID)
         {
-            return Db.Insert("insert into PigSty (PigstyNumber, PigTypeID, ParentID, CorpID, DeptID) values (@p0, @p1, 0, 'pig01', 2)", Unique("舍"), pigTypeID);
-        }
-
-        /// <summary>A breeder (sex '0' sow, '1' boar) in the pen; returns its ear number.</summary>
-        static string Breeder(string sex, int pen)
-        {
-            string ear = Unique(sex == "0" ? "S" : "B");
-            Db.Insert("insert into Breeder (EarNumber, DraneraCodd_Sex, PigstyID, DraneraCodd_IsOut, DraneraCodd_OnlineStatus, CorpID, DeptID) values (@p0, @p1, @p2, '0', '1', 'pig01', 2)", ear, sex, pen);
-            return ear;
+            return Db.Insert("insert into PigSty (PigstyNumber, PigTypeID, ParentID, CorpID, DeptID) values (@p0, @p1, 0, 'pig01', 2)", Farm.Unique("舍"), pigTypeID);
         }
 
         /// <summary>Presses the picture box of the open dialog and returns the column of the rows its picker of type T lists.</summary>
@@ -81,7 +68,7 @@ namespace Tests
             UI.Run(() =>
             {
                 var f = Open(new frmMating(Farm.Plus()));
-                string boar = Breeder("1", 1);
+                string boar = Farm.Breeder("1", 1);
                 string[] first = null, second = null;
                 UI.OnShown<EditMating>(e =>
                 {
@@ -103,8 +90,8 @@ namespace Tests
             {
                 var f = Open(new frmSick(Farm.Plus()));
                 int sowPen = Pen((int)PigTypeInfo.TCode.母猪), boarPen = Pen((int)PigTypeInfo.TCode.种公猪);
-                string sow = Breeder("0", sowPen), boarWithSows = Breeder("1", sowPen);
-                string boar = Breeder("1", boarPen), sowWithBoars = Breeder("0", boarPen);
+                string sow = Farm.Breeder("0", sowPen), boarWithSows = Farm.Breeder("1", sowPen);
+                string boar = Farm.Breeder("1", boarPen), sowWithBoars = Farm.Breeder("0", boarPen);
                 string[] inSowPen = null, inBoarPen = null;
                 UI.OnShown<EditSick>(e =>
                 {
@@ -127,7 +114,7 @@ namespace Tests
             UI.Run(() =>
             {
                 SystemPlus plus = Farm.Plus();
-                string deleted = Unique("塔"), kept = Unique("塔"), pen = Unique("舍");
+                string deleted = Farm.Unique("塔"), kept = Farm.Unique("塔"), pen = Farm.Unique("舍");
                 var towers = new PigFarm2.SRFeedTower.SFeedTowerClient();
                 towers.Inserts(plus.StaffID, plus.CorpID, plus.DeptID, deleted, "");
                 towers.Inserts(plus.StaffID, plus.CorpID, plus.DeptID, kept, "");
@@ -159,7 +146,7 @@ namespace Tests
             {
                 var f = Open(new frmPiggyChange(Farm.Plus()));
                 // a pen of the seeded type 哺乳仔猪
-                string pen = Unique("哺乳舍");
+                string pen = Farm.Unique("哺乳舍");
                 Db.Insert("insert into PigSty (PigstyNumber, PigTypeID, ParentID, CorpID, DeptID) select @p0, ID, 0, 'pig01', 2 from PigType where PigTypeName = '哺乳仔猪'", pen);
                 string[] listed = null;
                 UI.OnShown<EditPiggyChange>(e =>
@@ -180,7 +167,7 @@ namespace Tests
             {
                 frmMain main = Farm.LoginForm();
                 int pen = Pen((int)PigTypeInfo.TCode.母猪);
-                string sow = Breeder("0", pen), boar = Breeder("1", pen);
+                string sow = Farm.Breeder("0", pen), boar = Farm.Breeder("1", pen);
                 string number = Db.Scalar("select PigstyNumber from PigSty where ID = @p0", pen).ToString();
                 Form f = Farm.FromMenu(main, "1", "EarNumberInPigSty");
                 UI.OnShown<PigStyList>(p =>

@@ -55,7 +55,7 @@ namespace Tests
             {
                 frmMain main = Farm.LoginForm();
                 Form list = Farm.FromMenu(main, "5", "frmFeedTower");
-                string number = "i19塔" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                string number = Farm.Unique("i19塔");
                 var plus = UI.Field<SystemPlus>(main, "myPlus");
                 Assert.Equal("", new PigFarm2.SRFeedTower.SFeedTowerClient().Inserts(plus.StaffID, plus.CorpID, plus.DeptID, number, ""));
 

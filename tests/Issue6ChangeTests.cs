@@ -12,11 +12,6 @@ namespace Tests
     /// <summary>Herd changes, pen transfers, boar semen checks and disease records.</summary>
     public class Issue6ChangeTests
     {
-        static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
         static DataTable Grid(Form f)
         {
             return (DataTable)UI.Find<DataGridView>(f, "dataGridView1").DataSource;
@@ -96,7 +91,7 @@ namespace Tests
         /// <summary>A breeder of the farm in the pen, in the farm; returns its ear number.</summary>
         static string Breeder(string sex, int pigStyID)
         {
-            string ear = Unique("E");
+            string ear = Farm.Unique("E");
             PigService.Db.Insert("insert into Breeder (EarNumber, DraneraCodd_Sex, PigstyID, DraneraCodd_IsOut, CorpID, DeptID) values (@p0, @p1, @p2, '0', 'pig01', 2)", ear, sex, pigStyID);
             return ear;
         }
@@ -118,7 +113,7 @@ namespace Tests
             {
                 SystemPlus plus = Farm.Plus();
                 var f = Open<frmChange>(plus);
-                string reason = Unique("售");
+                string reason = Farm.Unique("售");
                 On<EditChange>(e =>
                 {
                     Set(e, "txtPigStyID", "1");
@@ -189,7 +184,7 @@ namespace Tests
                 var client = new SChangeClient();
                 DateTime time = new DateTime(2024, 3, 5, 9, 30, 0);
                 // 销售 (DraneraCodd_NumberAdd '0') of two sows
-                Assert.Equal("", Call(() => client.Inserts(1, Farm.CorpID, 2, time, 1, 1, Unique("r"), e1 + "," + e2, 2, 0, 0, 200, 10, 0, "0", "")));
+                Assert.Equal("", Call(() => client.Inserts(1, Farm.CorpID, 2, time, 1, 1, Farm.Unique("r"), e1 + "," + e2, 2, 0, 0, 200, 10, 0, "0", "")));
                 Assert.Equal("1", BreederColumn(e1, "DraneraCodd_IsOut"));
                 Assert.Equal("1", BreederColumn(e2, "DraneraCodd_IsOut"));
                 Assert.Equal(time, Convert.ToDateTime(BreederValue(e1, "OutDate")));
@@ -223,7 +218,7 @@ namespace Tests
             {
                 Farm.Start();
                 var client = new SChangeClient();
-                string reason = Unique("r");
+                string reason = Farm.Unique("r");
                 Call(() => client.Inserts(1, Farm.CorpID, 3, DateTime.Today, 1, 2, reason, "", 1, 0, 0, 0, 0, 0, "0", ""));
                 Call(() => client.Inserts(1, Farm.CorpID, 3, DateTime.Today, 1, 2, reason, "", 1, 0, 0, 0, 0, 0, "0", ""));
                 Assert.Equal(0, Call(() => client.GetRecordCount(Farm.CorpID, 2, " and ChangeReason = '" + reason + "'")));
@@ -246,7 +241,7 @@ namespace Tests
             {
                 SystemPlus plus = Farm.Plus();
                 var f = Open<frmMoveSty>(plus);
-                string remark = Unique("转");
+                string remark = Farm.Unique("转");
                 On<EditMoveSty>(e =>
                 {
                     Set(e, "txtPigStyID", "1");
@@ -300,7 +295,7 @@ namespace Tests
             {
                 SystemPlus plus = Farm.Plus();
                 var f = Open<frmMoveSty>(plus);
-                string remark = Unique("转");
+                string remark = Farm.Unique("转");
                 UI.Messages.Clear();
                 On<EditMoveSty>(e =>
                 {
@@ -396,7 +391,7 @@ namespace Tests
             {
                 SystemPlus plus = Farm.Plus();
                 var f = Open<frmSick>(plus);
-                string remark = Unique("病");
+                string remark = Farm.Unique("病");
                 On<EditSick>(e =>
                 {
                     Set(e, "txtPigStyID", "2");
@@ -451,7 +446,7 @@ namespace Tests
             {
                 SystemPlus plus = Farm.Plus();
                 var f = Open<frmSick>(plus);
-                string remark = Unique("病");
+                string remark = Farm.Unique("病");
                 UI.Messages.Clear();
                 On<EditSick>(e =>
                 {

@@ -77,6 +77,20 @@ namespace Tests
             return (Form)main.Controls.Find(url, true).Single();
         }
 
+        /// <summary>The prefix with a random suffix, for a number no other test or seed row holds.</summary>
+        public static string Unique(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        /// <summary>A breeder (sex '0' sow, '1' boar) in the pen; returns its ear number.</summary>
+        public static string Breeder(string sex, int pen)
+        {
+            string ear = Unique(sex == "0" ? "S" : "B");
+            PigService.Db.Insert("insert into Breeder (EarNumber, DraneraCodd_Sex, PigstyID, DraneraCodd_IsOut, DraneraCodd_OnlineStatus, CorpID, DeptID) values (@p0, @p1, @p2, '0', '1', 'pig01', 2)", ear, sex, pen);
+            return ear;
+        }
+
         /// <summary>The SystemPlus that a login with the seeded account fills (the main window is closed again).</summary>
         public static SystemPlus Plus()
         {
