@@ -101,7 +101,7 @@ namespace Tests
                 SystemPlus plus = Farm.Plus();
                 // a sow of a pen of its own, mated, checked 返情 three weeks later, mated again and checked 妊娠
                 string penNumber = Farm.Unique("i20舍");
-                int penID = PigService.Db.Insert("insert into PigSty (PigstyNumber, PigTypeID, ParentID, CorpID, DeptID) values (@p0, 1, 0, 'pig01', 2)", penNumber);
+                int penID = Farm.Pen(penNumber, 1);
                 string sow = Farm.Breeder("0", penID);
                 var matings = new PigFarm2.SRMating.SMatingClient();
                 var checks = new PigFarm2.SRMatingCheck.SMatingCheckClient();

@@ -19,7 +19,7 @@ namespace Tests
 
         static int Pen(int pigTypeID)
         {
-            return Db.Insert("insert into PigSty (PigstyNumber, PigTypeID, ParentID, CorpID, DeptID) values (@p0, @p1, 0, 'pig01', 2)", Farm.Unique("舍"), pigTypeID);
+            return Farm.Pen(Farm.Unique("舍"), pigTypeID);
         }
 
         /// <summary>Presses the picture box of the open dialog and returns the column of the rows its picker of type T lists.</summary>

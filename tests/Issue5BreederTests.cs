@@ -352,7 +352,7 @@ namespace Tests
             {
                 SystemPlus plus = Farm.Plus();
                 string inPen = Ear("S"), left = Ear("S"), coming = Ear("S");
-                int pen = PigService.Db.Insert("insert into PigSty (PigstyNumber, PigTypeID, ParentID, CorpID, DeptID) values (@p0, 1, 0, 'pig01', 2)", "舍" + inPen);
+                int pen = Farm.Pen("舍" + inPen, 1);
                 Breeder(inPen, "0", "", "", "1", pen);
                 PigService.Db.Exec("update Breeder set IncomeDate = date('now', '-30 days') where EarNumber = @p0", inPen);
                 Breeder(left, "0", "", "", "1", pen);

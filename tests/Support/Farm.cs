@@ -83,6 +83,12 @@ namespace Tests
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
         }
 
+        /// <summary>A pen of the farm with the number and pig type; returns its ID.</summary>
+        public static int Pen(string number, int pigTypeID)
+        {
+            return PigService.Db.Insert("insert into PigSty (PigstyNumber, PigTypeID, ParentID, CorpID, DeptID) values (@p0, @p1, 0, 'pig01', 2)", number, pigTypeID);
+        }
+
         /// <summary>A breeder (sex '0' sow, '1' boar) in the pen; returns its ear number.</summary>
         public static string Breeder(string sex, int pen)
         {
