@@ -33,6 +33,7 @@ namespace PrintCard
                 }
             }
             printDocument.DefaultPageSettings.PaperSize = currentPaperSize;
+            printDocument.PrintPage -= new PrintPageEventHandler(MyPrintDocument_PrintPage);
             printDocument.PrintPage += new PrintPageEventHandler(MyPrintDocument_PrintPage);
             printPreviewDialog.Document = printDocument;
             printPreviewDialog.WindowState = FormWindowState.Maximized;
@@ -43,6 +44,8 @@ namespace PrintCard
         private void MyPrintDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
             int fontSize = 10;
+            FontFamily fontFamily = new FontFamily("黑体");
+            Font font = new Font(fontFamily, fontSize);
 
             #region  横线
             Graphics g = e.Graphics;
@@ -57,7 +60,7 @@ namespace PrintCard
 
             //耳号
             int xOffset = 10;
-            e.Graphics.DrawString("耳号:" + dt.Rows[pageIndex]["EarNumber"].ToString(), new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft + xOffset, maginBoundsTop + maginHeight * 3 / 16 - fontSize / 2);
+            e.Graphics.DrawString("耳号:" + dt.Rows[pageIndex]["EarNumber"].ToString(), font, Brushes.Black, maginBoundsLeft + xOffset, maginBoundsTop + maginHeight * 3 / 16 - fontSize / 2);
 
             //猪只编号
             var earNumbers = new string[7, 2] {
@@ -80,8 +83,8 @@ namespace PrintCard
                     g.DrawLine(Pens.Black, maginBoundsLeft + maginWidth * i / 4, maginBoundsTop + maginHeight * (16 * j - 8) * 3 / 128 / row, maginBoundsLeft + maginWidth * i / 4 - xOffset, maginBoundsTop + maginHeight * (16 * j - 8) * 3 / 128 / row);
                     g.DrawLine(Pens.Black, maginBoundsLeft + maginWidth * i / 4, maginBoundsTop + maginHeight * (16 * j - 12) * 3 / 128 / row, maginBoundsLeft + maginWidth * i / 4 + xOffset, maginBoundsTop + maginHeight * (16 * j - 12) * 3 / 128 / row);
                     g.DrawLine(Pens.Black, maginBoundsLeft + maginWidth * i / 4, maginBoundsTop + maginHeight * (16 * j - 4) * 3 / 128 / row, maginBoundsLeft + maginWidth * i / 4 + xOffset, maginBoundsTop + maginHeight * (16 * j - 4) * 3 / 128 / row);
-                    e.Graphics.DrawString("父耳号:" + earNumbers[index, 0], new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft + maginWidth * i / 4 + xOffset, maginBoundsTop + maginHeight * (16 * j - 4) * 3 / 128 / row - fontSize / 2);
-                    e.Graphics.DrawString("母耳号:" + earNumbers[index, 1], new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft + maginWidth * i / 4 + xOffset, maginBoundsTop + maginHeight * (16 * j - 12) * 3 / 128 / row - fontSize / 2);
+                    e.Graphics.DrawString("父耳号:" + earNumbers[index, 0], font, Brushes.Black, maginBoundsLeft + maginWidth * i / 4 + xOffset, maginBoundsTop + maginHeight * (16 * j - 4) * 3 / 128 / row - fontSize / 2);
+                    e.Graphics.DrawString("母耳号:" + earNumbers[index, 1], font, Brushes.Black, maginBoundsLeft + maginWidth * i / 4 + xOffset, maginBoundsTop + maginHeight * (16 * j - 12) * 3 / 128 / row - fontSize / 2);
                     index++;
                 }
             }
@@ -97,21 +100,26 @@ namespace PrintCard
 
             Bitmap bitMap = Code128Bitmap.GetCode39(dt.Rows[pageIndex]["ID"].ToString(), 100, centerFormat);
             g.DrawImage(bitMap, maginBoundsLeft + xOffset, maginBoundsTop + maginHeight * 3 / 32 - bitMap.Height / 2);
+            bitMap.Dispose();
+            Code128Bitmap.ValueFont.Dispose();
+            centerFormat.Dispose();
             #endregion
 
             #region  右部分字符串
-            e.Graphics.DrawString("猪只品种:" + dt.Rows[pageIndex]["Variety"].ToString().Trim(), new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft, maginBoundsTop + maginHeight * 19 / 48 - fontSize / 2);
-            e.Graphics.DrawString("猪只来源:" + dt.Rows[pageIndex]["Source"].ToString(), new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft + maginWidth * 2 / 6, maginBoundsTop + maginHeight * 19 / 48 - fontSize / 2);
-            e.Graphics.DrawString("出生日期:" + dt.Rows[pageIndex]["Birthday"].ToString(), new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft + maginWidth * 3 / 6, maginBoundsTop + maginHeight * 19 / 48 - fontSize / 2);
-            e.Graphics.DrawString("出生重量:" + dt.Rows[pageIndex]["BirthWeight"].ToString(), new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft + maginWidth * 5 / 6, maginBoundsTop + maginHeight * 19 / 48 - fontSize / 2);
+            e.Graphics.DrawString("猪只品种:" + dt.Rows[pageIndex]["Variety"].ToString().Trim(), font, Brushes.Black, maginBoundsLeft, maginBoundsTop + maginHeight * 19 / 48 - fontSize / 2);
+            e.Graphics.DrawString("猪只来源:" + dt.Rows[pageIndex]["Source"].ToString(), font, Brushes.Black, maginBoundsLeft + maginWidth * 2 / 6, maginBoundsTop + maginHeight * 19 / 48 - fontSize / 2);
+            e.Graphics.DrawString("出生日期:" + dt.Rows[pageIndex]["Birthday"].ToString(), font, Brushes.Black, maginBoundsLeft + maginWidth * 3 / 6, maginBoundsTop + maginHeight * 19 / 48 - fontSize / 2);
+            e.Graphics.DrawString("出生重量:" + dt.Rows[pageIndex]["BirthWeight"].ToString(), font, Brushes.Black, maginBoundsLeft + maginWidth * 5 / 6, maginBoundsTop + maginHeight * 19 / 48 - fontSize / 2);
 
-            e.Graphics.DrawString("进场日期:" + dt.Rows[pageIndex]["IncomeDate"].ToString(), new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft, maginBoundsTop + maginHeight * 7 / 16 - fontSize / 2);
-            e.Graphics.DrawString("进场日龄:" + dt.Rows[pageIndex]["IncomeDays"].ToString(), new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft + maginWidth * 2 / 6, maginBoundsTop + maginHeight * 7 / 16 - fontSize / 2);
-            e.Graphics.DrawString("近交程度:" + dt.Rows[pageIndex]["InbreedDegree"].ToString(), new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft + maginWidth * 3 / 6, maginBoundsTop + maginHeight * 7 / 16 - fontSize / 2);
-            e.Graphics.DrawString("等级评定:" + dt.Rows[pageIndex]["Rating"].ToString(), new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft + maginWidth * 4 / 6, maginBoundsTop + maginHeight * 7 / 16 - fontSize / 2);
-            e.Graphics.DrawString("断奶重量:" + dt.Rows[pageIndex]["WeanWeight"].ToString(), new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft + maginWidth * 5 / 6, maginBoundsTop + maginHeight * 7 / 16 - fontSize / 2);
+            e.Graphics.DrawString("进场日期:" + dt.Rows[pageIndex]["IncomeDate"].ToString(), font, Brushes.Black, maginBoundsLeft, maginBoundsTop + maginHeight * 7 / 16 - fontSize / 2);
+            e.Graphics.DrawString("进场日龄:" + dt.Rows[pageIndex]["IncomeDays"].ToString(), font, Brushes.Black, maginBoundsLeft + maginWidth * 2 / 6, maginBoundsTop + maginHeight * 7 / 16 - fontSize / 2);
+            e.Graphics.DrawString("近交程度:" + dt.Rows[pageIndex]["InbreedDegree"].ToString(), font, Brushes.Black, maginBoundsLeft + maginWidth * 3 / 6, maginBoundsTop + maginHeight * 7 / 16 - fontSize / 2);
+            e.Graphics.DrawString("等级评定:" + dt.Rows[pageIndex]["Rating"].ToString(), font, Brushes.Black, maginBoundsLeft + maginWidth * 4 / 6, maginBoundsTop + maginHeight * 7 / 16 - fontSize / 2);
+            e.Graphics.DrawString("断奶重量:" + dt.Rows[pageIndex]["WeanWeight"].ToString(), font, Brushes.Black, maginBoundsLeft + maginWidth * 5 / 6, maginBoundsTop + maginHeight * 7 / 16 - fontSize / 2);
 
-            e.Graphics.DrawString("备注:" + dt.Rows[pageIndex]["Remark"].ToString(), new Font(new FontFamily("黑体"), fontSize), Brushes.Black, maginBoundsLeft, maginBoundsTop + maginHeight * 23 / 48 - fontSize / 2);
+            e.Graphics.DrawString("备注:" + dt.Rows[pageIndex]["Remark"].ToString(), font, Brushes.Black, maginBoundsLeft, maginBoundsTop + maginHeight * 23 / 48 - fontSize / 2);
+            font.Dispose();
+            fontFamily.Dispose();
 
             #endregion
 
