@@ -30,6 +30,7 @@ namespace PigFarm2
         private string _PigStyNumber;
         private string _PigStyID;
         private BackgroundWorker worker = null;
+        private string SearchStr = "";
         #endregion
 
         #region 类公共属性
@@ -354,7 +355,8 @@ namespace PigFarm2
                 str = str + " and EarNumber like '%" + _EarNumber.Replace("'", "''") + "%' ";
             }
 
-            WhereStr = str;
+            SearchStr = str;
+            WhereStr = WhereStr0 + SearchStr + IsOutWhere() + SexWhere();
             DataBind();
         }
         #endregion
@@ -389,12 +391,27 @@ namespace PigFarm2
         {
             #region 数据处理
             SBreederClient Bc = new SBreederClient();
-
-            PageCount = Bc.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            worker.ReportProgress(20, "");
-            System.Threading.Thread.Sleep(500);
-            Ds = Bc.getBreederTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo); //指定哪一页
-            Bc.Close();
+            try
+            {
+                PageCount = Bc.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+                if (PageNo > PageCount)
+                {
+                    PageNo = PageCount;
+                }
+                if (PageNo < 1)
+                {
+                    PageNo = 1;
+                }
+                worker.ReportProgress(20, "");
+                System.Threading.Thread.Sleep(500);
+                Ds = Bc.getBreederTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo); //指定哪一页
+                Bc.Close();
+            }
+            catch
+            {
+                Bc.Abort();
+                throw;
+            }
 
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
@@ -760,11 +777,15 @@ namespace PigFarm2
         /// <param name="e"></param>
         private void cbIsOut1_CheckedChanged(object sender, EventArgs e)
         {
+            if (cbIsOut1.Checked == false && cbIsOut0.Checked == true)
+            {
+                return;
+            }
             if (cbIsOut1.Checked == true)
             {
                 cbIsOut0.Checked = false;
             }
-            string _WhereStr = WhereStr0;
+            string _WhereStr = WhereStr0 + SearchStr + SexWhere();
             if (cbIsOut1.Checked == true)
             {
                 _WhereStr = _WhereStr + " and DraneraCodd_IsOut='0' ";
@@ -787,11 +808,15 @@ namespace PigFarm2
         /// <param name="e"></param>
         private void cbIsOut0_CheckedChanged(object sender, EventArgs e)
         {
+            if (cbIsOut0.Checked == false && cbIsOut1.Checked == true)
+            {
+                return;
+            }
             if (cbIsOut0.Checked == true)
             {
                 cbIsOut1.Checked = false;
             }
-            string _WhereStr = WhereStr0;
+            string _WhereStr = WhereStr0 + SearchStr + SexWhere();
             if (cbIsOut1.Checked == true)
             {
                 _WhereStr = _WhereStr + " and DraneraCodd_IsOut='0' ";
@@ -814,11 +839,15 @@ namespace PigFarm2
         /// <param name="e"></param>
         private void cbSex1_CheckedChanged(object sender, EventArgs e)
         {
+            if (cbSex1.Checked == false && cbSex0.Checked == true)
+            {
+                return;
+            }
             if (cbSex1.Checked == true)
             {
                 cbSex0.Checked = false;
             }
-            string _WhereStr = WhereStr0;
+            string _WhereStr = WhereStr0 + SearchStr + IsOutWhere();
             if (cbSex1.Checked == true)
             {
                 _WhereStr = _WhereStr + " and DraneraCodd_Sex='1' ";
@@ -841,11 +870,15 @@ namespace PigFarm2
         /// <param name="e"></param>
         private void cbSex0_CheckedChanged(object sender, EventArgs e)
         {
+            if (cbSex0.Checked == false && cbSex1.Checked == true)
+            {
+                return;
+            }
             if (cbSex0.Checked == true)
             {
                 cbSex1.Checked = false;
             }
-            string _WhereStr = WhereStr0;
+            string _WhereStr = WhereStr0 + SearchStr + IsOutWhere();
             if (cbSex1.Checked == true)
             {
                 _WhereStr = _WhereStr + " and DraneraCodd_Sex='1' ";
@@ -868,10 +901,45 @@ namespace PigFarm2
         /// <param name="e"></param>
         private void button3_Click(object sender, EventArgs e)
         {
+            SearchStr = "";
             WhereStr = "";
             DataBind();
         }
         #endregion
+
+        /// <summary>
+        /// 在场条件
+        /// </summary>
+        private string IsOutWhere()
+        {
+            string _Str = "";
+            if (cbIsOut1.Checked == true)
+            {
+                _Str = _Str + " and DraneraCodd_IsOut='0' ";
+            }
+            if (cbIsOut0.Checked == true)
+            {
+                _Str = _Str + " and DraneraCodd_IsOut='1' ";
+            }
+            return _Str;
+        }
+
+        /// <summary>
+        /// 性别条件
+        /// </summary>
+        private string SexWhere()
+        {
+            string _Str = "";
+            if (cbSex1.Checked == true)
+            {
+                _Str = _Str + " and DraneraCodd_Sex='1' ";
+            }
+            if (cbSex0.Checked == true)
+            {
+                _Str = _Str + " and DraneraCodd_Sex='0' ";
+            }
+            return _Str;
+        }
 
 
         #region 写事件btnPre_Click 分页前页
