@@ -222,6 +222,7 @@ namespace PigFarm2
             }
 
             WhereStr = Str;
+            PageNo = 1;
             DataBind();
 
         }
@@ -231,8 +232,16 @@ namespace PigFarm2
         {
 
 
+            if (worker != null && worker.IsBusy)
+            {
+                return;
+            }
+
             ProgressForm Pform = new ProgressForm();
             Pform.Show();
+            panel1.Enabled = false;
+            button1.Enabled = false;
+            button3.Enabled = false;
 
             worker = new BackgroundWorker();
             worker.WorkerReportsProgress = true;
@@ -255,13 +264,21 @@ namespace PigFarm2
 
 
             SCompanyClient sclient = new SCompanyClient();
-            //先获取总页数
-            PageCount = sclient.GetPageCount(myPlus.CorpID, WhereStr, PageSize);
-            worker.ReportProgress(20, "");
-            System.Threading.Thread.Sleep(500);
+            try
+            {
+                //先获取总页数
+                PageCount = sclient.GetPageCount(myPlus.CorpID, WhereStr, PageSize);
+                worker.ReportProgress(20, "");
+                System.Threading.Thread.Sleep(500);
 
-            Ds = sclient.getCompanyTable(myPlus.CorpID, WhereStr, PageSize, PageNo);
-            sclient.Close();
+                Ds = sclient.getCompanyTable(myPlus.CorpID, WhereStr, PageSize, PageNo);
+                sclient.Close();
+            }
+            catch
+            {
+                sclient.Abort();
+                throw;
+            }
 
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500); //用来演示
@@ -270,6 +287,9 @@ namespace PigFarm2
 
         private void Bind(object sender, RunWorkerCompletedEventArgs e)
         {
+            panel1.Enabled = true;
+            button1.Enabled = true;
+            button3.Enabled = true;
 
 
 
