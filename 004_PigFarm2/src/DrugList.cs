@@ -55,6 +55,7 @@ namespace PigFarm2
         {
             SCorpCodeClient corpCodeClient = new SCorpCodeClient();
             DataTable dt = corpCodeClient.getCorpCodeTable(myPlus.CorpID, " and CodeTypeCode = 'DrugClass'").Tables[0];
+            corpCodeClient.Close();
             DataRow dr = dt.NewRow();
             dr["CodeName"] = "不限";
             dr["CodeCode"] = "";
@@ -166,6 +167,7 @@ namespace PigFarm2
             
             ProgressForm progressForm = new ProgressForm();
             progressForm.Show();
+            panel1.Enabled = false;
             
             worker = new BackgroundWorker();
             worker.WorkerReportsProgress = true;
@@ -182,6 +184,10 @@ namespace PigFarm2
         {
             SDrugClient DrugClient = new SDrugClient();
             PageCount = DrugClient.GetPageCount(myPlus.CorpID, WhereStr, PageSize);
+            if (PageNo > PageCount)
+            {
+                PageNo = PageCount;
+            }
             worker.ReportProgress(20, "");
             Thread.Sleep(500);
             Ds = DrugClient.getDrugTable(myPlus.CorpID, WhereStr, PageSize, PageNo);
@@ -192,6 +198,7 @@ namespace PigFarm2
 
         private void Bind(object sender, RunWorkerCompletedEventArgs e)
         {
+            panel1.Enabled = true;
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
