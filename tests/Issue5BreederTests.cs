@@ -102,6 +102,8 @@ namespace Tests
                 {
                     Assert.Equal(ear, UI.Find<TextBox>(b, "txtSowEarNumber").Text);
                     UI.Set(b, "txtBoarEarNumber", "B001");
+                    // a fraction on the way is read as a whole head count
+                    UI.Set(b, "txtLivePiggys", "11.5");
                     UI.Set(b, "txtLivePiggys", "11");
                     UI.Set(b, "txtStillbornPiggys", "1");
                     UI.Find<CheckBox>(b, "cbWean").Checked = true;

@@ -97,6 +97,7 @@ namespace PigFarm2
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (worker != null && worker.IsBusy) return;
             Birth myBirth = new Birth();
             //分娩日期
             string dtdateBirthTime = dTPBirthTime.Value.ToShortDateString();
@@ -142,7 +143,7 @@ namespace PigFarm2
                     int valWeans = 0;
                     if (CommonClass.Common.IsDecimal(Weans))
                     {
-                        valWeans = int.Parse(Weans);
+                        valWeans = (int)decimal.Parse(Weans);
                     }
                     myBirth.Weans = valWeans;
                     //断奶重量
@@ -158,7 +159,7 @@ namespace PigFarm2
                     int valPiggys = 0;
                     if (CommonClass.Common.IsDecimal(Piggys))
                     {
-                        valPiggys = int.Parse(Piggys);
+                        valPiggys = (int)decimal.Parse(Piggys);
                     }
                     myBirth.Piggys = valPiggys;
                     //活仔数
@@ -166,7 +167,7 @@ namespace PigFarm2
                     int valLivePiggys = 0;
                     if (CommonClass.Common.IsDecimal(LivePiggys))
                     {
-                        valLivePiggys = int.Parse(LivePiggys);
+                        valLivePiggys = (int)decimal.Parse(LivePiggys);
                     }
                     myBirth.LivePiggys = valLivePiggys;
                     //活仔重量
@@ -182,7 +183,7 @@ namespace PigFarm2
                     int valStillbornPiggys = 0;
                     if (CommonClass.Common.IsDecimal(StillbornPiggys))
                     {
-                        valStillbornPiggys = int.Parse(StillbornPiggys);
+                        valStillbornPiggys = (int)decimal.Parse(StillbornPiggys);
                     }
                     myBirth.StillbornPiggys = valStillbornPiggys;
                     //木乃伊头数
@@ -190,7 +191,7 @@ namespace PigFarm2
                     int valMummys = 0;
                     if (CommonClass.Common.IsDecimal(Mummys))
                     {
-                        valMummys = int.Parse(Mummys);
+                        valMummys = (int)decimal.Parse(Mummys);
                     }
                     myBirth.Mummys = valMummys;
                     //畸形头数
@@ -198,7 +199,7 @@ namespace PigFarm2
                     int valDeformitys = 0;
                     if (CommonClass.Common.IsDecimal(Deformitys))
                     {
-                        valDeformitys = int.Parse(Deformitys);
+                        valDeformitys = (int)decimal.Parse(Deformitys);
                     }
                     myBirth.Deformitys = valDeformitys;
                     //弱仔头数
@@ -206,7 +207,7 @@ namespace PigFarm2
                     int valWeaks = 0;
                     if (CommonClass.Common.IsDecimal(Weaks))
                     {
-                        valWeaks = int.Parse(Weaks);
+                        valWeaks = (int)decimal.Parse(Weaks);
                     }
                     myBirth.Weaks = valWeaks;
                     //备注
@@ -277,9 +278,16 @@ namespace PigFarm2
             Birth myBirth = e.Argument as Birth;
             //新增
             PigFarm2.SRBirth.SBirthClient BirthClient = new PigFarm2.SRBirth.SBirthClient();
-            string Result = BirthClient.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, myBirth.BirthTime, 0, myBirth.SowEarNumber, myBirth.BoarEarNumber, 1, myBirth.Piggys, myBirth.LivePiggys, myBirth.LivePiggysWeight, myBirth.StillbornPiggys, myBirth.Mummys, myBirth.Deformitys, myBirth.Weaks, myBirth.remark, myBirth.WeanTime, myBirth.Weans, myBirth.WeanWeight, 0, 0, 0, 0, 0, 0, 0, 0, 0);
-            //关闭连接
-            BirthClient.Close();
+            string Result;
+            try
+            {
+                Result = BirthClient.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, myBirth.BirthTime, 0, myBirth.SowEarNumber, myBirth.BoarEarNumber, 1, myBirth.Piggys, myBirth.LivePiggys, myBirth.LivePiggysWeight, myBirth.StillbornPiggys, myBirth.Mummys, myBirth.Deformitys, myBirth.Weaks, myBirth.remark, myBirth.WeanTime, myBirth.Weans, myBirth.WeanWeight, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+            }
+            finally
+            {
+                //关闭连接
+                BirthClient.Close();
+            }
             if (Result != "")
             {
                 MessageBox.Show(Result, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -328,9 +336,16 @@ namespace PigFarm2
             Birth myBirth = e.Argument as Birth;
             //修改
             PigFarm2.SRBirth.SBirthClient BirthClient = new PigFarm2.SRBirth.SBirthClient();
-            string Result = BirthClient.Updates(myPlus.StaffID, myBirth.ID, myPlus.CorpID, myPlus.DeptID, myBirth.BirthTime, 0, myBirth.SowEarNumber, myBirth.BoarEarNumber, myBirth.BirthTimes, myBirth.Piggys, myBirth.LivePiggys, myBirth.LivePiggysWeight, myBirth.StillbornPiggys, myBirth.Mummys, myBirth.Deformitys, myBirth.Weaks, myBirth.remark, myBirth.WeanTime, myBirth.Weans, myBirth.WeanWeight, myBirth.MilkPerformance, myBirth.MatingWeanDays, myBirth.Fosters, myBirth.Meats, myBirth.Breeders, myBirth.Boars, myBirth.Sows, myBirth.MatingID, 0);
-            //关闭连接
-            BirthClient.Close();
+            string Result;
+            try
+            {
+                Result = BirthClient.Updates(myPlus.StaffID, myBirth.ID, myPlus.CorpID, myPlus.DeptID, myBirth.BirthTime, 0, myBirth.SowEarNumber, myBirth.BoarEarNumber, myBirth.BirthTimes, myBirth.Piggys, myBirth.LivePiggys, myBirth.LivePiggysWeight, myBirth.StillbornPiggys, myBirth.Mummys, myBirth.Deformitys, myBirth.Weaks, myBirth.remark, myBirth.WeanTime, myBirth.Weans, myBirth.WeanWeight, myBirth.MilkPerformance, myBirth.MatingWeanDays, myBirth.Fosters, myBirth.Meats, myBirth.Breeders, myBirth.Boars, myBirth.Sows, myBirth.MatingID, 0);
+            }
+            finally
+            {
+                //关闭连接
+                BirthClient.Close();
+            }
             if (Result != "")
             {
                 MessageBox.Show(Result, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -386,7 +401,7 @@ namespace PigFarm2
             int valLivePiggys = 0;
             if (CommonClass.Common.IsDecimal(LivePiggys))
             {
-                valLivePiggys = int.Parse(LivePiggys);
+                valLivePiggys = (int)decimal.Parse(LivePiggys);
             }
             //活仔重量
             string LivePiggysWeight = txtLivePiggysWeight.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -400,28 +415,28 @@ namespace PigFarm2
             int valStillbornPiggys = 0;
             if (CommonClass.Common.IsDecimal(StillbornPiggys))
             {
-                valStillbornPiggys = int.Parse(StillbornPiggys);
+                valStillbornPiggys = (int)decimal.Parse(StillbornPiggys);
             }
             //木乃伊头数
             string Mummys = txtMummys.Text.ToString().Replace("'", "''").Replace("=", "");
             int valMummys = 0;
             if (CommonClass.Common.IsDecimal(Mummys))
             {
-                valMummys = int.Parse(Mummys);
+                valMummys = (int)decimal.Parse(Mummys);
             }
             //畸形头数
             string Deformitys = txtDeformitys.Text.ToString().Replace("'", "''").Replace("=", "");
             int valDeformitys = 0;
             if (CommonClass.Common.IsDecimal(Deformitys))
             {
-                valDeformitys = int.Parse(Deformitys);
+                valDeformitys = (int)decimal.Parse(Deformitys);
             }
             //弱仔头数
             string Weaks = txtWeaks.Text.ToString().Replace("'", "''").Replace("=", "");
             int valWeaks = 0;
             if (CommonClass.Common.IsDecimal(Weaks))
             {
-                valWeaks = int.Parse(Weaks);
+                valWeaks = (int)decimal.Parse(Weaks);
             }
             int valPiggys = valLivePiggys + valStillbornPiggys + valMummys + valDeformitys + valWeaks;
             txtPiggys.Text = valPiggys.ToString();
