@@ -69,8 +69,16 @@ namespace PigFarm2
             string stCheck = "  and DraneraCodd_Sex = '1'  ";
 
             SRBreeder.SBreederClient myServer = new SRBreeder.SBreederClient();
-            DtBoar = myServer.getBreederTable(myPlus.CorpID, myPlus.DeptID, stCheck, 5000, 1).Tables[0];
-            myServer.Close();
+            try
+            {
+                DtBoar = myServer.getBreederTable(myPlus.CorpID, myPlus.DeptID, stCheck, 5000, 1).Tables[0];
+                myServer.Close();
+            }
+            catch
+            {
+                myServer.Abort();
+                throw;
+            }
 
             acBoar.Clear();
 
@@ -84,6 +92,7 @@ namespace PigFarm2
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (worker != null && worker.IsBusy) return;
             BoarCheck mData = new BoarCheck();
 
             string stCheckTime = this.dTPCheckTime.Value.ToShortDateString();
@@ -177,10 +186,19 @@ namespace PigFarm2
             BoarCheck myData = e.Argument as BoarCheck;
             SRBoarCheck.SBoarCheckClient myServer = new SRBoarCheck.SBoarCheckClient();
 
-            string ss = myServer.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, myData.CheckTime, myData.EarNumber, myData.SemenPick, myData.SemenLooks, myData.SemenDensity, myData.SemenLive, myData.SemenDeformity);
+            string ss;
+            try
+            {
+                ss = myServer.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, myData.CheckTime, myData.EarNumber, myData.SemenPick, myData.SemenLooks, myData.SemenDensity, myData.SemenLive, myData.SemenDeformity);
 
 
-            myServer.Close();
+                myServer.Close();
+            }
+            catch
+            {
+                myServer.Abort();
+                throw;
+            }
 
             if (ss != "")
             {
@@ -226,8 +244,17 @@ namespace PigFarm2
             BoarCheck myData = e.Argument as BoarCheck;
             SRBoarCheck.SBoarCheckClient myServer = new SRBoarCheck.SBoarCheckClient();
 
-            string ss = myServer.Updates(myPlus.StaffID, this.ID, myPlus.CorpID, myPlus.DeptID, myData.CheckTime, myData.EarNumber, myData.SemenPick, myData.SemenLooks, myData.SemenDensity, myData.SemenLive, myData.SemenDeformity);
-            myServer.Close();
+            string ss;
+            try
+            {
+                ss = myServer.Updates(myPlus.StaffID, this.ID, myPlus.CorpID, myPlus.DeptID, myData.CheckTime, myData.EarNumber, myData.SemenPick, myData.SemenLooks, myData.SemenDensity, myData.SemenLive, myData.SemenDeformity);
+                myServer.Close();
+            }
+            catch
+            {
+                myServer.Abort();
+                throw;
+            }
 
             if (ss != "")
             {
