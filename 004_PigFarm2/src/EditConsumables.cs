@@ -30,6 +30,7 @@ namespace PigFarm2
         {
             var svr = new SRCorpCode.SCorpCodeClient();
             var ds = svr.getCorpCodeTable(myPlus.CorpID, " and codetypecode = 'ConsumablesClass'");
+            svr.Close();
             cbDraneraCodu_ConsumablesClass.DataSource = ds.Tables[0];
             cbDraneraCodu_ConsumablesClass.DisplayMember = "CodeName";
             cbDraneraCodu_ConsumablesClass.ValueMember = "CodeCode";
