@@ -49,6 +49,7 @@ namespace PigFarm2
         {
             SRCorpCode.SCorpCodeClient ccc = new SRCorpCode.SCorpCodeClient();
             cbDraneraCodu_DrugClass.DataSource = ccc.getCorpCodeTable(myPlus.CorpID, " and codetypecode = 'DrugClass'").Tables[0];
+            ccc.Close();
             cbDraneraCodu_DrugClass.DisplayMember = "CodeName";
             cbDraneraCodu_DrugClass.ValueMember = "CodeCode";
         }
@@ -56,6 +57,11 @@ namespace PigFarm2
         private void button1_Click(object sender, EventArgs e)
         {
             Drug d = new Drug();
+            if (cbDraneraCodu_DrugClass.SelectedValue == null)
+            {
+                MessageBox.Show("请选择类别", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             string codu_drugclass = cbDraneraCodu_DrugClass.SelectedValue.ToString();
             d.DraneraCodu_DrugClass = codu_drugclass;
             string drugname = txtDrugName.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -89,7 +95,16 @@ namespace PigFarm2
             Drug d = e.Argument as Drug;
 
             SRDrug.SDrugClient sd = new SRDrug.SDrugClient();//实例一个webservice类 
-            int i = sd.Insert(myPlus.StaffID, this.myPlus.CorpID, d.DraneraCodu_DrugClass, d.DrugName, d.UnitName);
+            int i;
+            try
+            {
+                i = sd.Insert(myPlus.StaffID, this.myPlus.CorpID, d.DraneraCodu_DrugClass, d.DrugName, d.UnitName);
+            }
+            catch
+            {
+                sd.Abort();
+                throw;
+            }
             sd.Close();//关闭实例
             if (i == 1)
             {
