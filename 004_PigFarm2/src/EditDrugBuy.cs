@@ -294,6 +294,7 @@ namespace PigFarm2
 
         private void SaveInsert(object sender, DoWorkEventArgs e)
         {
+            BackgroundWorker worker = (BackgroundWorker)sender;
             // The DrugBuy built on the UI thread; its values are fixed before the worker starts.
             DrugBuy DrugBuyInfo = e.Argument as DrugBuy;
 
@@ -303,8 +304,17 @@ namespace PigFarm2
 
             PigFarm2.SRDrugBuy.SDrugBuyClient sc = new PigFarm2.SRDrugBuy.SDrugBuyClient();
             // The service returns an empty string on success and a message to show otherwise.
-            string s = sc.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, DrugBuyInfo.DraneraID_Drug_DrugName, DrugBuyInfo.BuyTime, DrugBuyInfo.Amount, DrugBuyInfo.Price, DrugBuyInfo.Money, DrugBuyInfo.DraneraID_Company_CompanyName, DrugBuyInfo.Remark);
-            sc.Close();
+            string s;
+            try
+            {
+                s = sc.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, DrugBuyInfo.DraneraID_Drug_DrugName, DrugBuyInfo.BuyTime, DrugBuyInfo.Amount, DrugBuyInfo.Price, DrugBuyInfo.Money, DrugBuyInfo.DraneraID_Company_CompanyName, DrugBuyInfo.Remark);
+                sc.Close();
+            }
+            catch
+            {
+                sc.Abort();
+                throw;
+            }
             //保存失败
             if (s != "")
             {
@@ -359,6 +369,7 @@ namespace PigFarm2
 
         private void SaveUpdate(object sender, DoWorkEventArgs e)
         {
+            BackgroundWorker worker = (BackgroundWorker)sender;
             DrugBuy DrugBuyInfo = e.Argument as DrugBuy;
 
 
@@ -368,8 +379,17 @@ namespace PigFarm2
             PigFarm2.SRDrugBuy.SDrugBuyClient sc = new PigFarm2.SRDrugBuy.SDrugBuyClient();
             // Identical to SaveInsert except that it calls Updates and passes the ID field as the
             // record key.
-            string s = sc.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, DrugBuyInfo.DraneraID_Drug_DrugName, DrugBuyInfo.BuyTime, DrugBuyInfo.Amount, DrugBuyInfo.Price, DrugBuyInfo.Money, DrugBuyInfo.DraneraID_Company_CompanyName, DrugBuyInfo.Remark);
-            sc.Close();
+            string s;
+            try
+            {
+                s = sc.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, DrugBuyInfo.DraneraID_Drug_DrugName, DrugBuyInfo.BuyTime, DrugBuyInfo.Amount, DrugBuyInfo.Price, DrugBuyInfo.Money, DrugBuyInfo.DraneraID_Company_CompanyName, DrugBuyInfo.Remark);
+                sc.Close();
+            }
+            catch
+            {
+                sc.Abort();
+                throw;
+            }
             //保存失败
             if (s != "")
             {
