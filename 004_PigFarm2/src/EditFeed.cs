@@ -62,6 +62,7 @@ namespace PigFarm2
             //绑定饲料类型下拉列表
             SCorpCodeClient sCorpCode = new SCorpCodeClient();
             cbDraneraCodu_FeedClass.DataSource = sCorpCode.getCorpCodeTable(myPlus.CorpID, " and codetypecode = 'FeedClass'").Tables[0];
+            sCorpCode.Close();
             cbDraneraCodu_FeedClass.DisplayMember = "CodeName";
             cbDraneraCodu_FeedClass.ValueMember = "CodeCode";
         }
@@ -107,8 +108,15 @@ namespace PigFarm2
         {
             Feed arg = e.Argument as Feed;
             SFeedClient sFeed = new SFeedClient();
-            int getErrorInfo = sFeed.Insert(myPlus.StaffID, myPlus.CorpID, arg.DraneraCodu_FeedClass, arg.FeedName, arg.UnitName);
-            sFeed.Close();
+            int getErrorInfo;
+            try
+            {
+                getErrorInfo = sFeed.Insert(myPlus.StaffID, myPlus.CorpID, arg.DraneraCodu_FeedClass, arg.FeedName, arg.UnitName);
+            }
+            finally
+            {
+                sFeed.Close();
+            }
             if (getErrorInfo == 1)
             {
                 MessageBox.Show("饲料名称已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
