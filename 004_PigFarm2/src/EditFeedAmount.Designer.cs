@@ -306,15 +306,18 @@ namespace PigFarm2
                 (serverDataCheck.FeedConsumeExistAfter(myPlus.CorpID, myPlus.DeptID, dtInventoryDate, DraneraID_Feed_FeedName))))
             {
                 MessageBox.Show("该饲料该时间之后已经有了盘点、消耗的记录!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                serverDataCheck.Close();
+                serverFeedAmount.Close();
                 return;
             }
             serverDataCheck.Close();
 
             if (Dr == null)
             {
-                if (serverFeedAmount.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + dtInventoryDate + "' and  DraneraID_Feed_FeedName = " + DraneraID_Feed_FeedName))
+                if (serverFeedAmount.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate >= '" + dtInventoryDate.Date.ToString() + "' and InventoryDate < '" + dtInventoryDate.Date.AddDays(1).ToString() + "' and  DraneraID_Feed_FeedName = " + DraneraID_Feed_FeedName))
                 {
                     MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    serverFeedAmount.Close();
                     return;
                 }
                 serverFeedAmount.Insert(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, dtInventoryDate,
@@ -326,9 +329,10 @@ namespace PigFarm2
             else
             {
                 ID = int.Parse(Dr[0]["ID"].ToString());
-                if (serverFeedAmount.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate = '" + dtInventoryDate + "' and  DraneraID_Feed_FeedName = " + DraneraID_Feed_FeedName + " and ID <> " + ID.ToString()))
+                if (serverFeedAmount.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate >= '" + dtInventoryDate.Date.ToString() + "' and InventoryDate < '" + dtInventoryDate.Date.AddDays(1).ToString() + "' and  DraneraID_Feed_FeedName = " + DraneraID_Feed_FeedName + " and ID <> " + ID.ToString()))
                 {
                     MessageBox.Show("该时间该饲料库存已盘点", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    serverFeedAmount.Close();
                     return;
                 }
                 serverFeedAmount.Update(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, dtInventoryDate,
