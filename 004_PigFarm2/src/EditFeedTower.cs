@@ -138,6 +138,10 @@ namespace PigFarm2
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (worker != null && worker.IsBusy)
+            {
+                return;
+            }
             FeedTower model = new FeedTower();
 
             if (Dr == null)
@@ -181,8 +185,17 @@ namespace PigFarm2
         {
             FeedTower myFeedTower = e.Argument as FeedTower;
             SFeedTowerClient client = new SFeedTowerClient();
-            string res = client.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID,myFeedTower.FeedTowerNumber,
-                myFeedTower.Remark);
+            string res;
+            try
+            {
+                res = client.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID,myFeedTower.FeedTowerNumber,
+                    myFeedTower.Remark);
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
 
             client.Close();
             if (res != "")
@@ -225,8 +238,17 @@ namespace PigFarm2
         {
             FeedTower myFeedTower = e.Argument as FeedTower;
             SFeedTowerClient client = new SFeedTowerClient();
-            string res = client.Updates(myPlus.StaffID, myFeedTower.ID, myPlus.CorpID, myPlus.DeptID, myFeedTower.FeedTowerNumber,
-                myFeedTower.Remark);
+            string res;
+            try
+            {
+                res = client.Updates(myPlus.StaffID, myFeedTower.ID, myPlus.CorpID, myPlus.DeptID, myFeedTower.FeedTowerNumber,
+                    myFeedTower.Remark);
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
             client.Close();
             if (res != "")
             {
