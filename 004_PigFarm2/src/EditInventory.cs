@@ -37,8 +37,9 @@ namespace PigFarm2
 
             if (Dr == null)
             {
-                if (MySvr.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + datetme.ToString() + "' and  PlanName = '" + txtPlanName.Text.Trim().Replace("'", "''") + "'"))
+                if (MySvr.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate >= '" + datetme.Date.ToString() + "' and InventoryDate < '" + datetme.Date.AddDays(1).ToString() + "' and  PlanName = '" + txtPlanName.Text.Trim().Replace("'", "''") + "'"))
                 {
+                    MySvr.Close();
                     MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     return;
