@@ -135,6 +135,18 @@ namespace Tests
                 lines = new PigFarm2.SRPigSaleDetail.SPigSaleDetailClient().getPigSaleDetailTable(plus.CorpID, plus.DeptID, byNumber, 100, 1).Tables[0];
                 Assert.Equal(3, Convert.ToInt32(Assert.Single(lines.Rows.Cast<DataRow>())["Amount"]));
 
+                // deleting its only line leaves a sale of 0
+                Select(f, "Remark", changed);
+                UI.OnShown<EditPigSale>(e =>
+                {
+                    Select(e, "Amount", "3");
+                    UI.Click(e, "button4");
+                    Assert.Equal(0m, decimal.Parse(UI.Find<TextBox>(e, "txtSaleMoney").Text));
+                    e.Close();
+                });
+                UI.Tool(f, "edit");
+                UI.Settle();
+
                 // the order's lines go with it
                 Select(f, "Remark", changed);
                 UI.Tool(f, "del");

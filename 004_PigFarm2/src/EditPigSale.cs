@@ -397,7 +397,8 @@ namespace PigFarm2
             DataTable dataTable = DSPS.Tables[0];
             if (dataTable.Rows.Count > 0)
             {
-                decimal priceAll = Convert.ToDecimal(dataTable.Compute("Sum(Money) ", null));
+                object sumMoney = dataTable.Compute("Sum(Money) ", null);
+                decimal priceAll = sumMoney == DBNull.Value ? 0 : Convert.ToDecimal(sumMoney);
                 String strDiscount=this.txtDiscount.Text.ToString();
                 decimal Discount=new decimal(10);
                 if (Common.IsDecimal(strDiscount))
@@ -419,6 +420,11 @@ namespace PigFarm2
 
         private void button7_Click(object sender, EventArgs e)//猪场销售单
         {
+            if (Dr == null)
+            {
+                MessageBox.Show("请先保存销售单", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             String OrderNumber = Dr[0]["OrderNumber"].ToString();
             SPigSaleClient client = new SPigSaleClient();
             Ds = client.getPigSaleTable(myPlus.CorpID, myPlus.DeptID, "and OrderNumber = " + OrderNumber + " ", 1, 1);
@@ -429,6 +435,11 @@ namespace PigFarm2
 
         private void button5_Click(object sender, EventArgs e)//公猪资料卡
         {
+            if (Dr == null)
+            {
+                MessageBox.Show("请先保存销售单", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             String OrderNumber = Dr[0]["OrderNumber"].ToString();
             String Temp = " select EarNumber From PigSaleDetail Where OrderNumber = " + OrderNumber.ToString() + " and corpID = '" + myPlus.CorpID + "' and DeptID = " + myPlus.DeptID + "";
             SRBreeder.SBreederClient client = new SRBreeder.SBreederClient();
@@ -440,6 +451,11 @@ namespace PigFarm2
 
         private void button6_Click(object sender, EventArgs e)//母猪资料卡
         {
+            if (Dr == null)
+            {
+                MessageBox.Show("请先保存销售单", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             String OrderNumber = Dr[0]["OrderNumber"].ToString();
             String Temp = " select EarNumber From PigSaleDetail Where OrderNumber = " + OrderNumber.ToString() + " and corpID = '" + myPlus.CorpID + "' and DeptID = " + myPlus.DeptID + "";
             SRBreeder.SBreederClient client = new SRBreeder.SBreederClient();
