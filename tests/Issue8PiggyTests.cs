@@ -113,6 +113,8 @@ namespace Tests
                     e.PigStyID = "2";
                     UI.Set(e, "txtPigStyID", "2");
                     UI.Set(e, "txtPigStyNumber", "产房1");
+                    // entering the sow box takes the pen from its number
+                    typeof(EditPiggyChange).GetMethod("txtSowEarNumber_Enter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(e, new object[] { null, EventArgs.Empty });
                     UI.Set(e, "txtSowEarNumber", "S001");
                     UI.Set(e, "txtEarNumber", ear1 + "," + ear2);
                     // the head count and the piglets' weight are filled in from the ear numbers

@@ -196,7 +196,7 @@ namespace PigFarm2
             int _Amount=0;
             if (CommonClass.Common.IsDecimal(_strAmount))
             {
-                _Amount=int.Parse(_strAmount);
+                _Amount=(int)decimal.Parse(_strAmount);
             }
             _PiggyChange.Amount = _Amount;
             string _strWeight = txtWeight.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -376,6 +376,7 @@ namespace PigFarm2
         private void txtSowEarNumber_Leave(object sender, EventArgs e)
         {
             if (txtPigStyNumber.Text.Trim() == "") return;
+            if (DtSow == null || DtPiggy == null) txtPigStyNumber_Leave(sender, e);
             string _SowEarNumber = txtSowEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
             if (_SowEarNumber != "")
             {
@@ -417,7 +418,7 @@ namespace PigFarm2
         {
             if (txtPigStyNumber.Text.Trim() == "") return;
             DataRow[] _DataRow = DtPigSty.Select("PigStyNumber='" + txtPigStyNumber.Text.Replace("'", "''") + "'");
-            PigStyID = _DataRow.Length > 0 ? _DataRow[0]["PigTypeID"].ToString() : "";
+            PigStyID = _DataRow.Length > 0 ? _DataRow[0]["ID"].ToString() : "";
             if (PigStyID == "")
             {
                 MessageBox.Show("请选择猪舍", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
