@@ -110,6 +110,7 @@ namespace PigFarm2
             // dTPMoveTime
             // 
             this.dTPMoveTime.CustomFormat = "yyyy-MM-dd";
+            this.dTPMoveTime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dTPMoveTime.Location = new System.Drawing.Point(72, 40);
             this.dTPMoveTime.Name = "dTPMoveTime";
             this.dTPMoveTime.Size = new System.Drawing.Size(110, 21);
