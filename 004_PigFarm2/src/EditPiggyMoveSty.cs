@@ -207,6 +207,7 @@ namespace PigFarm2
             {
                 this.dTPMoveTime.Value = DateTime.Parse(DateTime.Parse(Dr[0]["MoveTime"].ToString()).ToShortDateString());
                 this.txtPigStyID.Text = Dr[0]["PigStyID"].ToString();
+                PigStyID = this.txtPigStyID.Text;
                 this.txtPigStyNumber.Text = Dr[0]["PigStyNumber"].ToString();
                 this.txtSowEarNumber.Text = Dr[0]["SowEarNumber"].ToString();
                 this.txtEarNumber.Text = Dr[0]["EarNumber"].ToString();
@@ -233,6 +234,11 @@ namespace PigFarm2
             }
             mm.MoveTime = MoveTime;
             PigStyID = txtPigStyID.Text.ToString();
+            if (PigStyID == "")
+            {
+                MessageBox.Show("请选择猪舍", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             mm.PigStyID = Int32.Parse(PigStyID);
             string SowEarNumber = this.txtSowEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
             mm.SowEarNumber = SowEarNumber;
@@ -240,6 +246,11 @@ namespace PigFarm2
             mm.EarNumber = EarNumber;
 
             IntoPigStyID = txtIntoPigStyID.Text.ToString();
+            if (IntoPigStyID == "")
+            {
+                MessageBox.Show("请先选择拼入舍号", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             mm.IntoPigStyID = Int32.Parse(IntoPigStyID);
             string IntoSowEarNumber = this.txtIntoSowEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
             mm.IntoSowEarNumber = IntoSowEarNumber;
@@ -248,7 +259,7 @@ namespace PigFarm2
             int Amount = 0;
             if (Common.IsDecimal(temAmount))
             {
-                Amount = Int32.Parse(temAmount);
+                Amount = (int)Decimal.Parse(temAmount);
             }
             mm.Amount = Amount;
             string temWeight = this.txtWeight.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -302,8 +313,17 @@ namespace PigFarm2
             PiggyMoveSty ins = e.Argument as PiggyMoveSty;
 
             SPiggyMoveStyClient myService = new SPiggyMoveStyClient();
-            string reStr = myService.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, ins.MoveTime, ins.PigStyID, ins.SowEarNumber, ins.EarNumber, ins.IntoPigStyID, ins.IntoSowEarNumber, ins.Amount, ins.Weight, ins.Remark);
-            myService.Close();
+            string reStr;
+            try
+            {
+                reStr = myService.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, ins.MoveTime, ins.PigStyID, ins.SowEarNumber, ins.EarNumber, ins.IntoPigStyID, ins.IntoSowEarNumber, ins.Amount, ins.Weight, ins.Remark);
+                myService.Close();
+            }
+            catch
+            {
+                myService.Abort();
+                throw;
+            }
             if (reStr != "")
             {
                 MessageBox.Show(reStr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -342,8 +362,17 @@ namespace PigFarm2
             PiggyMoveSty ups = e.Argument as PiggyMoveSty;
 
             SPiggyMoveStyClient myService = new SPiggyMoveStyClient();
-            string reStr = myService.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, ups.MoveTime, ups.PigStyID, ups.SowEarNumber, ups.EarNumber, ups.IntoPigStyID, ups.IntoSowEarNumber, ups.Amount, ups.Weight, ups.Remark);
-            myService.Close();
+            string reStr;
+            try
+            {
+                reStr = myService.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, ups.MoveTime, ups.PigStyID, ups.SowEarNumber, ups.EarNumber, ups.IntoPigStyID, ups.IntoSowEarNumber, ups.Amount, ups.Weight, ups.Remark);
+                myService.Close();
+            }
+            catch
+            {
+                myService.Abort();
+                throw;
+            }
             if (reStr != "")
             {
                 MessageBox.Show(reStr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -508,11 +537,15 @@ namespace PigFarm2
             string earnumber = this.txtEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
             if (earnumber != "")
             {
-                int Record = Int32.Parse(DtPiggy.Compute("Count(ID)", " EarNumber = '" + earnumber + "'").ToString());
-                if (Record == 0)
+                foreach (string oneEarNumber in earnumber.Split(','))
                 {
-                    MessageBox.Show("仔猪耳号不正确！", "猪场管家", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    txtEarNumber.Focus();
+                    int Record = Int32.Parse(DtPiggy.Compute("Count(ID)", " EarNumber = '" + oneEarNumber.Trim() + "'").ToString());
+                    if (Record == 0)
+                    {
+                        MessageBox.Show("仔猪耳号不正确！", "猪场管家", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        txtEarNumber.Focus();
+                        break;
+                    }
                 }
             }
         }
@@ -542,13 +575,13 @@ namespace PigFarm2
             {
                 strWhere = strWhere + " and EarNumber in (" + BalanceSql.PigStyEarNumbers(myPlus.CorpID, myPlus.DeptID, DateTime.Parse(temDateTime), Int32.Parse(IntoPigStyID)) + ")";
                 SBreederClient breFrom = new SBreederClient();
-                DtSow = breFrom.getBreederTable(myPlus.CorpID, myPlus.DeptID, strWhere, 2000, 1).Tables[0];
+                DataTable DtIntoSow = breFrom.getBreederTable(myPlus.CorpID, myPlus.DeptID, strWhere, 2000, 1).Tables[0];
                 breFrom.Close();
                 AutoCompleteStringCollection aclogin = new AutoCompleteStringCollection();
 
-                for (int i = 0; i < DtSow.Rows.Count; i++)
+                for (int i = 0; i < DtIntoSow.Rows.Count; i++)
                 {
-                    aclogin.Add(DtSow.Rows[i]["Earnumber"].ToString());
+                    aclogin.Add(DtIntoSow.Rows[i]["Earnumber"].ToString());
                 }
                 txtIntoSowEarNumber.AutoCompleteCustomSource = aclogin;
             }
