@@ -77,6 +77,7 @@ namespace PigFarm2
             }
             PigFarm2.SRPigSty.SPigStyClient MyService = new PigFarm2.SRPigSty.SPigStyClient();
             int i = MyService.GetPigSty(myPlus.CorpID, myPlus.DeptID, int.Parse(PigStyID)).PigTypeID;
+            MyService.Close();//关闭服务器连接
             string strSex = "2";
             if (i == Convert.ToInt32(PigTypeInfo.TCode.母猪) || i == Convert.ToInt32(PigTypeInfo.TCode.后备母猪))
             {
@@ -102,6 +103,7 @@ namespace PigFarm2
         {
             PigFarm2.SRCorpCode.SCorpCodeClient MyServiceDraneraCodu_SickName = new PigFarm2.SRCorpCode.SCorpCodeClient();
             cbDraneraCodu_SickName.DataSource = MyServiceDraneraCodu_SickName.getCorpCodeTable(myPlus.CorpID, " and codetypecode = 'SickName'").Tables[0];
+            MyServiceDraneraCodu_SickName.Close();//关闭服务器连接
             cbDraneraCodu_SickName.DisplayMember = "CodeName";
             cbDraneraCodu_SickName.ValueMember = "CodeCode";
 
@@ -136,6 +138,12 @@ namespace PigFarm2
                 return;
             }
             sltGS.PigStyID = int.Parse(PigStyID);
+            if (cbDraneraCodu_SickName.SelectedValue == null)
+            {
+                MessageBox.Show("请选择疾病名称", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                cbDraneraCodu_SickName.Focus();
+                return;
+            }
             string strDraneraCodu_SickName = cbDraneraCodu_SickName.SelectedValue.ToString();
             sltGS.DraneraCodu_SickName = strDraneraCodu_SickName;
             string strSowEarNumber = txtSowEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -146,7 +154,7 @@ namespace PigFarm2
             int nAmount = 0;
             if (Common.IsDecimal(strAmount))
             {
-                nAmount = int.Parse(strAmount);
+                nAmount = (int)decimal.Parse(strAmount);
             }
             sltGS.Amount = nAmount;
             if (strAmount == "")
@@ -159,7 +167,7 @@ namespace PigFarm2
             int nBirthDays = 0;
             if (Common.IsDecimal(strBirthDays))
             {
-                nBirthDays = int.Parse(strBirthDays);
+                nBirthDays = (int)decimal.Parse(strBirthDays);
             }
             sltGS.BirthDays = nBirthDays;
             if (strBirthDays == "")
@@ -215,7 +223,16 @@ namespace PigFarm2
             //连接服务器
             PigFarm2.SRSick.SSickClient MyService = new PigFarm2.SRSick.SSickClient();
             //添加记录并且得到服务器端返回的错误消息
-            string r = MyService.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, sltGS.SickTime, sltGS.PigStyID, sltGS.DraneraCodu_SickName, sltGS.SowEarNumber, sltGS.EarNumber, sltGS.Amount, sltGS.BirthDays, sltGS.Remark);
+            string r;
+            try
+            {
+                r = MyService.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, sltGS.SickTime, sltGS.PigStyID, sltGS.DraneraCodu_SickName, sltGS.SowEarNumber, sltGS.EarNumber, sltGS.Amount, sltGS.BirthDays, sltGS.Remark);
+            }
+            catch
+            {
+                MyService.Abort();
+                throw;
+            }
             MyService.Close();//关闭服务器连接
             if (r != "")
             {
@@ -266,7 +283,16 @@ namespace PigFarm2
             //连接服务器
             PigFarm2.SRSick.SSickClient MyService = new PigFarm2.SRSick.SSickClient();
             //修改记录并且得到服务器端返回的错误消息
-            string r = MyService.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, sltGS.SickTime, sltGS.PigStyID, sltGS.DraneraCodu_SickName, sltGS.SowEarNumber, sltGS.EarNumber, sltGS.Amount, sltGS.BirthDays, sltGS.Remark);
+            string r;
+            try
+            {
+                r = MyService.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, sltGS.SickTime, sltGS.PigStyID, sltGS.DraneraCodu_SickName, sltGS.SowEarNumber, sltGS.EarNumber, sltGS.Amount, sltGS.BirthDays, sltGS.Remark);
+            }
+            catch
+            {
+                MyService.Abort();
+                throw;
+            }
             MyService.Close();//关闭服务器连接
             if (r != "")
             {
@@ -330,6 +356,7 @@ namespace PigFarm2
                 DtSow = ouMS.getBreederTable(myPlus.CorpID, myPlus.DeptID, strWhere, 2000, 1).Tables[0];
                 ouMS.Close();//关闭服务器连接
 
+                acSow.Clear();
                 for (int j = 0; j < DtSow.Rows.Count; j++)
                 {
                     acSow.Add(DtSow.Rows[j]["Earnumber"].ToString());
