@@ -123,6 +123,7 @@ namespace PigFarm2 {
             // dTPBuyTime
             // 
             this.dTPBuyTime.CustomFormat = "yyyy-MM-dd";
+            this.dTPBuyTime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dTPBuyTime.Location = new System.Drawing.Point(286, 40);
             this.dTPBuyTime.Name = "dTPBuyTime";
             this.dTPBuyTime.Size = new System.Drawing.Size(110, 21);
