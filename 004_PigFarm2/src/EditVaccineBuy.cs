@@ -56,8 +56,8 @@ namespace PigFarm2 {
         #endregion
         #region 线程
         /// <summary>
-        /// A new worker is created on every save click; SaveInsert and SaveUpdate reach it through
-        /// this field to report progress or cancel.
+        /// A new worker is created on every save click; SaveInsert and SaveUpdate use the worker
+        /// passed to them as sender to report progress or cancel.
         /// </summary>
         BackgroundWorker worker = null;
         #endregion
@@ -143,9 +143,9 @@ namespace PigFarm2 {
 
             VaccineBuy ent = new VaccineBuy();
             // The hidden key box is filled only by Load or by the picker. If no vaccine was
-            // chosen, it is empty and int.Parse throws here, before any worker starts.
+            // chosen, it is empty and the user is asked to pick one before any worker starts.
             string strDraneraID_Vaccine_VaccineName = this.txtDraneraID_Vaccine_VaccineName.Text.ToString().Replace("'", "''").Replace("=", "");
-            int _DraneraID_Vaccine_VaccineName = int.Parse(strDraneraID_Vaccine_VaccineName); ent.DraneraID_Vaccine_VaccineName=_DraneraID_Vaccine_VaccineName;
+            int _DraneraID_Vaccine_VaccineName; if (!int.TryParse(strDraneraID_Vaccine_VaccineName, out _DraneraID_Vaccine_VaccineName)) { MessageBox.Show("请选择疫苗！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); return; } ent.DraneraID_Vaccine_VaccineName=_DraneraID_Vaccine_VaccineName;
             // Combines the picked day with the current hour and minute, so the saved time is the
             // moment of saving rather than the picker's own time.
             string strBuyTime = (this.dTPBuyTime.Value).ToShortDateString(); DateTime? _BuyTime = null; if (Common.IsDatetime(strBuyTime)) { _BuyTime = DateTime.Parse(DateTime.Parse(strBuyTime).ToShortDateString() + " " + DateTime.Now.ToShortTimeString()); } ent.BuyTime=_BuyTime;
@@ -154,7 +154,7 @@ namespace PigFarm2 {
             string strPrice = this.txtPrice.Text.ToString().Replace("'", "''").Replace("=", ""); Decimal _Price = 0; if (Common.IsDecimal(strPrice)) { _Price = Decimal.Parse(strPrice); } ent.Price=_Price;
             string strMoney = this.txtMoney.Text.ToString().Replace("'", "''").Replace("=", ""); Decimal _Money = 0; if (Common.IsDecimal(strMoney)) { _Money = Decimal.Parse(strMoney); } ent.Money=_Money;
             string strDraneraID_Company_CompanyName = this.txtDraneraID_Company_CompanyName.Text.ToString().Replace("'", "''").Replace("=", "");
-            int _DraneraID_Company_CompanyName = int.Parse(strDraneraID_Company_CompanyName); ent.DraneraID_Company_CompanyName=_DraneraID_Company_CompanyName;
+            int _DraneraID_Company_CompanyName; if (!int.TryParse(strDraneraID_Company_CompanyName, out _DraneraID_Company_CompanyName)) { MessageBox.Show("请选择供应商！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); return; } ent.DraneraID_Company_CompanyName=_DraneraID_Company_CompanyName;
             // The remark gets the same quote doubling and '=' removal as the other fields before
             // it is sent.
             string strRemark = this.txtRemark.Text.ToString().Replace("'", "''").Replace("=", ""); ent.Remark=strRemark;
@@ -208,14 +208,16 @@ namespace PigFarm2 {
             // The entity arrives through RunWorkerAsync's argument, so the worker never touches
             // the form's controls.
             VaccineBuy ent = e.Argument as VaccineBuy;
+            BackgroundWorker worker = (BackgroundWorker)sender;
             //如果添加
             PigFarm2.SRVaccineBuy.SVaccineBuyClient sc = new PigFarm2.SRVaccineBuy.SVaccineBuyClient();
             // An empty return string means success; any other text is an error message shown to
             // the user.
-            string strerr = sc.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, ent.DraneraID_Vaccine_VaccineName, ent.BuyTime, ent.Amount, ent.Price, ent.Money, ent.DraneraID_Company_CompanyName, ent.Remark);
-            // If Inserts throws, Close is skipped and the exception reaches the completion
+            string strerr;
+            // If Inserts throws, the client is aborted and the exception reaches the completion
             // handlers as e.Error.
-            sc.Close();
+            try { strerr = sc.Inserts(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, ent.DraneraID_Vaccine_VaccineName, ent.BuyTime, ent.Amount, ent.Price, ent.Money, ent.DraneraID_Company_CompanyName, ent.Remark); sc.Close(); }
+            catch { sc.Abort(); throw; }
             // IsBusy is true inside DoWork, and the worker supports cancellation, so CancelAsync
             // sets CancellationPending. Setting e.Cancel then makes e.Cancelled true, and the
             // completion handler returns silently.
@@ -237,12 +239,14 @@ namespace PigFarm2 {
         #region 保存修改
         private void SaveUpdate(object sender, DoWorkEventArgs e) {
             VaccineBuy ent = e.Argument as VaccineBuy;
+            BackgroundWorker worker = (BackgroundWorker)sender;
             //如果修改
             PigFarm2.SRVaccineBuy.SVaccineBuyClient sc = new PigFarm2.SRVaccineBuy.SVaccineBuyClient();
             // Passes the ID field, which holds the same value as ent.ID because button1_Click sets
             // both before starting the worker.
-            string strerr = sc.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, ent.DraneraID_Vaccine_VaccineName, ent.BuyTime, ent.Amount, ent.Price, ent.Money, ent.DraneraID_Company_CompanyName, ent.Remark);
-            sc.Close();
+            string strerr;
+            try { strerr = sc.Updates(myPlus.StaffID, ID, myPlus.CorpID, myPlus.DeptID, ent.DraneraID_Vaccine_VaccineName, ent.BuyTime, ent.Amount, ent.Price, ent.Money, ent.DraneraID_Company_CompanyName, ent.Remark); sc.Close(); }
+            catch { sc.Abort(); throw; }
             if (strerr != "") { MessageBox.Show(strerr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); if (worker.IsBusy) { worker.CancelAsync(); } if (worker.CancellationPending) { e.Cancel = true; } return; }
             else { worker.ReportProgress(100, strerr); System.Threading.Thread.Sleep(500); }
         }
