@@ -139,7 +139,7 @@ namespace PigFarm2
             // 
             this.cbDraneraCodd_PromptType.FormattingEnabled = true;
             this.cbDraneraCodd_PromptType.Location = new System.Drawing.Point(286, 74);
-            this.cbDraneraCodd_PromptType.Name = "cbPigType";
+            this.cbDraneraCodd_PromptType.Name = "cbDraneraCodd_PromptType";
             this.cbDraneraCodd_PromptType.Size = new System.Drawing.Size(121, 20);
             this.cbDraneraCodd_PromptType.TabIndex = 13;
             // 
