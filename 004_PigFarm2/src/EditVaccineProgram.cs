@@ -90,6 +90,7 @@ namespace PigFarm2
             cbPigType.ValueMember = "ID";
             SCodeClient scc = new SCodeClient();
             DataSet dsCode1 = scc.getCodeTable("" + " codetypecode = 'PromptType'");
+            scc.Close();
             cbDraneraCodd_PromptType.DataSource = dsCode1.Tables[0];
             cbDraneraCodd_PromptType.DisplayMember = "CodeName";
             cbDraneraCodd_PromptType.ValueMember = "CodeCode";
@@ -122,7 +123,12 @@ namespace PigFarm2
             val.VaccineProgramName = str_txtVaccineProgramName;
 
             string str_txtDraneraID_Vaccine_VaccineName = txtDraneraID_Vaccine_VaccineName.Text.ToString().Replace("'", "''").Replace("=", "");
-            int str_int_txtDraneraID_Vaccine_VaccineName = int.Parse(str_txtDraneraID_Vaccine_VaccineName);
+            int str_int_txtDraneraID_Vaccine_VaccineName;
+            if (!int.TryParse(str_txtDraneraID_Vaccine_VaccineName, out str_int_txtDraneraID_Vaccine_VaccineName))
+            {
+                MessageBox.Show("请选择疫苗！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             val.DraneraID_Vaccine_VaccineName = str_int_txtDraneraID_Vaccine_VaccineName;
 
             int str_cbPigType = int.Parse(cbPigType.SelectedValue.ToString());
@@ -141,7 +147,13 @@ namespace PigFarm2
             int str_int_txtDose = 0;
             if (Common.IsDecimal(str_txtDose))
             {
-                str_int_txtDose = int.Parse(str_txtDose);
+                if (decimal.Parse(str_txtDose) % 1 != 0)
+                {
+                    MessageBox.Show("剂量请输入整数", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    txtDose.Focus();
+                    return;
+                }
+                str_int_txtDose = (int)decimal.Parse(str_txtDose);
             }
             val.Dose = str_int_txtDose;
 
