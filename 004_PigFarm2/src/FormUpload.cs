@@ -297,7 +297,7 @@ namespace PigFarm2
                         stb.Append("存在没有耳号的种猪;");
                         continue;
                     }
-                    string earNumber = row[0].ToString();
+                    string earNumber = row[0].ToString().Trim();
 
                     if (string.IsNullOrEmpty(earNumber.Trim()))
                     {
@@ -571,7 +571,7 @@ namespace PigFarm2
                         stb.Append("存在没有耳号的种猪;");
                         continue;
                     }
-                    string earNumber = row[0].ToString();
+                    string earNumber = row[0].ToString().Trim();
 
                     if (string.IsNullOrEmpty(earNumber.Trim()))
                     {
@@ -769,7 +769,17 @@ namespace PigFarm2
 
             var ds = e.Argument as DataSet;
             SDataCheckClient client = new SDataCheckClient();
-            string hr = client.InitData(_myPlus.CorpID, UserAuth.deptID.Value, UserAuth.userID.Value, dateInitDate.Value, ds);
+            string hr;
+            try
+            {
+                hr = client.InitData(_myPlus.CorpID, UserAuth.deptID.Value, UserAuth.userID.Value, dateInitDate.Value, ds);
+            }
+            catch (Exception ex)
+            {
+                client.Abort();
+                SetControl(ex.Message);
+                throw;
+            }
             client.Close();
             string msg = string.Empty;
 
