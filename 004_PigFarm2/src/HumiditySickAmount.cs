@@ -56,6 +56,7 @@ namespace PigFarm2
 
             SRCorpCode.SCorpCodeClient SCorpCode = new SRCorpCode.SCorpCodeClient();
             DataTable CorpTable = SCorpCode.getCorpCodeTable(myPlus.CorpID, " and  codetypecode = 'SickName'").Tables[0];
+            SCorpCode.Close();
             DataRow NewRow = CorpTable.NewRow();
             NewRow["CodeName"] = "不限";
             NewRow["CodeCode"] = "";
