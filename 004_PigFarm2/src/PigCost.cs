@@ -32,7 +32,16 @@ namespace PigFarm2
             DateTime EndTime = DateTime.Parse(dTPEndTime.Value.ToShortDateString());
 
             SRReport.SReportClient client = new SRReport.SReportClient();
-            DataSet ds = client.PigCost(myPlus.CorpID, myPlus.DeptID, BeginTime, EndTime);
+            DataSet ds;
+            try
+            {
+                ds = client.PigCost(myPlus.CorpID, myPlus.DeptID, BeginTime, EndTime);
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
             this.Ds = ds;
 
             client.Close();
