@@ -343,18 +343,21 @@ namespace PigFarm2
 
         private void GetData(object sender, DoWorkEventArgs e)
         {
+            BackgroundWorker bw = (BackgroundWorker)sender;
             SRPigSty.SPigStyClient ws = new SRPigSty.SPigStyClient();
-            PageCount = ws.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            worker.ReportProgress(20, "");
+            int pageCount = ws.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+            bw.ReportProgress(20, "");
             System.Threading.Thread.Sleep(500);
-            Ds = ws.getPigStyTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+            DataSet ds = ws.getPigStyTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
             ws.Close();
-            worker.ReportProgress(100, "");
+            bw.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
+            e.Result = new object[] { pageCount, ds };
         }
 
         private void Bind(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (sender != worker) return;
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -362,6 +365,9 @@ namespace PigFarm2
             }
 
             if (e.Cancelled) return;
+            object[] result = (object[])e.Result;
+            PageCount = (int)result[0];
+            Ds = (DataSet)result[1];
 
 
             System.Collections.ArrayList pagelist = new System.Collections.ArrayList();
