@@ -233,7 +233,8 @@ namespace PigFarm2
             WhereStr = "";
             if (sowEarNumber != "")
             {
-                WhereStr += " and EarNumber in (" + BalanceSql.SowsToWean(myPlus.CorpID, myPlus.DeptID, now) + ")";
+                WhereStr += " and SowEarNumber in (" + BalanceSql.SowsToWean(myPlus.CorpID, myPlus.DeptID, now) + ")";
+                WhereStr += " and SowEarNumber = '" + sowEarNumber.Replace("'", "''") + "' ";
             }
             //按耳号查询
             string dateTime = this.txtEarNumber.Text.ToString();
@@ -260,7 +261,7 @@ namespace PigFarm2
             worker.ProgressChanged += new ProgressChangedEventHandler(pf.OnProgressChanged);//进度条
             worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(Bind);
             worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(pf.OnProcessCompleted);//进度条
-            worker.RunWorkerAsync("");
+            worker.RunWorkerAsync(new object[] { WhereStr, PageNo });
         
         }
         int PageCount;
@@ -271,14 +272,19 @@ namespace PigFarm2
         /// <param name="e"></param>
         private void GetData(object sender, DoWorkEventArgs e)
         {
+            BackgroundWorker bw = (BackgroundWorker)sender;
+            object[] args = (object[])e.Argument;
+            string whereStr = (string)args[0];
+            int pageNo = (int)args[1];
             SPiggyBreederClient piggyBreeder = new SPiggyBreederClient();
-            PageCount = piggyBreeder.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);//总页数
-            worker.ReportProgress(20, "");//给进度条++
+            int pageCount = piggyBreeder.GetPageCount(myPlus.CorpID, myPlus.DeptID, whereStr, PageSize);//总页数
+            bw.ReportProgress(20, "");//给进度条++
             System.Threading.Thread.Sleep(500);
-            this.Ds = piggyBreeder.getPiggyBreederTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+            DataSet ds = piggyBreeder.getPiggyBreederTable(myPlus.CorpID, myPlus.DeptID, whereStr, PageSize, pageNo);
             piggyBreeder.Close();
-            worker.ReportProgress(100, "");
+            bw.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
+            e.Result = new object[] { pageCount, ds };
         
 
         }
@@ -289,6 +295,8 @@ namespace PigFarm2
         /// <param name="e"></param>
         private void Bind(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (sender != worker)
+                return;
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -297,6 +305,9 @@ namespace PigFarm2
             }
             if (e.Cancelled)
                 return;
+            object[] result = (object[])e.Result;
+            PageCount = (int)result[0];
+            this.Ds = (DataSet)result[1];
 
 //分页机制
             ArrayList list = new ArrayList();
@@ -508,7 +519,7 @@ namespace PigFarm2
                 cbSex0.Checked = false;
 
             string WhereStr;
-            WhereStr = this.WhereStr;
+            WhereStr = (this.WhereStr ?? "").Replace(" and DraneraCodd_Sex='1' ", "").Replace(" and DraneraCodd_Sex='0' ", "");
             if (cbSex1.Checked == true)
             {
                 WhereStr += " and DraneraCodd_Sex='1' ";
@@ -528,7 +539,7 @@ namespace PigFarm2
                 cbSex1.Checked = false;
 
             string WhereStr;
-            WhereStr = this.WhereStr;
+            WhereStr = (this.WhereStr ?? "").Replace(" and DraneraCodd_Sex='1' ", "").Replace(" and DraneraCodd_Sex='0' ", "");
             if (cbSex1.Checked == true)
             {
                 WhereStr += " and DraneraCodd_Sex='1' ";
