@@ -193,6 +193,7 @@ namespace PigFarm2
             this.pictureBoxPigStyID.Size = new System.Drawing.Size(34, 24);
             this.pictureBoxPigStyID.TabIndex = 22;
             this.pictureBoxPigStyID.TabStop = false;
+            this.pictureBoxPigStyID.Click += new System.EventHandler(this.pictureBoxPigStyID_Click);
             // 
             // RainOrShineSickAmount
             // 
@@ -261,6 +262,7 @@ namespace PigFarm2
             SCorpCodeClient s = new SCorpCodeClient();
             DataTable dt;
             dt = s.getCorpCodeTable(myPlus.CorpID, " and  codetypecode = 'SickName'").Tables[0];
+            s.Close();
             DataRow nullRow = dt.NewRow();
             nullRow["CodeName"] = "不限";
             nullRow["CodeCode"] = "";//选不限时查询全部
