@@ -61,7 +61,8 @@ namespace PigFarm2
         private void RenewMating_Load(object sender, EventArgs e)
         {
             SRBreeder.SBreederClient sb = new SRBreeder.SBreederClient();
-
+            try
+            {
             acSow.Clear();
             string wheresow = " and DraneraCodd_Sex = '0' and DraneraCodd_IsOut = '0' and DraneraCodd_OnlineStatus = '1'";
             dtSow = sb.getBreederTable(myPlus.CorpID, myPlus.DeptID, wheresow, 5000, 1).Tables[0];
@@ -86,6 +87,12 @@ namespace PigFarm2
                 }
             }
             sb.Close();
+            }
+            catch
+            {
+                sb.Abort();
+                throw;
+            }
         }
         /// <summary>
         /// 选择母猪
@@ -229,18 +236,30 @@ namespace PigFarm2
             if (arryEarNumber != null && arryEarNumber.Length > 0)
             {
                 SRMating.SMatingClient sb = new SRMating.SMatingClient();
+                try
+                {
                 foreach (string s in arryEarNumber)
                 {
-                    result = sb.Insert(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, 0, m.MatingTime, s, m.BoarEarNumber, m.BoarEarNumber1, null, null, null, null, null, null, m.remark,m.BreedingStaff, 0);
+                    int r = sb.Insert(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, 0, m.MatingTime, s, m.BoarEarNumber, m.BoarEarNumber1, null, null, null, null, null, null, m.remark,m.BreedingStaff, 0);
+                    if (r != 0) result = r;
                 }
                 sb.Close();
+                }
+                catch
+                {
+                    sb.Abort();
+                    throw;
+                }
             }
 
             if (result != 0)
             {
-                MessageBox.Show("保存失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                button1.Enabled = true;
-                this.Cursor = Cursors.Default;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    MessageBox.Show("保存失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    button1.Enabled = true;
+                    this.Cursor = Cursors.Default;
+                });
                 if (worker.IsBusy)
                 {
                     worker.CancelAsync();
