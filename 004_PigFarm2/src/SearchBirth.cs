@@ -28,6 +28,7 @@ namespace PigFarm2
             BreederList con = new BreederList(myPlus," and DraneraCodd_Sex = '0' ");
             con.Owner = this;
             con.ShowDialog();
+            con.Dispose();
             txtSowEarNumber.Text = _strValue;
         }
 
@@ -51,7 +52,7 @@ namespace PigFarm2
             DateTime BirthTimeEnd = dTPBirthTimeEnd.Value;
             if (BirthTimeEnd != dTPBirthTimeEnd.MaxDate)
             {
-                where += " and BirthTime <= '" + BirthTimeEnd.ToString() + "' ";
+                where += " and BirthTime < '" + BirthTimeEnd.Date.AddDays(1).ToString() + "' ";
             }
             //母猪耳号
             string SowEarNumber = txtSowEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -76,7 +77,7 @@ namespace PigFarm2
             {
                 intPiggysEnd = int.Parse(PiggysEnd);
             }
-            if (intPiggysEnd != 0)
+            if (CommonClass.Common.IsNumberic(PiggysEnd))
             {
                 where += " and Piggys <= " + intPiggysEnd + " ";
             }  
@@ -97,7 +98,7 @@ namespace PigFarm2
             {
                 intLivePiggysEnd = int.Parse(LivePiggysEnd);
             }
-            if (intLivePiggysEnd != 0)
+            if (CommonClass.Common.IsNumberic(LivePiggysEnd))
             {
                 where += " and LivePiggys <= " + intLivePiggysEnd + " ";
             }
@@ -118,7 +119,7 @@ namespace PigFarm2
             {
                 decLivePiggysWeightEnd = decimal.Parse(LivePiggysWeightEnd);
             }
-            if (decLivePiggysWeightEnd != 0)
+            if (CommonClass.Common.IsDecimal(LivePiggysWeightEnd))
             {
                 where += " and LivePiggysWeight <= " + decLivePiggysWeightEnd + " ";
             }
@@ -139,7 +140,7 @@ namespace PigFarm2
             {
                 intStillbornPiggysEnd = int.Parse(StillbornPiggysEnd);
             }
-            if (intStillbornPiggysEnd != 0)
+            if (CommonClass.Common.IsNumberic(StillbornPiggysEnd))
             {
                 where += " and StillbornPiggys <= " + intStillbornPiggysEnd + " ";
             } 
@@ -160,7 +161,7 @@ namespace PigFarm2
             {
                 intMummysEnd = int.Parse(MummysEnd);
             }
-            if (intMummysEnd != 0)
+            if (CommonClass.Common.IsNumberic(MummysEnd))
             {
                 where += " and Mummys <= " + intMummysEnd + " ";
             }
@@ -181,7 +182,7 @@ namespace PigFarm2
             {
                 intDeformitysEnd = int.Parse(DeformitysEnd);
             }
-            if (intDeformitysEnd != 0)
+            if (CommonClass.Common.IsNumberic(DeformitysEnd))
             {
                 where += " and Deformitys <= " + intDeformitysEnd + " ";
             }  
@@ -202,7 +203,7 @@ namespace PigFarm2
             {
                 intWeaksEnd = int.Parse(WeaksEnd);
             }
-            if (intWeaksEnd != 0)
+            if (CommonClass.Common.IsNumberic(WeaksEnd))
             {
                 where += " and Weaks <= " + intWeaksEnd + " ";
             }
