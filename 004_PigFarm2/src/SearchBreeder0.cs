@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace PigFarm2
@@ -36,6 +37,7 @@ namespace PigFarm2
             breederList.Owner = this;
 
             breederList.ShowDialog();
+            breederList.Dispose();
 
             txtFatherEarNumber.Text = _strValue;
         }
@@ -46,6 +48,7 @@ namespace PigFarm2
             breederList.Owner = this;
 
             breederList.ShowDialog();
+            breederList.Dispose();
 
             txtMatherEarNumber.Text = _strValue;
         }
@@ -106,6 +109,8 @@ namespace PigFarm2
             this.cbDraneraCodd_IsOut.DataSource = dt4;
             this.cbDraneraCodd_IsOut.DisplayMember = "CodeName";
             this.cbDraneraCodd_IsOut.ValueMember = "CodeCode";
+            objCorpCode.Close();
+            objCode.Close();
 
           
         }
@@ -155,14 +160,14 @@ namespace PigFarm2
 
 			if (dTPBirthdayBeginStr != dTPBirthdayBegin.MinDate)
 			{
-                whereStr += " and Birthday >= '" + dTPBirthdayBeginStr.ToString() + "' ";
+                whereStr += " and Birthday >= '" + dTPBirthdayBeginStr.ToString("s", CultureInfo.InvariantCulture) + "' ";
 			}
 
             DateTime dTPBirthdayEndStr = dTPBirthdayEnd.Value; 
 
 			if (dTPBirthdayEndStr != dTPBirthdayEnd.MaxDate)
 			{
-                whereStr += " and Birthday <= '" + dTPBirthdayEndStr.ToString() + "' ";
+                whereStr += " and Birthday <= '" + dTPBirthdayEndStr.ToString("s", CultureInfo.InvariantCulture) + "' ";
 			}
 
             string txtBirthWeightBeginStr = txtBirthWeightBegin.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -170,12 +175,12 @@ namespace PigFarm2
             decimal BirthWeightBegin = 0;
 			if (CommonClass.Common.IsDecimal(txtBirthWeightBeginStr))
 			{
-				BirthWeightBegin = decimal.Parse(txtBirthWeightBeginStr);
+				BirthWeightBegin = decimal.Parse(txtBirthWeightBeginStr, CultureInfo.InvariantCulture);
 			}
 
 			if (BirthWeightBegin != 0)
 			{
-                whereStr += " and BirthWeight >= " + BirthWeightBegin + " " ;
+                whereStr += " and BirthWeight >= " + BirthWeightBegin.ToString(CultureInfo.InvariantCulture) + " " ;
 			}
 
             string txtBirthWeightEndStr = txtBirthWeightEnd.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -183,24 +188,24 @@ namespace PigFarm2
             decimal BirthWeightEnd = 0;
 			if (CommonClass.Common.IsDecimal(txtBirthWeightEndStr))
 			{
-				BirthWeightEnd = decimal.Parse(txtBirthWeightEndStr);
+				BirthWeightEnd = decimal.Parse(txtBirthWeightEndStr, CultureInfo.InvariantCulture);
 			}
 
 			if (BirthWeightEnd != 0)
 			{
-                whereStr += " and BirthWeight <= " + BirthWeightEnd + " " ;
+                whereStr += " and BirthWeight <= " + BirthWeightEnd.ToString(CultureInfo.InvariantCulture) + " " ;
 			}
             string txtWeanWeightBeginStr = txtWeanWeightBegin.Text.ToString().Replace("'", "''").Replace("=", "");
 
             decimal WeanWeightBegin = 0;
 			if (CommonClass.Common.IsDecimal(txtWeanWeightBeginStr))
 			{
-				WeanWeightBegin = decimal.Parse(txtWeanWeightBeginStr);
+				WeanWeightBegin = decimal.Parse(txtWeanWeightBeginStr, CultureInfo.InvariantCulture);
 			}
 
 			if (WeanWeightBegin != 0)
 			{
-                whereStr += " and WeanWeight >= " + WeanWeightBegin + " ";
+                whereStr += " and WeanWeight >= " + WeanWeightBegin.ToString(CultureInfo.InvariantCulture) + " ";
 			}
 
             string txtWeanWeightEndStr = txtWeanWeightEnd.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -208,26 +213,26 @@ namespace PigFarm2
             decimal WeanWeightEnd = 0;
 			if (CommonClass.Common.IsDecimal(txtWeanWeightEndStr))
 			{
-				WeanWeightEnd = decimal.Parse(txtWeanWeightEndStr);
+				WeanWeightEnd = decimal.Parse(txtWeanWeightEndStr, CultureInfo.InvariantCulture);
 			}
 
 			if (WeanWeightEnd != 0)
 			{
-                whereStr += " and WeanWeight <= " + WeanWeightEnd + " " ;
+                whereStr += " and WeanWeight <= " + WeanWeightEnd.ToString(CultureInfo.InvariantCulture) + " " ;
 			}
 
             DateTime dTPIncomeDateBeginStr = dTPIncomeDateBegin.Value; 
 
 			if (dTPIncomeDateBeginStr != dTPIncomeDateBegin.MinDate)
 			{
-                whereStr += " and IncomeDate >= '" + dTPIncomeDateBeginStr.ToString() + "' ";
+                whereStr += " and IncomeDate >= '" + dTPIncomeDateBeginStr.ToString("s", CultureInfo.InvariantCulture) + "' ";
 			}
 
             DateTime dTPIncomeDateEndStr = dTPIncomeDateEnd.Value; 
 
 			if (dTPIncomeDateEndStr != dTPIncomeDateEnd.MaxDate)
 			{
-                whereStr += " and IncomeDate <= '" + dTPIncomeDateEndStr.ToString() + "' ";
+                whereStr += " and IncomeDate <= '" + dTPIncomeDateEndStr.ToString("s", CultureInfo.InvariantCulture) + "' ";
 			}
 
             string cbDraneraCodu_InbreedDegreeStr = cbDraneraCodu_InbreedDegree.SelectedValue.ToString(); 
@@ -330,7 +335,7 @@ namespace PigFarm2
                 BirthTimesEnd = int.Parse(txtBirthTimesEndStr);
             }
 
-            if (BirthTimesEnd != 0)
+            if (CommonClass.Common.IsNumberic(txtBirthTimesEndStr))
             {
                 whereStr += " and BirthTimes <= " + BirthTimesEnd + " ";
             }
