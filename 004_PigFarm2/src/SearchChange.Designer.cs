@@ -533,13 +533,19 @@ namespace PigFarm2
             dTPChangeTimeBegin.Value = dTPChangeTimeBegin.MinDate;
             dTPChangeTimeEnd.Value = dTPChangeTimeEnd.MaxDate;
             SRPigType.SPigTypeClient client = new SRPigType.SPigTypeClient();
-            DataTable dt = client.getChangeTypeTable().Tables[0];
-            DataRow dr = dt.NewRow();
-            dr["ChangeTypeName"] = "不限";
-            dr["ID"] = 0;
-            dt.Rows.InsertAt(dr, 0);
-            cbChangeType.DataSource = dt;
-            client.Close();
+            try
+            {
+                DataTable dt = client.getChangeTypeTable().Tables[0];
+                DataRow dr = dt.NewRow();
+                dr["ChangeTypeName"] = "不限";
+                dr["ID"] = 0;
+                dt.Rows.InsertAt(dr, 0);
+                cbChangeType.DataSource = dt;
+            }
+            finally
+            {
+                client.Close();
+            }
             cbChangeType.DisplayMember = "ChangeTypeName";
             cbChangeType.ValueMember = "ID";
         }
@@ -556,7 +562,7 @@ namespace PigFarm2
             DateTime ChangeTimeEnd = dTPChangeTimeEnd.Value;
             if (ChangeTimeEnd != dTPChangeTimeEnd.MaxDate)
             {
-                strWhere += " and ChangeTime <= '" + ChangeTimeEnd.ToString() + "' ";
+                strWhere += " and ChangeTime < '" + ChangeTimeEnd.Date.AddDays(1).ToString() + "' ";
             }
             PigStyID = txtPigStyID.Text.ToString();
             if (PigStyID != "")
