@@ -215,6 +215,7 @@ namespace PigFarm2
             this.Name = "SearchConsumablesAmount";
             this.Text = "易耗品库存";
             this.Load += new System.EventHandler(this.SearchConsumablesAmount_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Consumables_ConsumablesName)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.ResumeLayout(false);
