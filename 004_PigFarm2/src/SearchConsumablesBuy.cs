@@ -111,7 +111,7 @@ namespace PigFarm2
 			DateTime dTBuyTimeEnd = dTPBuyTimeEnd.Value;
 			if (dTBuyTimeEnd != dTPBuyTimeEnd.MaxDate)
 			{
-				strWhere = strWhere + " and BuyTime <= '" + dTBuyTimeEnd.ToString() + "' ";
+				strWhere = strWhere + " and BuyTime < '" + dTBuyTimeEnd.Date.AddDays(1).ToString() + "' ";
 			}
 
 			string strAmountBegin = txtAmountBegin.Text.ToString().Replace("'", "''").Replace("=", "");
