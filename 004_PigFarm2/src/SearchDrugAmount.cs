@@ -324,7 +324,7 @@ namespace PigFarm2
             DateTime dTPInventoryDateEnd_Value = dTPInventoryDateEnd.Value;
             if (dTPInventoryDateEnd_Value != dTPInventoryDateEnd.MaxDate)
             {
-                whereStr = whereStr + " and InventoryDate <= '" + dTPInventoryDateEnd_Value.ToString() + "' ";
+                whereStr = whereStr + " and InventoryDate < '" + dTPInventoryDateEnd_Value.Date.AddDays(1).ToString() + "' ";
             }
 
 
@@ -355,7 +355,7 @@ namespace PigFarm2
             {
                 txtAmountEnd_ = decimal.Parse(txtAmountEnd_Text);
             }
-            if (txtAmountEnd_ != 0)
+            if (Common.IsDecimal(txtAmountEnd_Text))
             {
                 whereStr = whereStr + " and Amount <= " + txtAmountEnd_ + " ";
             }
@@ -381,7 +381,7 @@ namespace PigFarm2
             {
                 txtRealAmountEnd_ = decimal.Parse(txtRealAmountEnd_Text);
             }
-            if (txtRealAmountEnd_ != 0)
+            if (Common.IsDecimal(txtRealAmountEnd_Text))
             {
                 whereStr = whereStr + " and RealAmount <= " + txtRealAmountEnd_ + " ";
             }
