@@ -122,6 +122,7 @@ namespace PigFarm2
             // dTPBuyTimeBegin
             // 
             this.dTPBuyTimeBegin.CustomFormat = "yyyy-MM-dd";
+            this.dTPBuyTimeBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dTPBuyTimeBegin.Location = new System.Drawing.Point(72, 74);
             this.dTPBuyTimeBegin.Name = "dTPBuyTime";
             this.dTPBuyTimeBegin.Size = new System.Drawing.Size(110, 21);
@@ -139,6 +140,7 @@ namespace PigFarm2
             // dTPBuyTimeEnd
             // 
             this.dTPBuyTimeEnd.CustomFormat = "yyyy-MM-dd";
+            this.dTPBuyTimeEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dTPBuyTimeEnd.Location = new System.Drawing.Point(286, 74);
             this.dTPBuyTimeEnd.Name = "dTPBuyTimeEnd";
             this.dTPBuyTimeEnd.Size = new System.Drawing.Size(110, 21);
