@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using PigFarm2.SRMating;
 namespace PigFarm2
@@ -66,12 +67,12 @@ namespace PigFarm2
             tmpDate = dTPMatingTimeBegin.Value;
             if (tmpDate != dTPMatingTimeBegin.MinDate)
             {
-                strWhere += " and MatingTime >= '" + tmpDate.ToString() + "' ";
+                strWhere += " and MatingTime >= '" + tmpDate.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "' ";
             }
             tmpDate = dTPMatingTimeEnd.Value;
             if (tmpDate != dTPMatingTimeEnd.MaxDate)
             {
-                strWhere += " and MatingTime <= '" + tmpDate.ToString() + "' ";
+                strWhere += " and MatingTime < '" + tmpDate.Date.AddDays(1).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "' ";
             }
 
             string tmpStr;
