@@ -266,7 +266,17 @@ namespace PigFarm2
             dTPCheckTimeEnd.Value = dTPCheckTimeEnd.MaxDate;
             //检查结果下拉
             PigFarm2.SRCode.SCodeClient scc = new PigFarm2.SRCode.SCodeClient();
-            DataTable dt = scc.getCodeTable(" codetypecode = 'MatingCheckResult'").Tables[0];
+            DataTable dt;
+            try
+            {
+                dt = scc.getCodeTable(" codetypecode = 'MatingCheckResult'").Tables[0];
+                scc.Close();
+            }
+            catch
+            {
+                scc.Abort();
+                throw;
+            }
             DataRow dr = dt.NewRow();
             dr["CodeName"] = "不限";
             dr["CodeCode"] = "";
@@ -296,7 +306,7 @@ namespace PigFarm2
             DateTime dTPCheckTimeEndValue = dTPCheckTimeEnd.Value;
             if (dTPCheckTimeEndValue != dTPCheckTimeEnd.MaxDate)
             {
-                whstr += " and CheckTime <= '" + dTPCheckTimeEndValue.ToString() + "' ";
+                whstr += " and CheckTime < '" + dTPCheckTimeEndValue.Date.AddDays(1).ToString() + "' ";
             }
 
             //耳号
