@@ -148,6 +148,7 @@ namespace PigFarm2
 
             PigFarm2.SRCode.SCodeClient sCode = new PigFarm2.SRCode.SCodeClient();
             DataTable dt = sCode.getCodeTable(" codetypecode = 'IsPiggy'").Tables[0];
+            sCode.Close();
             DataRow roww = dt.NewRow();
             roww["CodeName"] = "不限";
             roww["CodeCode"] = "";
@@ -171,7 +172,7 @@ namespace PigFarm2
             DateTime dateTimeE = dTPMoveTimeEnd.Value;
             if (dateTimeE != dTPMoveTimeEnd.MaxDate)
             {
-                where = where + " and MoveTime <= '" + dateTimeE.ToString() + "' ";
+                where = where + " and MoveTime < '" + dateTimeE.Date.AddDays(1).ToString() + "' ";
             }
             PigStyID = txtPigStyID.Text.ToString();
             if (PigStyID != "")
