@@ -125,12 +125,12 @@ namespace PigFarm2
             DateTime begintime = dTPInventoryDateBegin.Value;
             if (begintime != dTPInventoryDateBegin.MinDate)
             {
-                wherestr = wherestr + " and InventoryDate >= '" + begintime.ToString() + "' ";
+                wherestr = wherestr + " and InventoryDate >= '" + begintime.ToString("s") + "' ";
             }
             DateTime endtime = dTPInventoryDateEnd.Value;
             if (endtime != dTPInventoryDateEnd.MaxDate)
             {
-                wherestr = wherestr + " and InventoryDate <= '" + endtime.ToString() + "' ";
+                wherestr = wherestr + " and InventoryDate < '" + endtime.Date.AddDays(1).ToString("s") + "' ";
             }
             string MatherEarNumber = txtMatherEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
             if (MatherEarNumber != "")
@@ -158,7 +158,7 @@ namespace PigFarm2
             {
                 inAmountEnd = int.Parse(AmountEnd);
             }
-            if (inAmountEnd != 0)
+            if (CommonClass.Common.IsNumberic(AmountEnd))
             {
                 wherestr = wherestr + " and Amount <= " + inAmountEnd + " ";
             }
@@ -178,7 +178,7 @@ namespace PigFarm2
             {
                 decWeightEnd = decimal.Parse(WeightEnd);
             }
-            if (decWeightEnd != 0)
+            if (CommonClass.Common.IsDecimal(WeightEnd))
             {
                 wherestr = wherestr + " and Weight <= " + decWeightEnd + " ";
             }
@@ -198,7 +198,7 @@ namespace PigFarm2
             {
                 inRealAmountEnd = int.Parse(RealAmountEnd);
             }
-            if (inRealAmountEnd != 0)
+            if (CommonClass.Common.IsNumberic(RealAmountEnd))
             {
                 wherestr = wherestr + " and RealAmount <= " + inRealAmountEnd + " ";
             }
@@ -218,7 +218,7 @@ namespace PigFarm2
             {
                 decRealWeightEnd = decimal.Parse(RealWeightEnd);
             }
-            if (decRealWeightEnd != 0)
+            if (CommonClass.Common.IsDecimal(RealWeightEnd))
             {
                 wherestr = wherestr + " and RealWeight <= " + decRealWeightEnd + " ";
             }
@@ -236,11 +236,12 @@ namespace PigFarm2
 
         private void txtPigStyNumber_Leave(object sender, EventArgs e)
         {
-            if (txtPigStyNumber.Text.Trim() == "") return;
+            if (txtPigStyNumber.Text.Trim() == "") { txtPigStyID.Text = ""; return; }
             SPigStyClient ws = new SPigStyClient();
             SRPigSty.PigSty FindPigSty = ws.GetPigStyByNumber(myPlus.CorpID, myPlus.DeptID, txtPigStyNumber.Text.Trim());
             if (FindPigSty == null || FindPigSty.ID == 0)//不存在
             {
+                txtPigStyID.Text = "";
                 ws.Close();
                 return;
             }
