@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Globalization;
 
 using CommonClass;
 
@@ -74,6 +75,7 @@ namespace PigFarm2
             CompanyList CompanyList_KindID = new CompanyList(myPlus);
             CompanyList_KindID.Owner = this;
             CompanyList_KindID.ShowDialog();
+            CompanyList_KindID.Dispose();
             txtCompanyName.Text = CompanyName;
             txtDraneraID_Company_CompanyName.Text = DraneraID_Company_CompanyName;
         }
@@ -97,6 +99,7 @@ namespace PigFarm2
             StaffList StaffList_KindID = new StaffList(myPlus);
             StaffList_KindID.Owner = this;
             StaffList_KindID.ShowDialog();
+            StaffList_KindID.Dispose();
             txtRealName.Text = RealName;
             txtDraneraID_Staff_RealName.Text = DraneraID_Staff_RealName;
         }
@@ -160,7 +163,7 @@ namespace PigFarm2
 
             if( DT != dTPSaleTimeBegin.MinDate )
             {
-                Where += " and SaleTime >= '" + DT.ToString() + "' ";
+                Where += " and SaleTime >= '" + DT.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "' ";
             }
             
             DT = dTPSaleTimeEnd.Value;
@@ -169,9 +172,9 @@ namespace PigFarm2
             DT = DT.AddMinutes(59);
             DT = DT.AddSeconds(59);
             
-            if (DT != dTPSaleTimeEnd.MaxDate)
+            if (dTPSaleTimeEnd.Value != dTPSaleTimeEnd.MaxDate)
             {
-                Where += " and SaleTime <= '" + DT.ToString() + "' ";
+                Where += " and SaleTime <= '" + DT.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "' ";
             }
 
             DraneraID_Company_CompanyName = txtDraneraID_Company_CompanyName.Text.ToString();
