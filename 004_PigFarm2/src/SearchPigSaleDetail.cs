@@ -76,6 +76,7 @@ namespace PigFarm2
         {
             SRCode.SCodeClient aService = new SRCode.SCodeClient();
             System.Data.DataTable querydt = aService.getCodeTable(" codetypecode = 'PriceType'").Tables[0];
+            aService.Close();
             System.Data.DataRow newdr = querydt.NewRow();
             newdr["CodeName"] = "不限";
             newdr["CodeCode"] = "";
