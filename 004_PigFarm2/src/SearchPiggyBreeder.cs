@@ -97,6 +97,7 @@ namespace PigFarm2
             PigStyList pigStyList = new PigStyList(this.myPlus, "out");
             pigStyList.Owner = this;
             pigStyList.ShowDialog();
+            pigStyList.Dispose();
             this.txtPigStyNumber.Text = this.PigStyNumber;
             this.txtPigStyID.Text = this.PigStyID;
         }
@@ -105,6 +106,7 @@ namespace PigFarm2
             BreederList breederList = new BreederList(this.myPlus, " and DraneraCodd_Sex = '0' ");
             breederList.Owner = this;
             breederList.ShowDialog();
+            breederList.Dispose();
             this.txtSowEarNumber.Text = this._strValue;
         }
         private void pictureBoxEarNumber_Click(object sender, EventArgs e)
@@ -112,6 +114,7 @@ namespace PigFarm2
             BreederList breederList = new BreederList(this.myPlus, " and DraneraCodd_Sex = '0' ");
             breederList.Owner = this;
             breederList.ShowDialog();
+            breederList.Dispose();
             this.txtEarNumber.Text = this._strValue;
         }
         private void pictureBoxFosterSowEarNumber_Click(object sender, EventArgs e)
@@ -119,6 +122,7 @@ namespace PigFarm2
             BreederList breederList = new BreederList(this.myPlus, " and DraneraCodd_Sex = '0' ");
             breederList.Owner = this;
             breederList.ShowDialog();
+            breederList.Dispose();
             this.txtFosterSowEarNumber.Text = this._strValue;
         }
         private void SearchPiggyBreeder_Load(object sender, EventArgs e)
@@ -127,6 +131,7 @@ namespace PigFarm2
             this.dTPBreederTimeEnd.Value = this.dTPBreederTimeEnd.MaxDate;
             PigFarm2.SRCode.SCodeClient sCodeClient = new PigFarm2.SRCode.SCodeClient();
             global::System.Data.DataTable sexTable = sCodeClient.getCodeTable(" codetypecode = 'Sex'").Tables[0];
+            sCodeClient.Close();
             DataRow sexRow = sexTable.NewRow();
             sexRow["CodeName"] = "不限";
             sexRow["CodeCode"] = "";
@@ -136,6 +141,7 @@ namespace PigFarm2
             this.cbDraneraCodd_Sex.ValueMember = "CodeCode";
             PigFarm2.SRCorpCode.SCorpCodeClient sCorpCodeClient = new PigFarm2.SRCorpCode.SCorpCodeClient();
             global::System.Data.DataTable varietyTable = sCorpCodeClient.getCorpCodeTable(this.myPlus.CorpID, " and  codetypecode = 'Variety'").Tables[0];
+            sCorpCodeClient.Close();
             DataRow varietyRow = varietyTable.NewRow();
             varietyRow["CodeName"] = "不限";
             varietyRow["CodeCode"] = "";
@@ -159,7 +165,7 @@ namespace PigFarm2
             DateTime breederTimeEnd = this.dTPBreederTimeEnd.Value;
             if (breederTimeEnd != this.dTPBreederTimeEnd.MaxDate)
             {
-                where = where + " and BreederTime <= '" + breederTimeEnd.ToString() + "' ";
+                where = where + " and BreederTime < '" + breederTimeEnd.Date.AddDays(1).ToString() + "' ";
             }
             this.PigStyID = this.txtPigStyID.Text.ToString();
             long pigStyID;
@@ -220,7 +226,7 @@ namespace PigFarm2
             DateTime weanTimeEnd = this.dTPWeanTimeEnd.Value;
             if (weanTimeEnd != this.dTPWeanTimeEnd.MaxDate)
             {
-                where = where + " and WeanTime <= '" + weanTimeEnd.ToString() + "' ";
+                where = where + " and WeanTime < '" + weanTimeEnd.Date.AddDays(1).ToString() + "' ";
             }
             string remark = this.txtRemark.Text.ToString().Replace("'", "''").Replace("=", "");
             if (remark != "")
@@ -399,7 +405,7 @@ namespace PigFarm2
             this.labelDraneraCodd_Sex.Text = "公母";
             this.cbDraneraCodd_Sex.FormattingEnabled = true;
             this.cbDraneraCodd_Sex.Location = new Point(286, 108);
-            this.cbDraneraCodd_Sex.Name = "cbPigType";
+            this.cbDraneraCodd_Sex.Name = "cbDraneraCodd_Sex";
             this.cbDraneraCodd_Sex.Size = new Size(121, 20);
             this.cbDraneraCodd_Sex.TabIndex = 19;
             this.labelBirthWeight.AutoSize = true;
@@ -430,7 +436,7 @@ namespace PigFarm2
             this.labelDraneraCodu_Variety.Text = "品种";
             this.cbDraneraCodu_Variety.FormattingEnabled = true;
             this.cbDraneraCodu_Variety.Location = new Point(72, 176);
-            this.cbDraneraCodu_Variety.Name = "cbPigType";
+            this.cbDraneraCodu_Variety.Name = "cbDraneraCodu_Variety";
             this.cbDraneraCodu_Variety.Size = new Size(121, 20);
             this.cbDraneraCodu_Variety.TabIndex = 27;
             this.labelFosterSowEarNumber.AutoSize = true;
