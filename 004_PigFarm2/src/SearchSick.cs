@@ -96,6 +96,7 @@ namespace PigFarm2
 
             PigFarm2.SRCorpCode.SCorpCodeClient sCorpCode = new SCorpCodeClient();
             DataTable dt = sCorpCode.getCorpCodeTable(myPlus.CorpID, " and  codetypecode = 'SickName'").Tables[0];
+            sCorpCode.Close();
             DataRow dr = dt.NewRow();
             dr["CodeName"] = "不限";
             dr["CodeCode"] = "";
@@ -123,7 +124,7 @@ namespace PigFarm2
             DateTime dTP2 = this.dTPSickTimeEnd.Value;
             if (dTP2 != this.dTPSickTimeEnd.MaxDate)
             {
-                sqlwhr += " and SickTime <= '" + dTP2.ToString() + "' ";
+                sqlwhr += " and SickTime < '" + dTP2.Date.AddDays(1).ToString() + "' ";
             }
 
             //猪舍
