@@ -66,6 +66,7 @@ namespace PigFarm2
             SRCode.SCodeClient sse;
             sse = new SRCode.SCodeClient();
             DataTable dt = sse.getCodeTable(" codetypecode = 'PromptType'").Tables[0];
+            sse.Close();
             DataRow dr1 = dt.NewRow();
             dr1["CodeName"] = "不限";//CodeName字段中内容，就是Code字段值所对应的名称
             dr1["CodeCode"] = "";//CodeCode字段中内容，就是Code本身
@@ -90,7 +91,7 @@ namespace PigFarm2
             DraneraID_Vaccine_VaccineName = txtDraneraID_Vaccine_VaccineName.Text.ToString();
             if (DraneraID_Vaccine_VaccineName != "")
             {
-                whereEx = whereEx + " and DraneraID_Vaccine_VaccineName = " + DraneraID_Vaccine_VaccineName + " ";
+                whereEx = whereEx + " and DraneraID_Vaccine_VaccineName = '" + DraneraID_Vaccine_VaccineName.Replace("'", "''") + "' ";
             }
             string strPigType = cbPigType.SelectedValue.ToString();
             if (strPigType != "" && strPigType != "0")
