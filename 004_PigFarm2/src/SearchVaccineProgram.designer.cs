@@ -145,7 +145,7 @@ namespace PigFarm2
             // 
             this.cbDraneraCodd_PromptType.FormattingEnabled = true;
             this.cbDraneraCodd_PromptType.Location = new System.Drawing.Point(286, 74);
-            this.cbDraneraCodd_PromptType.Name = "cbPigType";
+            this.cbDraneraCodd_PromptType.Name = "cbDraneraCodd_PromptType";
             this.cbDraneraCodd_PromptType.Size = new System.Drawing.Size(121, 20);
             this.cbDraneraCodd_PromptType.TabIndex = 13;
             // 
@@ -259,6 +259,7 @@ namespace PigFarm2
             this.Load += new System.EventHandler(this.SearchVaccineProgram_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDraneraID_Vaccine_VaccineName)).EndInit();
             this.ResumeLayout(false);
 
         }
