@@ -87,6 +87,7 @@ namespace PigFarm2
             // dTPWeatherTimeBegin
             // 
             this.dTPWeatherTimeBegin.CustomFormat = "yyyy-MM-dd";
+            this.dTPWeatherTimeBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dTPWeatherTimeBegin.Location = new System.Drawing.Point(72, 40);
             this.dTPWeatherTimeBegin.Name = "dTPWeatherTime";
             this.dTPWeatherTimeBegin.Size = new System.Drawing.Size(110, 21);
@@ -104,6 +105,7 @@ namespace PigFarm2
             // dTPWeatherTimeEnd
             // 
             this.dTPWeatherTimeEnd.CustomFormat = "yyyy-MM-dd";
+            this.dTPWeatherTimeEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dTPWeatherTimeEnd.Location = new System.Drawing.Point(286, 40);
             this.dTPWeatherTimeEnd.Name = "dTPWeatherTimeEnd";
             this.dTPWeatherTimeEnd.Size = new System.Drawing.Size(110, 21);
