@@ -41,6 +41,7 @@ namespace PigFarm2
             //初始化天气中的下拉列表
             SCorpCodeClient corpCodeSC = new SCorpCodeClient();
             DataTable RainOrShineDT = corpCodeSC.getCorpCodeTable(myPlus.CorpID, " and  codetypecode = 'RainOrShine'").Tables[0];
+            corpCodeSC.Close();
             
             DataRow row = RainOrShineDT.NewRow();
             row["CodeName"] = "不限";
@@ -68,7 +69,7 @@ namespace PigFarm2
             DateTime _dtWeatherTimeEnd = dTPWeatherTimeEnd.Value;
             if (_dtWeatherTimeEnd != dTPWeatherTimeEnd.MaxDate)
             {
-                sqlWhere += " and WeatherTime <= '" + _dtWeatherTimeEnd.ToString() + "' ";
+                sqlWhere += " and WeatherTime < '" + _dtWeatherTimeEnd.Date.AddDays(1).ToString() + "' ";
             }
 
             string _temperatureBegin = txtTemperatureBegin.Text.ToString().Replace("'", "''").Replace("=", "");
@@ -77,7 +78,7 @@ namespace PigFarm2
             {
                 _temperatureBegin_int = int.Parse(_temperatureBegin);
             }
-            if (_temperatureBegin_int != 0)
+            if (Common.IsNumberic(_temperatureBegin))
             {
                 sqlWhere += " and Temperature >= " + _temperatureBegin_int + " ";
             }
@@ -88,7 +89,7 @@ namespace PigFarm2
             {
                 _temperatureEnd_int = int.Parse(_temperatureEnd);
             }
-            if (_temperatureEnd_int != 0)
+            if (Common.IsNumberic(_temperatureEnd))
             {
                 sqlWhere += " and Temperature <= " + _temperatureEnd_int + " ";
             }
