@@ -131,6 +131,13 @@ namespace Tests
                 UI.Click(f, "button1");
                 UI.Settle();
                 Assert.All(Rows(f), r => Assert.Equal(0, Convert.ToInt32(r["matingcount"])));
+
+                // a farm with no sow pens: only the totals row, with zeros
+                plus.DeptID = 4;
+                UI.Click(f, "button1");
+                UI.Settle();
+                DataRow total = Rows(f).Single();
+                Assert.Equal(new object[] { "合计", 0, 0 }, new object[] { total["PigStyNumber"], Convert.ToInt32(total["matingcount"]), Convert.ToInt32(total["Birthcount"]) });
             });
         }
 

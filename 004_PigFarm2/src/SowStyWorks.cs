@@ -53,11 +53,11 @@ namespace PigFarm2
             Ds = ds;
             SReportClient.Close();
 
-            int matingcountSum = int.Parse(Ds.Tables[0].Compute("Sum(matingcount)", "true").ToString());
-            int PregnantsSum = int.Parse(Ds.Tables[0].Compute("Sum(Pregnants)", "true").ToString());
-            int BackLovesSum = int.Parse(Ds.Tables[0].Compute("Sum(BackLoves)", "true").ToString());
-            string BirthcountSum = Ds.Tables[0].Compute("Sum(Birthcount)", "true").ToString();
-            string WeancountSum = Ds.Tables[0].Compute("Sum(Weancount)", "true").ToString();
+            int matingcountSum = SumToInt(Ds.Tables[0].Compute("Sum(matingcount)", "true"));
+            int PregnantsSum = SumToInt(Ds.Tables[0].Compute("Sum(Pregnants)", "true"));
+            int BackLovesSum = SumToInt(Ds.Tables[0].Compute("Sum(BackLoves)", "true"));
+            int BirthcountSum = SumToInt(Ds.Tables[0].Compute("Sum(Birthcount)", "true"));
+            int WeancountSum = SumToInt(Ds.Tables[0].Compute("Sum(Weancount)", "true"));
             decimal PregnantPercentSum = 0;
             decimal BackLovePercentSum = 0;
             if (matingcountSum != 0)
@@ -87,6 +87,11 @@ namespace PigFarm2
             this.dataGridView1.Columns["BackLovePercent"].HeaderText = "配种返情率";
             this.dataGridView1.Columns["Birthcount"].HeaderText = "产仔窝数";
             this.dataGridView1.Columns["Weancount"].HeaderText = "断奶窝数";
+        }
+
+        private static int SumToInt(object value)
+        {
+            return (value == null || value == DBNull.Value) ? 0 : int.Parse(value.ToString());
         }
 
         private void button1_Click(object sender, EventArgs e)
