@@ -498,10 +498,8 @@ namespace Tests
                 typeof(ToVaccine).GetMethod("dataGridView1_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(prompt, new object[] { grid, new DataGridViewCellEventArgs(gr.Cells["EarNumber"].ColumnIndex, gr.Index) });
                 Assert.Empty(UI.Messages);
-                // (刷新 keeps the old rows when nothing is due: a new window shows the list)
-                prompt.Close();
-                prompt = new ToVaccine(plus);
-                prompt.Show();
+                // 刷新 empties the list when nothing is due any more
+                UI.Click(prompt, "button1");
                 UI.Settle();
                 Assert.DoesNotContain(PromptRows(prompt), r => r["VaccineProgramName"].ToString() == program);
 

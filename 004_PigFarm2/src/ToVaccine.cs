@@ -178,12 +178,21 @@ namespace PigFarm2
             DateTime dtBegin = this.dTPBeginTime.Value;
 
             SPromptClient sp = new SPromptClient();
-            DataSet ds = sp.ToVaccine(myPlus.CorpID, myPlus.DeptID, dtBegin, dtEnd);
+            DataSet ds;
+            try
+            {
+                ds = sp.ToVaccine(myPlus.CorpID, myPlus.DeptID, dtBegin, dtEnd);
+                sp.Close();
+            }
+            catch
+            {
+                sp.Abort();
+                throw;
+            }
             if (ds != null && ds.Tables[0] != null && ds.Tables[0].Rows.Count != 0)
             {
                 lbSum.Text = "合计数：" + ds.Tables[0].Compute("count(EarNumber)", "true").ToString();
                 Ds = ds;
-                sp.Close();
                 dataGridView1.DataSource = ds.Tables[0];
 
                 dataGridView1.Columns["PigType"].HeaderText = "猪类";
@@ -197,6 +206,12 @@ namespace PigFarm2
                 dataGridView1.Columns["VaccineBegin"].HeaderText = "开始";
                 dataGridView1.Columns["VaccineEnd"].HeaderText = "结束";
                 dataGridView1.Columns["Dose"].HeaderText = "剂量";
+            }
+            else
+            {
+                lbSum.Text = "合计数：0";
+                Ds = null;
+                dataGridView1.DataSource = null;
             }
         }
 
