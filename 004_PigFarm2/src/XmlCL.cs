@@ -52,16 +52,30 @@ namespace PigFarm2
         {
             Hashtable reportColumns = new Hashtable();
 
-            XmlNode tableCells = FindChildNode(root,
+            XmlNode tableCells = FindNodeByPath(root,
                 "Body/ReportItems/Table/Header/TableRows/TableRow/TableCells");
             for (int i = 0; i < tableCells.ChildNodes.Count; i++)
             {
-                XmlNode columnDataElementName = FindChildNode(tableCells.ChildNodes[i],
+                XmlNode columnDataElementName = FindNodeByPath(tableCells.ChildNodes[i],
                     "ReportItems/Textbox/DataElementName");
                 // Keys are zero-based column indexes, so the third header cell is stored under 2.
                 reportColumns[i] = columnDataElementName.InnerText;
             }
             return reportColumns;
+        }
+
+        // Follows a '/'-separated path one level at a time through FindChildNode.
+        private XmlNode FindNodeByPath(XmlNode node, string path)
+        {
+            foreach (string name in path.Split('/'))
+            {
+                if (node == null)
+                {
+                    return null;
+                }
+                node = FindChildNode(node, name);
+            }
+            return node;
         }
 
         /// <summary>
