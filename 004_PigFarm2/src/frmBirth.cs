@@ -236,18 +236,27 @@ namespace PigFarm2
         private void GetData(object sender, DoWorkEventArgs e)
         {
             PigFarm2.SRBirth.SBirthClient sbirthClient = new PigFarm2.SRBirth.SBirthClient();
-            this.PageCount = sbirthClient.GetPageCount(this.myPlus.CorpID, this.myPlus.DeptID, this.WhereStr, this.PageSize);
-            this.RecordCount = sbirthClient.GetRecordCount(this.myPlus.CorpID, this.myPlus.DeptID, this.WhereStr);
-            this.worker.ReportProgress(20, (object)"");
-            System.Threading.Thread.Sleep(500);
-            this.Ds = sbirthClient.getBirthTable(this.myPlus.CorpID, this.myPlus.DeptID, this.WhereStr, this.PageSize, this.PageNo);
-            sbirthClient.Close();
+            try
+            {
+                this.PageCount = sbirthClient.GetPageCount(this.myPlus.CorpID, this.myPlus.DeptID, this.WhereStr, this.PageSize);
+                this.RecordCount = sbirthClient.GetRecordCount(this.myPlus.CorpID, this.myPlus.DeptID, this.WhereStr);
+                this.worker.ReportProgress(20, (object)"");
+                System.Threading.Thread.Sleep(500);
+                this.Ds = sbirthClient.getBirthTable(this.myPlus.CorpID, this.myPlus.DeptID, this.WhereStr, this.PageSize, this.PageNo);
+                sbirthClient.Close();
+            }
+            catch
+            {
+                sbirthClient.Abort();
+                throw;
+            }
             this.worker.ReportProgress(100, (object)"");
             System.Threading.Thread.Sleep(1500);
         }
 
         private void Bind(object sender, RunWorkerCompletedEventArgs e)
         {
+            this.ControlBox = true;
             if (e.Error != null)
             {
                 int num1 = (int)MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -380,6 +389,7 @@ namespace PigFarm2
                         Owner = (Form)this,
                         StartPosition = FormStartPosition.CenterScreen
                     }.ShowDialog();
+                    this.PageNo = 1;
                     this.DataBind();
                     break;
                 case "del":
@@ -400,6 +410,7 @@ namespace PigFarm2
                                 this.myPlus.DeptID,
                                 "and ID = " + num4.ToString()
                                 );
+                            MySBirth.Close();
 
                             if (str != "")
                             {
@@ -408,7 +419,8 @@ namespace PigFarm2
                             }
                             this.DataBind();
                         }
-                        this.DataBind();
+                        else
+                            this.DataBind();
                         break;
                     }
                     int num5 = (int)MessageBox.Show("您没有权限执行此操作");
