@@ -103,12 +103,20 @@ namespace PigFarm2
         private void GetData(object sender, DoWorkEventArgs e)
         {
             PigFarm2.SRBoarCheck.SBoarCheckClient scc = new PigFarm2.SRBoarCheck.SBoarCheckClient();
-            PageCount = scc.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            RecordCount = scc.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
-            worker.ReportProgress(20, "");
-            System.Threading.Thread.Sleep(500);
-            Ds = scc.getBoarCheckTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
-            scc.Close();
+            try
+            {
+                PageCount = scc.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+                RecordCount = scc.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
+                worker.ReportProgress(20, "");
+                System.Threading.Thread.Sleep(500);
+                Ds = scc.getBoarCheckTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+                scc.Close();
+            }
+            catch
+            {
+                scc.Abort();
+                throw;
+            }
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
         }
@@ -117,6 +125,7 @@ namespace PigFarm2
         /// </summary>
         private void Bind(object sender, RunWorkerCompletedEventArgs e)
         {
+            this.ControlBox = true;
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -250,6 +259,7 @@ namespace PigFarm2
                     SearchForm.Owner = this;
                     SearchForm.StartPosition = FormStartPosition.CenterScreen;
                     SearchForm.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     break;
                 case "del"://删除
@@ -287,7 +297,7 @@ namespace PigFarm2
                     {
                         PigFarm2.SRBoarCheck.SBoarCheckClient scc = new PigFarm2.SRBoarCheck.SBoarCheckClient();
                         scc.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + del_id);
-                        DataBind();
+                        scc.Close();
                     }
                     DataBind();
                     break;
