@@ -104,6 +104,8 @@ namespace PigFarm2
         {
             #region SBreeder
             SRBreeder.SBreederClient proxyBreeder = new PigFarm2.SRBreeder.SBreederClient();
+            try
+            {
             #region 总结
             //总页数
             PageCount = proxyBreeder.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr2, PageSize);
@@ -116,6 +118,12 @@ namespace PigFarm2
             //根据当前页返回对应结果集
             Ds = proxyBreeder.getBreederTable(myPlus.CorpID, myPlus.DeptID, WhereStr2, PageSize, PageNo);
             proxyBreeder.Close();
+            }
+            catch
+            {
+                proxyBreeder.Abort();
+                throw;
+            }
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
             #endregion
@@ -127,6 +135,7 @@ namespace PigFarm2
             if (e.Error != null)//异常情况
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.ControlBox = true;
                 return;
             }
 
@@ -153,6 +162,8 @@ namespace PigFarm2
             if (PageNo > PageCount)
             {
                 PageNo = PageCount;
+                DataBind();
+                return;
             }
             cbPageNo.SelectedValue = PageNo.ToString();//绑定的时候设置控件到当前页为第一页
             //根据当前页设置“上一页”和“下一页”是否可用
@@ -370,12 +381,12 @@ namespace PigFarm2
                     {
                         PigFarm2.SRBreeder.SBreederClient proxy = new SRBreeder.SBreederClient();
                         int count = proxy.Delete(myPlus.CorpID, myPlus.DeptID, "and ID in ( " + ids.ToString() + ")");
+                        proxy.Close();
                         if (count > 0)
                         {
                             MessageBox.Show("有关联数据，不能删除", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             break;
                         }
-                        DataBind();
                     }
                     //刷新
                     WhereStr2 = WhereStr;
@@ -416,6 +427,7 @@ namespace PigFarm2
                     searchBreeder2.StartPosition = FormStartPosition.CenterScreen;
                     searchBreeder2.ShowDialog();
                     WhereStr2 = WhereStr;
+                    PageNo = 1;
                     DataBind();
                     break;
             }
