@@ -89,6 +89,10 @@ namespace PigFarm2
 
         public void DataBind()
         {
+            if (worker != null && worker.IsBusy)
+            {
+                return;
+            }
             ControlBox = false;
             ProgressForm frmform = new ProgressForm();
             frmform.Show();
@@ -107,12 +111,20 @@ namespace PigFarm2
         {
 
             SChangeClient _SChangeClient = new SChangeClient();
-            PageCount = _SChangeClient.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            RecordCount = _SChangeClient.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
-            worker.ReportProgress(20, "");
-            System.Threading.Thread.Sleep(500);
-            Ds = _SChangeClient.getChangeTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
-            _SChangeClient.Close();
+            try
+            {
+                PageCount = _SChangeClient.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+                RecordCount = _SChangeClient.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
+                worker.ReportProgress(20, "");
+                System.Threading.Thread.Sleep(500);
+                Ds = _SChangeClient.getChangeTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+                _SChangeClient.Close();
+            }
+            catch
+            {
+                _SChangeClient.Abort();
+                throw;
+            }
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
         }
@@ -122,7 +134,7 @@ namespace PigFarm2
             if (e.Error != null) //处理报错结果  
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-
+                ControlBox = true;
             }
             else if (!e.Cancelled)  //判断线程是否结束
             {
@@ -296,6 +308,7 @@ namespace PigFarm2
                         {
                             SChangeClient newClient = new SChangeClient();
                             newClient.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + id);
+                            newClient.Close();
                             DataBind();
                         }
                         #endregion
@@ -332,6 +345,7 @@ namespace PigFarm2
                     search.Owner = this;
                     search.StartPosition = FormStartPosition.CenterScreen;
                     search.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     break;
             }
@@ -340,18 +354,21 @@ namespace PigFarm2
 
         private void btnPre_Click(object sender, EventArgs e)
         {
+            if (worker != null && worker.IsBusy) return;
             PageNo = PageNo - 1;
             DataBind();
         }
 
         private void btnNext_Click(object sender, EventArgs e)
         {
+            if (worker != null && worker.IsBusy) return;
             PageNo = PageNo + 1;
             DataBind();
         }
 
         private void btnGoPage_Click(object sender, EventArgs e)
         {
+            if (worker != null && worker.IsBusy) return;
             if (cbPageNo.SelectedValue != null)
             {
                 string str = cbPageNo.SelectedValue.ToString();
