@@ -59,6 +59,10 @@ namespace PigFarm2
            
             PageCount = client.GetPageCount(myPlus.CorpID,myPlus.DeptID,Wherestr, PageSize);
             RecordCount = client.GetRecordCount(myPlus.CorpID,myPlus.DeptID,this.WhereStr);
+            if (this.PageNo > this.PageCount)
+            {
+                this.PageNo = this.PageCount;
+            }
            
             ds = 
             client.getConsumablesAmountTable(myPlus.CorpID, myPlus.DeptID, Wherestr, PageSize, PageNo);
@@ -177,6 +181,7 @@ namespace PigFarm2
                     frmfind.Owner = this;
                     frmfind.StartPosition = FormStartPosition.CenterScreen;
                     frmfind.ShowDialog();
+                    PageNo = 1;
                     DataBind(this.WhereStr);
 
                     break;
@@ -230,11 +235,14 @@ namespace PigFarm2
                         ||
                         myCheck.ConsumablesConsumeExistAfter(myPlus.CorpID, myPlus.DeptID, myCompareDate, myConsumablesid))
                     {
+                        myCheck.Close();
                         MessageBox.Show("该易耗品该时间之后已经有了盘点、消耗的记录!", "提示",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk);
                         return;
                     }
+
+                    myCheck.Close();
 
                     if (MessageBox.Show("删除后将不能恢复！", "提示",
                                         MessageBoxButtons.OKCancel,
@@ -244,6 +252,7 @@ namespace PigFarm2
                         SConsumablesAmountClient db = new SConsumablesAmountClient();
                         db.Delete(myPlus.CorpID, myPlus.DeptID,
                             "and ID = " + myDelid.ToString());
+                        db.Close();
 
                         DataBind(this.WhereStr);
                     }
