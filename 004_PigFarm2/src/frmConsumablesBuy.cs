@@ -75,6 +75,7 @@ namespace PigFarm2
         #region 数据绑定及显示
         public void DataBind()
         {
+            if (worker != null && worker.IsBusy) return;
             this.ControlBox = false;
             ProgressForm f = new ProgressForm();
             f.Show();
@@ -90,12 +91,20 @@ namespace PigFarm2
         void GetData(object sender, DoWorkEventArgs e)
         {
             SConsumablesBuyClient Sc = new SConsumablesBuyClient();
-            PageCount = Sc.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            RecordCount = Sc.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
-            worker.ReportProgress(20, "");
-            System.Threading.Thread.Sleep(500);
-            Ds = Sc.getConsumablesBuyTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
-            Sc.Close();
+            try
+            {
+                PageCount = Sc.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+                RecordCount = Sc.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
+                worker.ReportProgress(20, "");
+                System.Threading.Thread.Sleep(500);
+                Ds = Sc.getConsumablesBuyTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+                Sc.Close();
+            }
+            catch
+            {
+                Sc.Abort();
+                throw;
+            }
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
         }
@@ -105,6 +114,7 @@ namespace PigFarm2
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.ControlBox = true;
                 return;
             }
             else if (e.Cancelled)
@@ -231,6 +241,7 @@ namespace PigFarm2
                     search.Owner = this;
                     search.StartPosition = FormStartPosition.CenterScreen;
                     search.ShowDialog();
+                    PageNo = 1;
                     DataBind();
 
                     break;
@@ -257,6 +268,7 @@ namespace PigFarm2
                     {
                         SConsumablesBuyClient S = new SConsumablesBuyClient();
                         S.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + DelID.ToString());
+                        S.Close();
                         DataBind();
                     }
                     DataBind();
@@ -292,18 +304,20 @@ r.Show();
 
         private void btnPre_Click(object sender, EventArgs e)
         {
+            if (worker != null && worker.IsBusy) return;
             PageNo--;
             DataBind();
         }
 
         private void btnNext_Click(object sender, EventArgs e)
         {
+            if (worker != null && worker.IsBusy) return;
             PageNo++;
             DataBind();
         }
         private void btnGoPage_Click(object sender, EventArgs e)
         {
-
+            if (worker != null && worker.IsBusy) return;
             if (cbPageNo.SelectedValue != null)
             {
                 string pageno = cbPageNo.SelectedValue.ToString();
