@@ -67,14 +67,22 @@ namespace PigFarm2
         private void GetData(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             SDrugBuyClient s = new SDrugBuyClient();
-            //获取分页-总页数
-            PageCount = s.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            //获取分页-总记录数
-            RecordCount = s.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
-            worker.ReportProgress(20, "");
-            System.Threading.Thread.Sleep(500);
-            Ds = s.getDrugBuyTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
-            s.Close();
+            try
+            {
+                //获取分页-总页数
+                PageCount = s.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+                //获取分页-总记录数
+                RecordCount = s.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
+                worker.ReportProgress(20, "");
+                System.Threading.Thread.Sleep(500);
+                Ds = s.getDrugBuyTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+                s.Close();
+            }
+            catch
+            {
+                s.Abort();
+                throw;
+            }
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
         }
@@ -84,6 +92,7 @@ namespace PigFarm2
             if (e.Error != null)//发生错误
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.ControlBox = true;
                 return;
             }
             if (e.Cancelled)//用户取消操作
@@ -199,6 +208,7 @@ namespace PigFarm2
                     mSearchDrugBuy.Owner = this;
                     mSearchDrugBuy.StartPosition = FormStartPosition.CenterScreen;
                     mSearchDrugBuy.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     break;
                 case "del":
@@ -227,7 +237,7 @@ namespace PigFarm2
                         {
                             SDrugBuyClient s = new SDrugBuyClient();
                             s.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + ID2);
-                            DataBind();
+                            s.Close();
                         }
                     }
                     DataBind();
