@@ -127,19 +127,32 @@ namespace PigFarm2
 
         private void GetData(object sender, DoWorkEventArgs e)
         {
+            BackgroundWorker bw = (BackgroundWorker)sender;
             SDrugConsumeClient Erp = new SDrugConsumeClient();
+            int pageCount;
+            int recordCount;
+            DataSet ds;
 
-            PageCount = Erp.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            RecordCount = Erp.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
+            try
+            {
+                pageCount = Erp.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+                recordCount = Erp.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
 
-            worker.ReportProgress(20, "");
-            System.Threading.Thread.Sleep(500);
+                bw.ReportProgress(20, "");
+                System.Threading.Thread.Sleep(500);
 
-            Ds = Erp.getDrugConsumeTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, this.PageNo);
-            Erp.Close();
+                ds = Erp.getDrugConsumeTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, this.PageNo);
+                Erp.Close();
+            }
+            catch
+            {
+                Erp.Abort();
+                throw;
+            }
 
-            worker.ReportProgress(100, "");
+            bw.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
+            e.Result = new object[] { pageCount, recordCount, ds };
         }
 
         /// <summary>
@@ -147,11 +160,16 @@ namespace PigFarm2
         /// </summary>
         private void Bind(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (sender != worker)
+            {
+                return;
+            }
             
             if (e.Error != null)
             {
                 System.Windows.Forms.MessageBox.Show("软件配置错误！", "猪场商务平台",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                this.ControlBox = true;
                 return;
             }
 
@@ -159,6 +177,11 @@ namespace PigFarm2
             {
                 return;
             }
+
+            object[] result = (object[])e.Result;
+            PageCount = (int)result[0];
+            RecordCount = (int)result[1];
+            Ds = (DataSet)result[2];
 
 
             System.Collections.ArrayList lst;
@@ -176,6 +199,8 @@ namespace PigFarm2
             if (this.PageNo > PageCount)
             {
                 this.PageNo = PageCount;
+                DataBind();
+                return;
             }
             cbPageNo.SelectedValue = this.PageNo.ToString(); 
 
@@ -305,6 +330,7 @@ namespace PigFarm2
                     frmDegree_Search.Owner = this;
                     frmDegree_Search.StartPosition = FormStartPosition.CenterScreen;
                     frmDegree_Search.ShowDialog();
+                    this.PageNo = 1;
                     this.DataBind();
                     break;
 
@@ -345,6 +371,7 @@ namespace PigFarm2
                         SDrugConsumeClient Erp_Del = new SDrugConsumeClient();
 
                         Erp_Del.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + id_Del);
+                        Erp_Del.Close();
                     }
                     this.DataBind();
                     break;
