@@ -128,13 +128,21 @@ namespace PigFarm2
         private void GetData(object sender, DoWorkEventArgs e)
         {
             SFeedBuyClient feedbuySvc = new SFeedBuyClient();
-            this.PageCount = feedbuySvc.GetPageCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr, this.PageSize);
-            this.RecordCount = feedbuySvc.GetRecordCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr);
-            worker.ReportProgress(20, "");
+            try
+            {
+                this.PageCount = feedbuySvc.GetPageCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr, this.PageSize);
+                this.RecordCount = feedbuySvc.GetRecordCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr);
+                worker.ReportProgress(20, "");
 
-            System.Threading.Thread.Sleep(500);
+                System.Threading.Thread.Sleep(500);
 
-            Ds = feedbuySvc.getFeedBuyTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+                Ds = feedbuySvc.getFeedBuyTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+            }
+            catch
+            {
+                feedbuySvc.Abort();
+                throw;
+            }
             feedbuySvc.Close();
             worker.ReportProgress(100, "");
 
@@ -147,6 +155,7 @@ namespace PigFarm2
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
+                this.ControlBox = true;
                 return;
             }
 
@@ -317,8 +326,7 @@ namespace PigFarm2
                     {
                         SFeedBuyClient Svc = new SFeedBuyClient();
                         Svc.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + _id.ToString());
-
-                        DataBind();
+                        Svc.Close();
                     }
                     DataBind();
                     break;
@@ -330,6 +338,7 @@ namespace PigFarm2
                     SearchFrm.Owner = this;
                     SearchFrm.StartPosition = FormStartPosition.CenterScreen;
                     SearchFrm.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     break;
                 #endregion
