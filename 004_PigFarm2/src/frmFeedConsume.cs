@@ -91,14 +91,20 @@ namespace PigFarm2
         private void GetData(object sender, DoWorkEventArgs e)
         {
             SFeedConsumeClient client = new SFeedConsumeClient();
-            PageCount = client.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            RecordCount = client.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
+            try
+            {
+                PageCount = client.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+                RecordCount = client.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
 
-            worker.ReportProgress(20, "");
-            System.Threading.Thread.Sleep(500);
+                worker.ReportProgress(20, "");
+                System.Threading.Thread.Sleep(500);
 
-            Ds = client.getFeedConsumeTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
-            client.Close();
+                Ds = client.getFeedConsumeTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+            }
+            finally
+            {
+                client.Close();
+            }
 
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500); 
@@ -112,6 +118,7 @@ namespace PigFarm2
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                ControlBox = true;
             }
             else if (e.Cancelled)
             {
@@ -267,6 +274,7 @@ namespace PigFarm2
                     frmWhere.StartPosition = FormStartPosition.CenterScreen;
                     frmWhere.ShowDialog();
 
+                    PageNo = 1;
                     DataBind();
                     break;
 
@@ -306,7 +314,7 @@ namespace PigFarm2
                     {
                         SFeedConsumeClient client1 = new SFeedConsumeClient();
                         client1.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + _ID.ToString());
-                        DataBind();
+                        client1.Close();
                     }
                     DataBind();
                     break;
