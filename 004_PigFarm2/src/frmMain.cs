@@ -106,7 +106,7 @@ namespace PigFarm2
                 {
                     if (obj2 != null)
                     {
-                        int num = ((int)graphics.MeasureString(obj2.ToString().Trim(), font).Width) + num2;
+                        int num = ((int)graphics.MeasureString(_comboBox.GetItemText(obj2).Trim(), font).Width) + num2;
                         if (width < num)
                         {
                             width = num;
