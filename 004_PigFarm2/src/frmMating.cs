@@ -160,6 +160,11 @@ namespace PigFarm2
 
 		private void Bind(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (sender != this.worker)
+			{
+				return;
+			}
+			this.ControlBox = true;
 			if (e.Error != null)
 			{
 				MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -169,6 +174,10 @@ namespace PigFarm2
 			{
 				return;
 			}
+			object[] result = (object[])e.Result;
+			this.PageCount = (int)result[0];
+			this.RecordCount = (int)result[1];
+			this.Ds = (DataSet)result[2];
 			ArrayList arrayLists = new ArrayList();
 			for (int i = 0; i < this.PageCount; i++)
 			{
@@ -254,7 +263,7 @@ namespace PigFarm2
 
 		private void dataGridView1_SelectionChanged(object sender, EventArgs e)
 		{
-			if (this.dataGridView1.Rows.Count > 0)
+			if (this.dataGridView1.Rows.Count > 0 && this.dataGridView1.CurrentRow != null)
 			{
 				int index = this.dataGridView1.CurrentRow.Index;
 				string str = this.dataGridView1.Rows[index].Cells["SowEarNumber"].Value.ToString();
@@ -296,15 +305,17 @@ namespace PigFarm2
 
 		private void GetData(object sender, DoWorkEventArgs e)
 		{
+			BackgroundWorker backgroundWorker = (BackgroundWorker)sender;
 			SRMating.SMatingClient sMatingClient = new SRMating.SMatingClient();
-			this.PageCount = sMatingClient.GetPageCount(this.myPlus.CorpID, this.myPlus.DeptID, this.WhereStr, this.PageSize);
-			this.RecordCount = sMatingClient.GetRecordCount(this.myPlus.CorpID, this.myPlus.DeptID, this.WhereStr);
-			this.worker.ReportProgress(20, "");
+			int pageCount = sMatingClient.GetPageCount(this.myPlus.CorpID, this.myPlus.DeptID, this.WhereStr, this.PageSize);
+			int recordCount = sMatingClient.GetRecordCount(this.myPlus.CorpID, this.myPlus.DeptID, this.WhereStr);
+			backgroundWorker.ReportProgress(20, "");
 			System.Threading.Thread.Sleep(500);
-			this.Ds = sMatingClient.getMatingTable(this.myPlus.CorpID, this.myPlus.DeptID, this.WhereStr, this.PageSize, this.PageNo);
+			DataSet dataSet = sMatingClient.getMatingTable(this.myPlus.CorpID, this.myPlus.DeptID, this.WhereStr, this.PageSize, this.PageNo);
 			sMatingClient.Close();
-			this.worker.ReportProgress(100, "");
+			backgroundWorker.ReportProgress(100, "");
 			System.Threading.Thread.Sleep(1500);
+			e.Result = new object[] { pageCount, recordCount, dataSet };
 		}
 
 		private void InitializeComponent()
@@ -622,6 +633,7 @@ namespace PigFarm2
 						searchMating.Owner = this;
 						searchMating.StartPosition = FormStartPosition.CenterScreen;
 						searchMating.ShowDialog();
+						this.PageNo = 1;
 						this.DataBind();
 						break;
 					}
@@ -651,7 +663,9 @@ namespace PigFarm2
 							{
 								if (MessageBox.Show("删除后将不能恢复！", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == System.Windows.Forms.DialogResult.OK)
 								{
-									string str1 = (new SRMating.SMatingClient()).Deletes(this.myPlus.CorpID, this.myPlus.DeptID, string.Concat("and ID = ", num1));
+									SRMating.SMatingClient sMatingClient1 = new SRMating.SMatingClient();
+									string str1 = sMatingClient1.Deletes(this.myPlus.CorpID, this.myPlus.DeptID, string.Concat("and ID = ", num1));
+									sMatingClient1.Close();
 									if (str1 != "")
 									{
 										MessageBox.Show(str1, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
