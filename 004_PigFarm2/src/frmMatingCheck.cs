@@ -82,15 +82,20 @@ namespace PigFarm2
         private void GetData(object sender, DoWorkEventArgs e)
         {
             SMatingCheckClient server = new SMatingCheckClient();
-            PageCount = server.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            RecordCount = server.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
-            worker.ReportProgress(20, "");
+            try
+            {
+                PageCount = server.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+                RecordCount = server.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
+                worker.ReportProgress(20, "");
 
-            System.Threading.Thread.Sleep(500);
+                System.Threading.Thread.Sleep(500);
 
-            Ds = server.getMatingCheckTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
-
-            server.Close();
+                Ds = server.getMatingCheckTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+            }
+            finally
+            {
+                server.Close();
+            }
 
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
@@ -98,6 +103,7 @@ namespace PigFarm2
 
         private void Bind(object sender, RunWorkerCompletedEventArgs e)
         {
+            this.ControlBox = true;
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -240,6 +246,7 @@ namespace PigFarm2
                     frmSearch.Owner = this;
                     frmSearch.StartPosition = FormStartPosition.CenterScreen;
                     frmSearch.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     break;
                 case "del": //删除
@@ -276,15 +283,21 @@ namespace PigFarm2
                         {
                             SMatingCheckClient ss = new SMatingCheckClient();
 
-                            string msg = ss.Deletes(myPlus.CorpID, myPlus.DeptID, "and ID = " + selectID);
+                            string msg;
+                            try
+                            {
+                                msg = ss.Deletes(myPlus.CorpID, myPlus.DeptID, "and ID = " + selectID);
+                            }
+                            finally
+                            {
+                                ss.Close();
+                            }
 
                             if (msg != "")
                             {
                                 MessageBox.Show(msg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
-
-                            DataBind();
                         }
 
                         DataBind();
