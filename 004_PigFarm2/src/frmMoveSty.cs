@@ -91,6 +91,10 @@ namespace PigFarm2
         /// </summary>
         public void DataBind()
         {
+            if (worker != null && worker.IsBusy)
+            {
+                return;
+            }
             this.ControlBox = false;
             ProgressForm Form = new ProgressForm(); ;
             Form.Show();
@@ -109,19 +113,28 @@ namespace PigFarm2
         private void GetData(object sender, DoWorkEventArgs e)
         {
             SRMoveSty.SMoveStyClient SR = new SRMoveSty.SMoveStyClient();
-            PageCount = SR.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            RecordCount = SR.GetRecordCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr);
-            worker.ReportProgress(20, "");
-            Thread.Sleep(500);
-            Ds = new DataSet();
-            Ds = SR.getMoveStyTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
-            SR.Close();
+            try
+            {
+                PageCount = SR.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+                RecordCount = SR.GetRecordCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr);
+                worker.ReportProgress(20, "");
+                Thread.Sleep(500);
+                Ds = new DataSet();
+                Ds = SR.getMoveStyTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+                SR.Close();
+            }
+            catch
+            {
+                SR.Abort();
+                throw;
+            }
             worker.ReportProgress(100, "");
             Thread.Sleep(1500);
         }
 
         private void Bind(object sender, RunWorkerCompletedEventArgs e)
         {
+            this.ControlBox = true;
             if (e.Error != null)
             {
                 System.Windows.Forms.MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -274,6 +287,7 @@ namespace PigFarm2
                     search.Owner = this;
                     search.StartPosition = FormStartPosition.CenterScreen;
                     search.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     break;
                 case "del":
@@ -308,6 +322,7 @@ namespace PigFarm2
                                 {
                                     SRMoveSty.SMoveStyClient PAC = new SRMoveSty.SMoveStyClient();
                                     PAC.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + iid);
+                                    PAC.Close();
                                     DataBind();
                                 }
                         }
@@ -338,18 +353,21 @@ namespace PigFarm2
 
         private void btnPre_Click(object sender, EventArgs e)
         {
+            if (worker != null && worker.IsBusy) return;
             PageNo = PageNo - 1;
             this.DataBind();
         }
 
         private void btnNext_Click(object sender, EventArgs e)
         {
+            if (worker != null && worker.IsBusy) return;
             PageNo = PageNo + 1;
             DataBind();
         }
 
         private void btnGoPage_Click(object sender, EventArgs e)
         {
+            if (worker != null && worker.IsBusy) return;
             if (cbPageNo.SelectedValue != null)
             {
                 string PageNoString = cbPageNo.SelectedValue.ToString();
