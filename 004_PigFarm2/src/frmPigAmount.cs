@@ -206,6 +206,7 @@ namespace PigFarm2
                     SearchCowWeight1.Owner = this;
                     SearchCowWeight1.StartPosition = FormStartPosition.CenterScreen;
                     SearchCowWeight1.ShowDialog();
+                    PageNo = 1;
                     DataBind(WhereStr);
                     break;
                 case "del":
@@ -284,6 +285,7 @@ namespace PigFarm2
                 {
                     SPigAmountClient client = new SPigAmountClient();
                     string Err = client.Check(myPlus.StaffID, myPlus.CorpID, myPlus.DeptID, " and ID = " + SelectedID);
+                    client.Close();
                     if (Err == "")
                     {
                         MessageBox.Show("审核成功");
