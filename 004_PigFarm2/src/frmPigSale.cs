@@ -242,6 +242,7 @@ namespace PigFarm2
             {
                 MessageBox.Show("软件配置错误！",
                     "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                ControlBox = true;
                 return;
             }
 
@@ -361,6 +362,7 @@ namespace PigFarm2
                     frmsearch.Owner = this;
                     frmsearch.StartPosition = FormStartPosition.CenterScreen;
                     frmsearch.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     break;
                 case "del":
@@ -391,7 +393,7 @@ namespace PigFarm2
                         {
                             SPigSaleClient myPigSaleClient = new SPigSaleClient();
                             myPigSaleClient.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + PigSaleID.ToString());
-                            DataBind();
+                            myPigSaleClient.Close();
                         }
                     }
                     DataBind();
