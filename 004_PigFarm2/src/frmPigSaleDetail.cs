@@ -89,13 +89,19 @@ namespace PigFarm2
         private void GetData(object sender, DoWorkEventArgs e)
         {
             SPigSaleDetailClient client = new SPigSaleDetailClient();
-            PageCount = client.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            RecordCount = client.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
-            /*报告进度20*/
-            worker.ReportProgress(20, "");
-            System.Threading.Thread.Sleep(500);
-            Ds = client.getPigSaleDetailTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
-            client.Close();
+            try
+            {
+                PageCount = client.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+                RecordCount = client.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
+                /*报告进度20*/
+                worker.ReportProgress(20, "");
+                System.Threading.Thread.Sleep(500);
+                Ds = client.getPigSaleDetailTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+            }
+            finally
+            {
+                client.Close();
+            }
             /*报告进度100*/
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
@@ -105,6 +111,7 @@ namespace PigFarm2
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.ControlBox = true;
                 return;
             }
             //如果选择了取消，则退出
@@ -225,6 +232,7 @@ namespace PigFarm2
                     searchFrm.Owner = this;
                     searchFrm.StartPosition = FormStartPosition.CenterScreen;
                     searchFrm.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     //*************
                     break;
@@ -257,7 +265,7 @@ namespace PigFarm2
                     {
                         SPigSaleDetailClient client = new SPigSaleDetailClient();
                         client.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + id1);
-                        DataBind();
+                        client.Close();
                     }
                     DataBind();
                     break;
