@@ -86,6 +86,8 @@ namespace PigFarm2
 		private void GetData(object sender, System.ComponentModel.DoWorkEventArgs e)
 		{
 			SRPigSty.SPigStyClient mySPigStyClient = new PigFarm2.SRPigSty.SPigStyClient();
+			try
+			{
 			PageCount = mySPigStyClient.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
 			RecordCount = mySPigStyClient.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
 			
@@ -94,6 +96,12 @@ namespace PigFarm2
 			System.Threading.Thread.Sleep(500);
 			Ds = mySPigStyClient.getPigStyTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
 			mySPigStyClient.Close();
+			}
+			catch
+			{
+				mySPigStyClient.Abort();
+				throw;
+			}
 			worker.ReportProgress(100,"");
 
 			System.Threading.Thread.Sleep(1500);
@@ -104,6 +112,7 @@ namespace PigFarm2
 			if (e.Error != null)
 			{
 				System.Windows.Forms.MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				this.ControlBox = true;
 				return;
 			}
 			if (e.Cancelled)
@@ -235,6 +244,7 @@ namespace PigFarm2
 					RefSearch.Owner = this;
 					RefSearch.StartPosition = FormStartPosition.CenterScreen;
 					RefSearch.ShowDialog();
+					PageNo = 1;
 					DataBind();
 					break;
 				case "del":
@@ -273,12 +283,14 @@ namespace PigFarm2
 					{
 						SRPigSty.SPigStyClient mySPigStyClient = new PigFarm2.SRPigSty.SPigStyClient();
 						int iRet = mySPigStyClient.Delete(this.myPlus.CorpID, this.myPlus.DeptID, "and ID = " + @id.ToString());
+						mySPigStyClient.Close();
 						if (iRet > 0)
 						{
 							MessageBox.Show("有关联数据，不能删除", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 							return;
 						}
 						this.DataBind();
+						break;
 					}
 					DataBind();
 					break;
