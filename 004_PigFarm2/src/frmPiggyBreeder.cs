@@ -73,18 +73,26 @@ namespace PigFarm2
         private void GetData(object sender, DoWorkEventArgs e)
         {
             SRPiggyBreeder.SPiggyBreederClient service = new SRPiggyBreeder.SPiggyBreederClient();
-
+            try
+            {
             PageCount = service.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
             RecordCount = service.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
             worker.ReportProgress(20, "");
             System.Threading.Thread.Sleep(500);
             Ds = service.getPiggyBreederTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
             service.Close();
+            }
+            catch
+            {
+                service.Abort();
+                throw;
+            }
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
         }
         private void Bind(object sender, RunWorkerCompletedEventArgs e)
         {
+            this.ControlBox = true;
 
             if (e.Error != null)
             {
@@ -215,6 +223,7 @@ namespace PigFarm2
                     SearchDialog.Owner = this;
                     SearchDialog.StartPosition = FormStartPosition.CenterScreen;
                     SearchDialog.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     break;
                 case "del":
@@ -251,7 +260,7 @@ namespace PigFarm2
                     {
                         SRPiggyBreeder.SPiggyBreederClient service = new SRPiggyBreeder.SPiggyBreederClient();
                         service.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + ID1.ToString());
-                        DataBind();
+                        service.Close();
                     }
                     DataBind();
                     break;
