@@ -93,13 +93,19 @@ namespace PigFarm2
         {
 
             SPiggyChangeClient myClient = new SPiggyChangeClient();
-            PageCount = myClient.GetPageCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr, PageSize);
-            RecordCount = myClient.GetRecordCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr);
-            worker.ReportProgress(20, "");//报告处理进度
-            System.Threading.Thread.Sleep(500);
+            try
+            {
+                PageCount = myClient.GetPageCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr, PageSize);
+                RecordCount = myClient.GetRecordCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr);
+                worker.ReportProgress(20, "");//报告处理进度
+                System.Threading.Thread.Sleep(500);
 
-            this.Ds = myClient.getPiggyChangeTable(myPlus.CorpID, myPlus.DeptID, this.WhereStr, PageSize, this.PageNo);
-            myClient.Close();
+                this.Ds = myClient.getPiggyChangeTable(myPlus.CorpID, myPlus.DeptID, this.WhereStr, PageSize, this.PageNo);
+            }
+            finally
+            {
+                myClient.Close();
+            }
 
             worker.ReportProgress(100, "");//报告处理进度
             System.Threading.Thread.Sleep(1500);
@@ -111,6 +117,7 @@ namespace PigFarm2
             if (e.Error != null)
             {
                 System.Windows.Forms.MessageBox.Show("软件配置错误！", "猪场商务平台", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                this.ControlBox = true;//启显右上角控制按钮
                 return;
             }
 
@@ -286,10 +293,16 @@ namespace PigFarm2
                         System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.OK)
                     {
                         SPiggyChangeClient myClientDel = new SPiggyChangeClient();
-                        myClientDel.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + idD.ToString());
+                        try
+                        {
+                            myClientDel.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + idD.ToString());
+                        }
+                        finally
+                        {
+                            myClientDel.Close();
+                        }
                         DataBind();
                     }
-                    DataBind();
                     return;
 
                 case "find"://查找
@@ -297,6 +310,7 @@ namespace PigFarm2
                     mySearchPiggyChange.Owner = this;
                     mySearchPiggyChange.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
                     mySearchPiggyChange.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     return;
 
