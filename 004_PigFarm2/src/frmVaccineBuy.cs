@@ -58,12 +58,18 @@ namespace PigFarm2
         private void GetData(object sender, DoWorkEventArgs e)
         {
             SVaccineBuyClient proxy = new SVaccineBuyClient();
+            try
+            {
             PageCount = proxy.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr,PageSize);
             RecordCount = proxy.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
             worker.ReportProgress(20, "");
             System.Threading.Thread.Sleep(500);
             Ds = proxy.getVaccineBuyTable(myPlus.CorpID,myPlus.DeptID,WhereStr,PageSize,PageNo);
-            proxy.Close();
+            }
+            finally
+            {
+                proxy.Close();
+            }
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
             
@@ -74,6 +80,7 @@ namespace PigFarm2
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.ControlBox = true;
                 return;
             }
             if (e.Cancelled)
@@ -185,6 +192,7 @@ namespace PigFarm2
                     frmVaccineBuyQuery.Owner = this;
                     frmVaccineBuyQuery.StartPosition = FormStartPosition.CenterScreen;
                     frmVaccineBuyQuery.ShowDialog();
+                    this.PageNo = 1;
                     this.DataBind();
                     break;
                 case "del":
@@ -210,7 +218,7 @@ namespace PigFarm2
                         {
                             SVaccineBuyClient proxy = new SVaccineBuyClient();
                             proxy.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + IDNo.ToString());
-                            this.DataBind();
+                            proxy.Close();
                         }
                         this.DataBind();
                     }
