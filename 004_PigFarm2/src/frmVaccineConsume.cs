@@ -90,13 +90,19 @@ namespace PigFarm2
         private void GetData(object sender, DoWorkEventArgs e)
         {
             SVaccineConsumeClient bll = new SVaccineConsumeClient();
-            this.PageCount = bll.GetPageCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr, this.PageSize);
-            this.RecordCount = bll.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
-            worker.ReportProgress(20, "");
-            Thread.Sleep(500);
+            try
+            {
+                this.PageCount = bll.GetPageCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr, this.PageSize);
+                this.RecordCount = bll.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
+                worker.ReportProgress(20, "");
+                Thread.Sleep(500);
 
-            this.Ds = bll.getVaccineConsumeTable(myPlus.CorpID, myPlus.DeptID, this.WhereStr, this.PageSize, this.PageNo);
-            bll.Close();
+                this.Ds = bll.getVaccineConsumeTable(myPlus.CorpID, myPlus.DeptID, this.WhereStr, this.PageSize, this.PageNo);
+            }
+            finally
+            {
+                bll.Close();
+            }
             worker.ReportProgress(100, "");
             Thread.Sleep(1500);
         }
@@ -106,6 +112,7 @@ namespace PigFarm2
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                ControlBox = true;
             }
             else if (e.Cancelled)
             {
@@ -223,6 +230,7 @@ namespace PigFarm2
                     frmSearch.Owner = this;
                     frmSearch.StartPosition = FormStartPosition.CenterScreen;
                     frmSearch.ShowDialog();
+                    this.PageNo = 1;
                     this.DataBind();
                     break;
                 case "del":
@@ -245,7 +253,7 @@ namespace PigFarm2
                     {
                         SVaccineConsumeClient bllDel = new SVaccineConsumeClient();
                         bllDel.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + ID3.ToString());
-                        this.DataBind();
+                        bllDel.Close();
                     }
                     this.DataBind();
                     break;
