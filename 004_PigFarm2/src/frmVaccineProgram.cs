@@ -103,12 +103,20 @@ namespace PigFarm2
         private void GetData(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             SRVaccineProgram.SVaccineProgramClient service = new SRVaccineProgram.SVaccineProgramClient();
-            PageCount = service.GetPageCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr, this.PageSize);
-            RecordCount = service.GetRecordCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr);
-            worker.ReportProgress(20, "");
-            System.Threading.Thread.Sleep(500);
-            Ds = service.getVaccineProgramTable(myPlus.CorpID, myPlus.DeptID, this.WhereStr, this.PageSize, this.PageNo);
-            service.Close();
+            try
+            {
+                PageCount = service.GetPageCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr, this.PageSize);
+                RecordCount = service.GetRecordCount(myPlus.CorpID, myPlus.DeptID, this.WhereStr);
+                worker.ReportProgress(20, "");
+                System.Threading.Thread.Sleep(500);
+                Ds = service.getVaccineProgramTable(myPlus.CorpID, myPlus.DeptID, this.WhereStr, this.PageSize, this.PageNo);
+                service.Close();
+            }
+            catch
+            {
+                service.Abort();
+                throw;
+            }
             worker.ReportProgress(100, "");
             System.Threading.Thread.Sleep(1500);
         }
@@ -235,6 +243,7 @@ namespace PigFarm2
                     searchVaccineProgram.Owner = this;
                     searchVaccineProgram.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
                     searchVaccineProgram.ShowDialog();
+                    this.PageNo = 1;
                     this.DataBind();
                     break;
                 case "del"://删除
@@ -259,7 +268,7 @@ namespace PigFarm2
                     {
                         SRVaccineProgram.SVaccineProgramClient service = new SRVaccineProgram.SVaccineProgramClient();
                         service.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + vaccineprogramId.ToString());
-                        this.DataBind();
+                        service.Close();
                     }
                     this.DataBind();
                     break;
