@@ -69,12 +69,18 @@ namespace PigFarm2
         private void GetData(object sender, DoWorkEventArgs e)
         {
             SWeanClient PCD = new SWeanClient();
-            PageCount = PCD.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            RecordCount = PCD.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
-            worker.ReportProgress(20, "");
-            Thread.Sleep(500);
-            Ds = PCD.getWeanTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
-            PCD.Close();
+            try
+            {
+                PageCount = PCD.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+                RecordCount = PCD.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
+                worker.ReportProgress(20, "");
+                Thread.Sleep(500);
+                Ds = PCD.getWeanTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+            }
+            finally
+            {
+                PCD.Close();
+            }
             worker.ReportProgress(100, "");
             Thread.Sleep(1500);
         }
@@ -83,6 +89,7 @@ namespace PigFarm2
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.ControlBox = true;
                 return;
             }
             if (e.Cancelled) { return; }
@@ -234,6 +241,7 @@ namespace PigFarm2
                     frm.Owner = this;
                     frm.StartPosition = FormStartPosition.CenterScreen;
                     frm.ShowDialog();
+                    this.PageNo = 1;
                     this.DataBind();
                     break;
                 case "del":
@@ -271,6 +279,7 @@ namespace PigFarm2
                         {
                             SWeanClient SCC = new SWeanClient();
                             string ErrorMsg = SCC.Deletes(myPlus.CorpID, myPlus.DeptID,"and ID = " + id);
+                            SCC.Close();
                             if (ErrorMsg != "")
                             {
                                 MessageBox.Show(ErrorMsg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
