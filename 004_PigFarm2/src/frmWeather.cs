@@ -209,15 +209,21 @@ namespace PigFarm2
         private void GetData(object sender, DoWorkEventArgs e)
         {
             SWeatherClient MySvr = new SWeatherClient();
-            PageCount = MySvr.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
-            RecordCount = MySvr.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
+            try
+            {
+                PageCount = MySvr.GetPageCount(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize);
+                RecordCount = MySvr.GetRecordCount(myPlus.CorpID, myPlus.DeptID, WhereStr);
 
-            worker.ReportProgress(20, "");
+                worker.ReportProgress(20, "");
 
-            System.Threading.Thread.Sleep(500);
+                System.Threading.Thread.Sleep(500);
 
-            Ds = MySvr.getWeatherTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
-            MySvr.Close();
+                Ds = MySvr.getWeatherTable(myPlus.CorpID, myPlus.DeptID, WhereStr, PageSize, PageNo);
+            }
+            finally
+            {
+                MySvr.Close();
+            }
 
             worker.ReportProgress(100, "");
 
@@ -226,6 +232,8 @@ namespace PigFarm2
 
         private void Bind(object sender, RunWorkerCompletedEventArgs e)
         {
+            this.ControlBox = true;
+
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -371,6 +379,7 @@ namespace PigFarm2
                     frmSearch.StartPosition = FormStartPosition.CenterScreen;
                     frmSearch.ShowDialog();
 
+                    PageNo = 1;
                     DataBind();
                     break;
 
@@ -409,7 +418,7 @@ namespace PigFarm2
                     {
                         SWeatherClient MySvr = new SWeatherClient();
                         MySvr.Delete(myPlus.CorpID, myPlus.DeptID, "and ID = " + UserID);
-                        DataBind();
+                        MySvr.Close();
                     }
                     DataBind();
                     break;
