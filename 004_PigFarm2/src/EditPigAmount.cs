@@ -162,7 +162,7 @@ namespace PigFarm2
             int Amount = 0;            
             if (CommonClass.Common.IsDecimal(strAmount))
             {
-                Amount = int.Parse(strAmount);
+                Amount = (int)decimal.Parse(strAmount);
             }
 
             string strWeight = txtWeight.Text.ToString().Replace("'","''").Replace("=", "");
@@ -176,7 +176,7 @@ namespace PigFarm2
             int RealAmount = 0;
             if (CommonClass.Common.IsDecimal(strRealAmount))
             {
-                RealAmount = int.Parse(strRealAmount);
+                RealAmount = (int)decimal.Parse(strRealAmount);
             }
 
             string strRealWeight = txtRealWeight.Text.ToString().Replace("'","''").Replace("=", "");

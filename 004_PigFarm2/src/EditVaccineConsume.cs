@@ -173,7 +173,7 @@ namespace PigFarm2
             Int32 PigAmount = 0;
             if (Common.IsDecimal(strPigAmount))
             {
-                PigAmount = Int32.Parse(strPigAmount);
+                PigAmount = (int)decimal.Parse(strPigAmount);
             }
             vaccineConsume.PigAmount = PigAmount;
             string strAmount = txtAmount.Text.ToString().Replace("'", "''").Replace("=", "");

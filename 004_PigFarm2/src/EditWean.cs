@@ -690,7 +690,7 @@ namespace PigFarm2
             int Amount = 0;
             if (CommonClass.Common.IsDecimal(Amount0))
             {
-                Amount = int.Parse(Amount0);
+                Amount = (int)decimal.Parse(Amount0);
             }
             m_w.Amount = Amount;
 
@@ -699,7 +699,7 @@ namespace PigFarm2
             int Defects = 0;
             if (CommonClass.Common.IsDecimal(Defects0))
             {
-                Defects = int.Parse(Defects0);
+                Defects = (int)decimal.Parse(Defects0);
             }
             m_w.Defects = Defects;
 
@@ -744,7 +744,7 @@ namespace PigFarm2
             int MilkPerformance = 0;
             if (CommonClass.Common.IsDecimal(MilkPerformance0))
             {
-                MilkPerformance = int.Parse(MilkPerformance0);
+                MilkPerformance = (int)decimal.Parse(MilkPerformance0);
             }
             m_w.MilkPerformance = MilkPerformance;
             

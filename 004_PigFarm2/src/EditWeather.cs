@@ -63,15 +63,15 @@ namespace PigFarm2
             Wea.WeatherTime = _WeatherTime;
             string Temperature = this.txtTemperature.Text.ToString().Replace("'", "''").Replace("=", "");
             int _Temperature = 0;
-            if (Common.IsDecimal(Temperature)) { _Temperature = int.Parse(Temperature); }
+            if (Common.IsDecimal(Temperature)) { _Temperature = (int)decimal.Parse(Temperature); }
             Wea.Temperature = _Temperature;
             string Humidity = this.txtHumidity.Text.ToString().Replace("'", "''").Replace("=", "");
             int _Humidity = 0;
-            if (Common.IsDecimal(Humidity)) { _Humidity = int.Parse(Humidity); }
+            if (Common.IsDecimal(Humidity)) { _Humidity = (int)decimal.Parse(Humidity); }
             Wea.Humidity = _Humidity;
             string WindForce = this.txtWindForce.Text.ToString().Replace("'", "''").Replace("=", "");
             int _WindForce = 0;
-            if (Common.IsDecimal(WindForce)) { _WindForce = int.Parse(WindForce); }
+            if (Common.IsDecimal(WindForce)) { _WindForce = (int)decimal.Parse(WindForce); }
             Wea.WindForce = _WindForce;
             string DraneraCodu_RainOrShine = this.cbDraneraCodu_RainOrShine.SelectedValue.ToString();
             Wea.DraneraCodu_RainOrShine = DraneraCodu_RainOrShine;
