@@ -309,7 +309,7 @@ namespace PigFarm2
         private void txtSowEarNumber_Enter(object sender, EventArgs e)
         {
             DataRow[] Dr2 = DtPigSty.Select("PigStyNumber='" + txtPigStyNumber.Text.Replace("'", "''") + "'");
-            PigStyID = Dr2.Length > 0 ? Dr2[0]["PigTypeID"].ToString() : "";
+            PigStyID = Dr2.Length > 0 ? Dr2[0]["ID"].ToString() : "";
             if (PigStyID == "")
             {
                 MessageBox.Show("请选择猪舍", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
