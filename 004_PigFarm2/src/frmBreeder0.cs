@@ -331,12 +331,12 @@ namespace PigFarm2
                     {
                         PigFarm2.SRBreeder.SBreederClient aa = new PigFarm2.SRBreeder.SBreederClient();
                         deline = aa.Delete(myPlus.CorpID, myPlus.DeptID, "and ID in ( " + Earnumber.ToString() + ")");
+                        aa.Close();
                         if (deline > 0)
                         {
                             MessageBox.Show("有关联数据，不能删除", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
-                        DataBind();
                     }
                     DataBind();
                     break;

@@ -310,13 +310,12 @@ namespace PigFarm2
                     {
                         SRBreeder.SBreederClient ss = new SRBreeder.SBreederClient();
                         int result = ss.Delete(myPlus.CorpID, myPlus.DeptID, "and ID in ( " + ids.ToString() + ")");
+                        ss.Close();
                         if (result > 0)
                         {
                             MessageBox.Show("有关联数据，不能删除", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
-
-                        DataBind();
                     }
                     DataBind();
                     break;
