@@ -112,6 +112,7 @@ namespace PigFarm2
             if (e.Error != null)
             {
                 MessageBox.Show("软件配置错误！", "猪场商务平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.ControlBox = true;
                 return;
             }
             if (e.Cancelled)

@@ -142,6 +142,7 @@ namespace PigFarm2
             {
                 System.Windows.Forms.MessageBox.Show("软件配置错误！", "猪场商务平台",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                this.ControlBox = true;
                 return;
             }
 

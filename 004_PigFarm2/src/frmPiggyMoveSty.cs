@@ -100,6 +100,7 @@ namespace PigFarm2
             if (e.Error != null)
             {
                 System.Windows.Forms.MessageBox.Show("软件配置错误！", "猪场商务平台", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                this.ControlBox = true;
                 return;
             }
 
