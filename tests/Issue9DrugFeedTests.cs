@@ -101,6 +101,17 @@ namespace Tests
                 UI.Tool(f, "find");
                 UI.Settle();
                 Assert.Equal(id, Convert.ToInt32(Grid(f).Rows.Cast<DataRow>().Single()["ID"]));
+                // a range that ends on the purchase day keeps it
+                UI.OnShown<SearchDrugBuy>(s =>
+                {
+                    UI.Set(s, "txtDraneraID_Drug_DrugName", drugID.ToString());
+                    UI.Find<DateTimePicker>(s, "dTPBuyTime").Value = Day(-4);
+                    UI.Find<DateTimePicker>(s, "dTPBuyTimeEnd").Value = Day(-3);
+                    UI.Click(s, "button1");
+                });
+                UI.Tool(f, "find");
+                UI.Settle();
+                Assert.Equal(id, Convert.ToInt32(Grid(f).Rows.Cast<DataRow>().Single()["ID"]));
 
                 UI.Tool(f, "print");
                 Assert.Contains(Application.OpenForms.OfType<Report_Sample>(), p => UI.Find<DataGridView>(p, "dataGridView1").Rows.Count == 1);

@@ -82,7 +82,7 @@ namespace PigFarm2
             DateTime InventoryDateEnd = dTPInventoryDateEnd.Value;
             if (InventoryDateEnd != dTPInventoryDateEnd.MaxDate)
             {
-                strWhere = strWhere + " and InventoryDate <= '" + InventoryDateEnd.ToString() + "' ";
+                strWhere = strWhere + " and InventoryDate < '" + InventoryDateEnd.Date.AddDays(1).ToString() + "' ";
             }
 
 

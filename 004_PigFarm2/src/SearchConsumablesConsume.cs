@@ -98,7 +98,7 @@ namespace PigFarm2
             DateTime ConsumeTimeEnd = dTPConsumeTimeEnd.Value;
             if (ConsumeTimeEnd != dTPConsumeTimeEnd.MaxDate)
             {
-                WhereStr += " and ConsumeTime <= '" + ConsumeTimeEnd.ToString() + "' ";
+                WhereStr += " and ConsumeTime < '" + ConsumeTimeEnd.Date.AddDays(1).ToString() + "' ";
             }
             string PigAmountBegin = txtPigAmountBegin.Text.ToString().Replace("'", "''").Replace("=", "");
             int nPigAmountBegin = 0;

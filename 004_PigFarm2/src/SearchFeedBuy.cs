@@ -84,7 +84,7 @@ namespace PigFarm2
             DateTime BuyTimeEnd = dTPBuyTimeEnd.Value;
             if (BuyTimeEnd != dTPBuyTimeEnd.MaxDate)
             {
-                strResult += " and BuyTime <= '" + BuyTimeEnd.ToString() + "' ";
+                strResult += " and BuyTime < '" + BuyTimeEnd.Date.AddDays(1).ToString() + "' ";
             }
             string strBegin1 = txtAmountBegin.Text.ToString().Replace("'", "''").Replace("=", "");
             decimal Amount1 = 0;

@@ -133,7 +133,7 @@ namespace PigFarm2
             DateTime ConsumeTimeEnd = dTPConsumeTimeEnd.Value;
             if (ConsumeTimeEnd != dTPConsumeTimeEnd.MaxDate)
             {
-                WhereStr += " and ConsumeTime <= '" + ConsumeTimeEnd.ToString() + "' ";
+                WhereStr += " and ConsumeTime < '" + ConsumeTimeEnd.Date.AddDays(1).ToString() + "' ";
             }
             string strDraneraCodd_IsPiggy = cbDraneraCodd_IsPiggy.SelectedValue == null ? "" : cbDraneraCodd_IsPiggy.SelectedValue.ToString();
             if (strDraneraCodd_IsPiggy != "")

@@ -41,7 +41,7 @@ namespace PigFarm2
             DateTime dTPInventoryDateEnd_Value = dTPInventoryDateEnd.Value;
             if (dTPInventoryDateEnd_Value != dTPInventoryDateEnd.MaxDate)
             {
-                whereStr = whereStr + " and InventoryDate <= '" + dTPInventoryDateEnd_Value.ToString() + "' ";
+                whereStr = whereStr + " and InventoryDate < '" + dTPInventoryDateEnd_Value.Date.AddDays(1).ToString() + "' ";
             }
 
             //字符串

@@ -89,7 +89,7 @@ namespace PigFarm2
             DateTime tjdt2 = dTPChangeTimeEnd.Value;
             if (tjdt2 != dTPChangeTimeEnd.MaxDate)
             {
-                mytjStr += " and ChangeTime <= '" + tjdt2.ToString() + "' ";
+                mytjStr += " and ChangeTime < '" + tjdt2.Date.AddDays(1).ToString() + "' ";
             }
           string vcbChangeType = cbChangeType.SelectedValue.ToString();
             if (vcbChangeType != "0")

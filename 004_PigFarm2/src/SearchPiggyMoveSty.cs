@@ -131,7 +131,7 @@ namespace PigFarm2
             DateTime moveTimeEnd = dTPMoveTimeEnd.Value;
             if (moveTimeEnd != dTPMoveTimeEnd.MaxDate)
             {
-                whereStr += " and MoveTime <= '" + moveTimeEnd.ToString() + "' ";
+                whereStr += " and MoveTime < '" + moveTimeEnd.Date.AddDays(1).ToString() + "' ";
             }
 
             PigStyID = txtPigStyID.Text.ToString();

@@ -133,7 +133,7 @@ namespace PigFarm2
             DateTime dtBuyTimeEnd = this.dTPBuyTimeEnd.Value;
             if (dtBuyTimeEnd != this.dTPBuyTimeEnd.MaxDate)
             {
-                tempStr = tempStr + " and BuyTime <= '" + dtBuyTimeEnd.ToString() + "' ";
+                tempStr = tempStr + " and BuyTime < '" + dtBuyTimeEnd.Date.AddDays(1).ToString() + "' ";
             }
             
 

@@ -144,7 +144,7 @@ namespace PigFarm2
             DateTime ConsumeTimeEnd = dTPConsumeTimeEnd.Value;
             if (ConsumeTimeEnd != dTPConsumeTimeEnd.MaxDate)
             {
-                WhereStr += " and ConsumeTime <= '" + ConsumeTimeEnd.ToString() + "' ";
+                WhereStr += " and ConsumeTime < '" + ConsumeTimeEnd.Date.AddDays(1).ToString() + "' ";
             }
             string EarNumber = txtEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
             if (EarNumber != "")

@@ -92,7 +92,7 @@ namespace PigFarm2
             DateTime weanTimeEnd = dTPWeanTimeEnd.Value;
             if (weanTimeEnd != dTPWeanTimeEnd.MaxDate)
             {
-                whereStr += " and WeanTime <= '" + weanTimeEnd.ToString() + "' ";
+                whereStr += " and WeanTime < '" + weanTimeEnd.Date.AddDays(1).ToString() + "' ";
             }
 
             //猪舍
