@@ -115,7 +115,7 @@ namespace PigFarm2
             {
                 AmountEndVal = decimal.Parse(txtAmountEndVal);
             }
-            if (AmountEndVal != 0)
+            if (CommonClass.Common.IsDecimal(txtAmountEndVal))
             {
                 strWhere = strWhere + " and Amount <= " + AmountEndVal + " ";
             }
@@ -138,7 +138,7 @@ namespace PigFarm2
             {
                 realAmountEndVal = decimal.Parse(txtRealAmountEndVal);
             }
-            if (realAmountEndVal != 0)
+            if (CommonClass.Common.IsDecimal(txtRealAmountEndVal))
             {
                 strWhere = strWhere + " and RealAmount <= " + realAmountEndVal + " ";
             }

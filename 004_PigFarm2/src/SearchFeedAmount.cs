@@ -341,7 +341,7 @@ namespace PigFarm2
             {
                 txtAmountEnd_ = decimal.Parse(txtAmountEnd_Text);
             }
-            if (txtAmountEnd_ != 0)
+            if (Common.IsDecimal(txtAmountEnd_Text))
             {
                 whereStr = whereStr + " and Amount <= " + txtAmountEnd_ + " ";
             }
@@ -367,7 +367,7 @@ namespace PigFarm2
             {
                 txtRealAmountEnd_ = decimal.Parse(txtRealAmountEnd_Text);
             }
-            if (txtRealAmountEnd_ != 0)
+            if (Common.IsDecimal(txtRealAmountEnd_Text))
             {
                 whereStr = whereStr + " and RealAmount <= " + txtRealAmountEnd_ + " ";
             }

@@ -103,7 +103,7 @@ namespace PigFarm2
             {
                 txtAmountEnd_ = decimal.Parse(txtAmountEnd_Text);
             }
-            if (txtAmountEnd_ != 0)
+            if (Common.IsDecimal(txtAmountEnd_Text))
             {
                 whereStr = whereStr + " and Amount <= " + txtAmountEnd_ + " ";
             }
@@ -125,7 +125,7 @@ namespace PigFarm2
             {
                 txtRealAmountEnd_ = decimal.Parse(txtRealAmountEnd_Text);
             }
-            if (txtRealAmountEnd_ != 0)
+            if (Common.IsDecimal(txtRealAmountEnd_Text))
             {
                 whereStr = whereStr + " and RealAmount <= " + txtRealAmountEnd_ + " ";
             }
