@@ -267,6 +267,18 @@ namespace PigFarm2
                     fm4.PigStyID = PigStyID.ToString();
                     fm4.PigStyNumber = PigStyNumber;
                 }
+                else if (fm == "HumiditySickAmount")
+                {
+                    HumiditySickAmount fm24 = (HumiditySickAmount)Owner;
+                    fm24.PigStyID = PigStyID.ToString();
+                    fm24.PigStyNumber = PigStyNumber;
+                }
+                else if (fm == "RainOrShineSickAmount")
+                {
+                    RainOrShineSickAmount fm25 = (RainOrShineSickAmount)Owner;
+                    fm25.PigStyID = PigStyID.ToString();
+                    fm25.PigStyNumber = PigStyNumber;
+                }
             }
             //猪舍移动-进猪舍
             else if (InOrOut == "in")
@@ -629,6 +641,20 @@ namespace PigFarm2
                     SearchWean fm15 = (SearchWean)Owner;
                     fm15.PigStyID = PigStyIDs.ToString();
                     fm15.PigStyNumber = PigStyNumbers;
+                    Close();
+                }
+                else if (main == "HumiditySickAmount")
+                {
+                    HumiditySickAmount fm16 = (HumiditySickAmount)Owner;
+                    fm16.PigStyID = PigStyIDs.ToString();
+                    fm16.PigStyNumber = PigStyNumbers;
+                    Close();
+                }
+                else if (main == "RainOrShineSickAmount")
+                {
+                    RainOrShineSickAmount fm17 = (RainOrShineSickAmount)Owner;
+                    fm17.PigStyID = PigStyIDs.ToString();
+                    fm17.PigStyNumber = PigStyNumbers;
                     Close();
                 }
             }
