@@ -410,6 +410,10 @@ namespace PigFarm2
 
         private void cbIsOut1_CheckedChanged(object sender, EventArgs e)
         {
+            if (cbIsOut1.Checked == false && cbIsOut0.Checked == true)
+            {
+                return;
+            }
             if (cbIsOut1.Checked == true)
             {
                 cbIsOut0.Checked = false;
@@ -438,6 +442,10 @@ namespace PigFarm2
 
         private void cbIsOut0_CheckedChanged(object sender, EventArgs e)
         {
+            if (cbIsOut0.Checked == false && cbIsOut1.Checked == true)
+            {
+                return;
+            }
 
             if (cbIsOut0.Checked == true)
             {
