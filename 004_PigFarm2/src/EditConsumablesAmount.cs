@@ -150,7 +150,7 @@ namespace PigFarm2
                 {
                     // The filter fragment compares InventoryDate against DateTime.ToString() in
                     // the current culture, time of day included.
-                    if (sConsumablesAmountClient.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + InventoryDateDefalut.ToString() + "' and  DraneraID_Consumables_ConsumablesName = " + DraneraID_Consumables_ConsumablesNameInt_))
+                    if (sConsumablesAmountClient.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate >= '" + InventoryDateDefalut.Date.ToString() + "' and InventoryDate < '" + InventoryDateDefalut.Date.AddDays(1).ToString() + "' and  DraneraID_Consumables_ConsumablesName = " + DraneraID_Consumables_ConsumablesNameInt_))
                     {
                         MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
@@ -170,7 +170,7 @@ namespace PigFarm2
                     ID = int.Parse(Dr[0]["ID"].ToString());
                     // "ID <>" excludes the edited row, so saving it on its own date and item does
                     // not report a duplicate.
-                    if (sConsumablesAmountClient.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate = '" + InventoryDateDefalut.ToString() + "' and  DraneraID_Consumables_ConsumablesName = " + DraneraID_Consumables_ConsumablesNameInt_ + " and ID <> " + ID.ToString()))
+                    if (sConsumablesAmountClient.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate >= '" + InventoryDateDefalut.Date.ToString() + "' and InventoryDate < '" + InventoryDateDefalut.Date.AddDays(1).ToString() + "' and  DraneraID_Consumables_ConsumablesName = " + DraneraID_Consumables_ConsumablesNameInt_ + " and ID <> " + ID.ToString()))
                     {
                         MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;

@@ -98,7 +98,7 @@ namespace PigFarm2
             }
             Cclient.Close();
             if (Dr == null) {
-                if (client.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + _InventoryDate.ToString() + "' and  DraneraID_Drug_DrugName = " + _a) == true)
+                if (client.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate >= '" + _InventoryDate.Date.ToString() + "' and InventoryDate < '" + _InventoryDate.Date.AddDays(1).ToString() + "' and  DraneraID_Drug_DrugName = " + _a) == true)
                 {
                     MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -113,7 +113,7 @@ namespace PigFarm2
             else
             {
                 ID =int.Parse( Dr[0]["ID"].ToString());
-                if (client.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate = '" + _InventoryDate.ToString() + "' and  DraneraID_Drug_DrugName = " + _a+" and ID <> "+ID.ToString()) == true)
+                if (client.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate >= '" + _InventoryDate.Date.ToString() + "' and InventoryDate < '" + _InventoryDate.Date.AddDays(1).ToString() + "' and  DraneraID_Drug_DrugName = " + _a+" and ID <> "+ID.ToString()) == true)
                 {
                     MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }

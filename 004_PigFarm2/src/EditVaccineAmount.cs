@@ -141,7 +141,7 @@ namespace PigFarm2
             //新增
             if (Dr == null)
             {
-                if (serr.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate = '" + inventorydate.ToString() + "' and  DraneraID_Vaccine_VaccineName = " + DraneraID_Vaccine_VaccineName))
+                if (serr.Exist(myPlus.CorpID, myPlus.DeptID, " and InventoryDate >= '" + inventorydate.Date.ToString() + "' and InventoryDate < '" + inventorydate.Date.AddDays(1).ToString() + "' and  DraneraID_Vaccine_VaccineName = " + DraneraID_Vaccine_VaccineName))
                 {
                     MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
@@ -158,7 +158,7 @@ namespace PigFarm2
 
                 ID = int.Parse(Dr[0]["ID"].ToString());
 
-                if (serr.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate = '" + inventorydate.ToString() + "' and  DraneraID_Vaccine_VaccineName = " + DraneraID_Vaccine_VaccineName + " and ID <> " + ID.ToString()))
+                if (serr.Exist(myPlus.CorpID, myPlus.DeptID, "  and InventoryDate >= '" + inventorydate.Date.ToString() + "' and InventoryDate < '" + inventorydate.Date.AddDays(1).ToString() + "' and  DraneraID_Vaccine_VaccineName = " + DraneraID_Vaccine_VaccineName + " and ID <> " + ID.ToString()))
                 {
                     MessageBox.Show("盘点已存在", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
