@@ -295,6 +295,7 @@ namespace PigFarm2
                     search.Owner = this;
                     search.StartPosition = FormStartPosition.CenterScreen;
                     search.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     break;
                 case "del":

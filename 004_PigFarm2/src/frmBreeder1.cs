@@ -275,6 +275,7 @@ namespace PigFarm2
                     SearchForm.Owner = this;
                     SearchForm.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
                     SearchForm.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     break;
                 case "del":

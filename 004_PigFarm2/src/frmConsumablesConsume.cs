@@ -287,6 +287,7 @@ namespace PigFarm2
                     frmSearch.Owner = this;
                     frmSearch.StartPosition = FormStartPosition.CenterScreen;
                     frmSearch.ShowDialog();
+                    this.PageNo = 1;
                     this.DataBind();
                     break;
 

@@ -277,6 +277,7 @@ namespace PigFarm2
                     frmSearch.Owner = this;
                     frmSearch.StartPosition = FormStartPosition.CenterScreen;
                     frmSearch.ShowDialog();
+                    PageNo = 1;
                     DataBind(WhereStr);
                     break;
                 case "print":

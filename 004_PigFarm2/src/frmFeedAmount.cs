@@ -166,6 +166,7 @@ namespace PigFarm2
                     myFind.Owner = this;
                     myFind.StartPosition = FormStartPosition.CenterScreen;
                     myFind.ShowDialog();
+                    PageNo = 1;
                     DataBind(WhereStr);
                     break;
 

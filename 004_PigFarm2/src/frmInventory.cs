@@ -170,6 +170,7 @@ namespace PigFarm2
                     sf.Owner = this;
                     sf.StartPosition = FormStartPosition.CenterScreen;
                     sf.ShowDialog();
+                    PageNo = 1;
                     DataBind(WhereStr);
                     break;
                 case "del":

@@ -281,6 +281,7 @@ namespace PigFarm2
                     mySearchPiggyMoveSty.Owner = this;
                     mySearchPiggyMoveSty.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
                     mySearchPiggyMoveSty.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     return;
 

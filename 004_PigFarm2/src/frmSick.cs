@@ -219,6 +219,7 @@ namespace PigFarm2
                     SearchForm.Owner = this;
                     SearchForm.StartPosition = FormStartPosition.CenterScreen;
                     SearchForm.ShowDialog();
+                    PageNo = 1;
                     DataBind();
                     break;
 

@@ -340,6 +340,7 @@ namespace PigFarm2
                     s.Owner = this;
                     s.StartPosition = FormStartPosition.CenterScreen;
                     s.ShowDialog();
+                    PageNo = 1;
                     DataBind(WhereStr);
                     break;
                 case "del":
