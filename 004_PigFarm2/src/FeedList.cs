@@ -162,6 +162,7 @@ namespace PigFarm2
                 strWhere = strWhere + " and FeedName like '%" + FeedName.Replace("'", "''") + "%' ";
             }
             WhereStr = strWhere;
+            PageNo = 1;
             DataBind();
         }
 
