@@ -684,13 +684,13 @@ create table VaccineProgram (
   Dose int,
   Remark varchar
 );
--- issue 12: weather log
+-- weather log
 create view v_Weather as
   select w.*, s.RealName, c.CodeName as RainOrShine
   from Weather w
   left join Staff s on s.ID = w.UserID
   left join CorpCode c on c.CorpID = w.CorpID and c.CodeTypeCode = 'RainOrShine' and c.CodeCode = w.DraneraCodu_RainOrShine;
--- issue 5: breeders (v_Breeder with the code names and the pedigree from the parents' rows), farrowings, vaccinations
+-- breeders (v_Breeder with the code names and the pedigree from the parents' rows), farrowings, vaccinations
 create view v_Breeder as
 select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.EarNumber,
   a.DraneraCodd_Sex, sx.CodeName as Sex, a.PigstyID, a.FatherEarNumber, a.MatherEarNumber,
@@ -731,7 +731,7 @@ from Birth a
 left join PigSty p on p.ID = a.PigStyID
 left join Staff s on s.ID = a.UserID;
 
--- issue 7: breeding records: list views of matings, pregnancy checks, farrowings and weanings (pen number, operator, check result's name)
+-- breeding records: list views of matings, pregnancy checks, farrowings and weanings (pen number, operator, check result's name)
 create view v_Mating as
   select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DeptID, a.PigStyID, p.PigstyNumber as PigStyNumber, s.RealName as RealName,
     a.MatingTime, a.SowEarNumber, a.BoarEarNumber, a.BoarEarNumber1, a.ExpectedBirthDate, a.BackloveTime, a.NonpregnantTime,
@@ -749,7 +749,7 @@ create view v_Wean as
   from Wean a left join PigSty p on p.ID = a.PigStyID left join Staff s on s.ID = a.UserID
     left join PigSty i on i.ID = a.IntoPigStyID left join PigSty i1 on i1.ID = a.IntoPigStyID1;
 
--- issue 6: herd changes, pen transfers, boar semen checks, disease records (the lists' views)
+-- herd changes, pen transfers, boar semen checks, disease records (the lists' views)
 -- BoarCheck lacked the check time of the 001 model
 alter table BoarCheck add column CheckTime datetime;
 create view v_Change as
@@ -786,7 +786,7 @@ create view v_Sick as
   left join PigSty p on p.ID = a.PigStyID
   left join CorpCode k on k.CorpID = a.CorpID and k.CodeTypeCode = 'SickName' and k.CodeCode = a.DraneraCodu_SickName;
 
--- issue 10: views of the vaccine and consumables lists (catalogues, purchases, stock counts, consumption, immunisation programmes)
+-- views of the vaccine and consumables lists (catalogues, purchases, stock counts, consumption, immunisation programmes)
 create view v_Vaccine as
   select a.ID, a.UserID, a.InsertTime, a.CorpID, a.DraneraCodu_VaccineClass, c.CodeName as VaccineClass, a.VaccineName, a.UnitName
   from Vaccine a left join CorpCode c on c.CorpID = a.CorpID and c.CodeTypeCode = 'VaccineClass' and c.CodeCode = a.DraneraCodu_VaccineClass;
@@ -821,7 +821,7 @@ create view v_ConsumablesConsume as
     s.ConsumablesName, a.ConsumeTime, a.Amount, a.Price, a.Remark
   from ConsumablesConsume a left join PigSty p on p.ID = a.PigStyID left join Consumables s on s.ID = a.DraneraID_Consumables_ConsumablesName;
 
--- issue 4: pens, feed towers (lists with the names of parent pen, pig type, feed tower and operator)
+-- pens, feed towers (lists with the names of parent pen, pig type, feed tower and operator)
 create view v_PigSty as
   select a.ID, a.UserID, a.InsertTime, a.FeedTowerID, a.ParentID, a.ParentPath, a.PigstyNumber, a.PigTypeID, a.DeptID, a.CorpID,
     a.Layer, a.Orders, a.childs, a.Amount, a.Weight, a.Piggys, a.Piggysweight as PiggysWeight,
@@ -835,7 +835,7 @@ create view v_FeedTower as
   from FeedTower a
   left join Staff s on s.ID = a.UserID;
 
--- issue 11: sales orders, sale lines, stock-taking (views of the list operations)
+-- sales orders, sale lines, stock-taking (views of the list operations)
 -- the order with its customer's and its saler's names
 create view v_PigSale as
   select a.*, c.CompanyName, s.RealName
@@ -861,7 +861,7 @@ create view v_PigAmount as
   left join PigSty p on p.ID = a.PigStyID
   left join PigType t on t.ID = a.PigTypeID;
 
--- issue 9: drugs and feed (catalogues, purchases, stock counts, consumption)
+-- drugs and feed (catalogues, purchases, stock counts, consumption)
 -- the two dates that the 001 models declare as Nullable<DateTime>
 alter table DrugAmount add column InventoryDate datetime;
 alter table DrugBuy add column BuyTime datetime;
@@ -895,7 +895,7 @@ create view v_FeedConsume as
   from FeedConsume a left join PigSty p on p.ID = a.PigStyID left join Feed f on f.ID = a.DraneraID_Feed_FeedName
     left join Code c on c.CodeTypeCode = 'IsPiggy' and c.CodeCode = a.DraneraCodd_IsPiggy;
 
--- issue 8: suckling piglets (register, changes, cross-fostering)
+-- suckling piglets (register, changes, cross-fostering)
 -- the 001 model PiggyMoveSty has MoveTime, the table above lacks it
 alter table PiggyMoveSty add column MoveTime datetime;
 -- piglets: EarNumber is column 7 (PiggyBreederList reads Cells[8] after its check box column)

@@ -118,7 +118,7 @@ insert into Mating (CorpID, DeptID, PigStyID, MatingTime, SowEarNumber, BoarEarN
 insert into StaffRoleAuthority (UserID, DraneraID_StaffAuthority_AuthorityName)
   select 1, ID from StaffAuthority where ID not in (select DraneraID_StaffAuthority_AuthorityName from StaffRoleAuthority);
 
--- issue 12: the analyses' menu rows; weather and disease records of May 2024 for the analyses
+-- the analyses' menu rows; weather and disease records of May 2024 for the analyses
 insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
   ('6', '湿度与发病', 'HumiditySickAmount', '1', '0', 30),
   ('6', '晴雨与发病', 'RainOrShineSickAmount', '1', '0', 40),
@@ -133,7 +133,7 @@ insert into Sick (UserID, InsertTime, CorpID, DeptID, SickTime, PigStyID, Draner
   (1, '2024-05-01 10:00:00', 'pig01', 2, '2024-05-01 10:00:00', 1, '01', '', 'S001', 3, 0, ''),
   (1, '2024-05-02 10:00:00', 'pig01', 2, '2024-05-02 10:00:00', 1, '02', '', 'S001', 1, 0, ''),
   (1, '2024-05-03 10:00:00', 'pig01', 2, '2024-05-03 10:00:00', 2, '01', '', '', 4, 0, '');
--- issue 5: breeders. The client codes a breeder's sex '0' 母 (sow), '1' 公 (boar) everywhere
+-- breeders. The client codes a breeder's sex '0' 母 (sow), '1' 公 (boar) everywhere
 -- (frmBreeder0/1, EditBreeder0/1, BreederList's 公猪/母猪 boxes): the Sex names and the seeded breeders follow it.
 update Code set CodeName = '母' where CodeTypeCode = 'Sex' and CodeCode = '0';
 update Code set CodeName = '公' where CodeTypeCode = 'Sex' and CodeCode = '1';
@@ -158,7 +158,7 @@ insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCo
   ('1', '新增仔猪', 'AddBreeder2', '0', '0', 0),
   ('1', '修改仔猪', 'EditBreeder2', '0', '0', 0),
   ('1', '删除仔猪', 'DelBreeder2', '0', '0', 0);
--- issue 7: breeding records: the mating, pregnancy-check, farrowing and weaning lists in 日常管理, with their permission rows
+-- breeding records: the mating, pregnancy-check, farrowing and weaning lists in 日常管理, with their permission rows
 insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
   ('0', '配种记录', 'frmMating', '1', '0', 10),
   ('0', '新增配种', 'AddMating', '0', '0', 0),
@@ -176,7 +176,7 @@ insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCo
   ('0', '新增断奶', 'AddWean', '0', '0', 0),
   ('0', '修改断奶', 'EditWean', '0', '0', 0),
   ('0', '删除断奶', 'DelWean', '0', '0', 0);
--- issue 6: menu and permission rows of the herd changes, pen transfers, boar semen checks and disease records
+-- menu and permission rows of the herd changes, pen transfers, boar semen checks and disease records
 -- (frmBoarCheck guards its add, edit and delete with AddBoarCheck)
 insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
   ('0', '变动记录', 'frmChange', '1', '0', 60),
@@ -193,7 +193,7 @@ insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCo
   ('0', '删除疾病', 'DelSick', '0', '0', 0),
   ('1', '公猪精液检查', 'frmBoarCheck', '1', '0', 50),
   ('1', '公猪精液检查权限', 'AddBoarCheck', '0', '0', 0);
--- issue 10: menu and permission rows of the vaccine and consumables forms (物资管理), and a supplier for their purchases
+-- menu and permission rows of the vaccine and consumables forms (物资管理), and a supplier for their purchases
 insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
   ('3', '疫苗采购', 'frmVaccineBuy', '1', '0', 50),
   ('3', '新增疫苗采购', 'AddVaccineBuy', '0', '0', 0),
@@ -227,7 +227,7 @@ insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCo
 
 insert into Company (CompanyName, Address, Contactor, Tel, CorpID) values
   ('华农兽药站', '', '', '', 'pig01');
--- issue 4: menu rows of pens and feed towers (基础资料) and their permission rows; the seeded pens get the tree fields an edit sends back
+-- menu rows of pens and feed towers (基础资料) and their permission rows; the seeded pens get the tree fields an edit sends back
 insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
   ('5', '猪舍管理', 'frmPigSty', '1', '0', 10),
   ('5', '新增猪舍', 'AddPigSty', '0', '0', 0),
@@ -240,7 +240,7 @@ insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCo
 
 update PigSty set FeedTowerID = ifnull(FeedTowerID, 0), ParentPath = ifnull(ParentPath, ''), Layer = ifnull(Layer, 1), Orders = ifnull(Orders, ID), childs = ifnull(childs, 0)
   where ID in (1, 2);
--- issue 11: sales orders, sale lines, stock-taking: menu rows (class 4 销售与盘点), the permission rows
+-- sales orders, sale lines, stock-taking: menu rows (class 4 销售与盘点), the permission rows
 -- the list forms look up, and a customer for the sale orders
 insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
   ('4', '销售单', 'frmPigSale', '1', '0', 10),
@@ -260,7 +260,7 @@ insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCo
 
 insert into Company (CompanyName, Address, Contactor, Tel, CorpID) values
   ('华南肉联厂', '广州市', '陈经理', '020-12345678', 'pig01');
--- issue 9: drugs and feed: menu rows (class 3 物资管理), the permission rows of their list forms, and a supplier
+-- drugs and feed: menu rows (class 3 物资管理), the permission rows of their list forms, and a supplier
 insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
   ('3', '药品采购', 'frmDrugBuy', '1', '0', 10),
   ('3', '药品盘点', 'frmDrugAmount', '1', '0', 20),
@@ -288,7 +288,7 @@ insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCo
   ('3', '删除饲料消耗', 'DelFeedConsume', '0', '0', 0);
 
 insert into Company (UserID, CorpID, CompanyName, Contactor) values (1, 'pig01', '康达兽药饲料公司', '王经理');
--- issue 8: suckling piglets: menu rows (class 2 仔猪管理) and the permission rows of their list forms
+-- suckling piglets: menu rows (class 2 仔猪管理) and the permission rows of their list forms
 insert into StaffAuthority (DraneraCodd_MenuClass, AuthorityName, Url, DraneraCodd_IsMenu, DraneraCodd_WinWeb, Orders) values
   ('2', '哺乳仔猪育种', 'frmPiggyBreeder', '1', '0', 10),
   ('2', '新增哺乳仔猪', 'AddPiggyBreeder', '0', '0', 0),
