@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>Breeding records: mating, pregnancy check, farrowing, weaning, and the sow's status they keep.</summary>
-    public class Issue7BreedingTests
+    public class BreedingTests
     {
         // ---- the jobs, through the program's own forms ----
 

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>Suckling piglets: the register, piglet changes and cross-fostering, through their list and edit forms.</summary>
-    public class Issue8PiggyTests
+    public class PiggyTests
     {
         [Fact]
         public void PigletRegisterAddFindChangeDeletePrint()
@@ -439,7 +439,7 @@ namespace Tests
             return prefix + DateTime.Now.ToString("HHmmss") + (++counter);
         }
 
-        /// <summary>A pen of the farm (pens belong to issue 4's forms).</summary>
+        /// <summary>A pen of the farm (pens belong to the pen forms' tests).</summary>
         static int Pen(string number)
         {
             return PigService.Db.Insert("insert into PigSty (PigstyNumber, PigTypeID, ParentID, CorpID, DeptID, Layer, Orders) values (@p0, 1, 0, 'pig01', 2, 1, 9)", number);

@@ -6,8 +6,8 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The search dialog of a list form that frmMain hosts, on a display with a window manager (issue 15).</summary>
-    public class Issue15SearchTests
+    /// <summary>The search dialog of a list form that frmMain hosts, on a display with a window manager.</summary>
+    public class SearchTests
     {
         [Fact]
         public void HostedListIsFilteredByItsSearch()

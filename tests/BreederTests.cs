@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>The breeding herd: sows, boars, young stock, their cards, the ear-number pickers and BalanceSql.</summary>
-    public class Issue5BreederTests
+    public class BreederTests
     {
         [Fact]
         public void SowIsAddedFoundChangedAndDeletedThroughTheForms()

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>The weather log and the analyses computed by the stand-in.</summary>
-    public class Issue12WeatherTests
+    public class WeatherTests
     {
         static DataRow[] Rows(Form f)
         {
@@ -36,12 +36,12 @@ namespace Tests
                     UI.Set(e, "txtTemperature", "31");
                     UI.Set(e, "txtHumidity", "77");
                     UI.Set(e, "txtWindForce", "4");
-                    UI.Set(e, "txtRemark", "issue12-weather");
+                    UI.Set(e, "txtRemark", "weather-test");
                     UI.Click(e, "button1");
                 });
                 UI.Tool(list, "new");
                 UI.Settle();
-                DataRow row = Rows(list).Single(r => r["Remark"].ToString() == "issue12-weather");
+                DataRow row = Rows(list).Single(r => r["Remark"].ToString() == "weather-test");
                 Assert.Equal(31, Convert.ToInt32(row["Temperature"]));
                 Assert.Equal("晴", row["RainOrShine"].ToString());
                 Assert.Equal("管理员", row["RealName"].ToString());
@@ -55,13 +55,13 @@ namespace Tests
                 });
                 UI.Tool(list, "edit");
                 UI.Settle();
-                row = Rows(list).Single(r => r["Remark"].ToString() == "issue12-weather");
+                row = Rows(list).Single(r => r["Remark"].ToString() == "weather-test");
                 Assert.Equal(55, Convert.ToInt32(row["Humidity"]));
 
                 Select(list, row);
                 UI.Tool(list, "del");
                 UI.Settle();
-                Assert.DoesNotContain(Rows(list), r => r["Remark"].ToString() == "issue12-weather");
+                Assert.DoesNotContain(Rows(list), r => r["Remark"].ToString() == "weather-test");
             });
         }
 
@@ -100,7 +100,7 @@ namespace Tests
             {
                 SystemPlus plus = Farm.Plus();
                 // a sow of a pen of its own, mated, checked 返情 three weeks later, mated again and checked 妊娠
-                string penNumber = Farm.Unique("i20舍");
+                string penNumber = Farm.Unique("舍");
                 int penID = Farm.Pen(penNumber, 1);
                 string sow = Farm.Breeder("0", penID);
                 var matings = new PigFarm2.SRMating.SMatingClient();
@@ -171,8 +171,8 @@ namespace Tests
                 SystemPlus plus = Farm.Plus();
                 plus.DeptID = 3;
                 var weather = new PigFarm2.SRWeather.SWeatherClient();
-                weather.Inserts(plus.StaffID, plus.CorpID, 3, DateTime.Now, 20, 50, 1, "01", "issue12-init");
-                new PigFarm2.SRPigSty.SPigStyClient().Inserts(plus.StaffID, 0, 0, "", "issue12-pen", 1, 3, plus.CorpID, 1, 0, 0);
+                weather.Inserts(plus.StaffID, plus.CorpID, 3, DateTime.Now, 20, 50, 1, "01", "init-kept");
+                new PigFarm2.SRPigSty.SPigStyClient().Inserts(plus.StaffID, 0, 0, "", "init-pen", 1, 3, plus.CorpID, 1, 0, 0);
 
                 var f = new InitData(plus);
                 f.Show();
@@ -182,14 +182,14 @@ namespace Tests
                 UI.Set(f, "txt_DataInitCode", "654321###");
                 UI.Click(f, "button1");
                 Assert.Equal(new[] { "清除密码错误", "清除密码错误" }, UI.Messages);
-                Assert.Equal(1, weather.GetRecordCount(plus.CorpID, 3, " and Remark = 'issue12-init'"));
+                Assert.Equal(1, weather.GetRecordCount(plus.CorpID, 3, " and Remark = 'init-kept'"));
 
                 UI.Find<CheckBox>(f, "cbPigSty").Checked = true;
                 UI.Set(f, "txt_DataInitCode", "123456###");
                 UI.Click(f, "button1");
                 Assert.Contains("清空完成！", UI.Messages);
                 Assert.Equal(0, weather.GetRecordCount(plus.CorpID, 3, ""));
-                Assert.Equal(1, new PigFarm2.SRPigSty.SPigStyClient().GetRecordCount(plus.CorpID, 3, " and a.PigstyNumber = 'issue12-pen'"));
+                Assert.Equal(1, new PigFarm2.SRPigSty.SPigStyClient().GetRecordCount(plus.CorpID, 3, " and a.PigstyNumber = 'init-pen'"));
                 // the first farm is untouched
                 Assert.True(weather.GetRecordCount(plus.CorpID, 2, "") > 0);
             });

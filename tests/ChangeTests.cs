@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>Herd changes, pen transfers, boar semen checks and disease records.</summary>
-    public class Issue6ChangeTests
+    public class ChangeTests
     {
         static DataTable Grid(Form f)
         {

@@ -12,7 +12,7 @@ namespace Tests
     /// Drugs and feed: the catalogues (through the pickers), purchases, stock counts (system stock worked
     /// out by the stand-in, counts refused where later records exist) and consumption.
     /// </summary>
-    public class Issue9DrugFeedTests
+    public class DrugFeedTests
     {
         const string Supplier = "康达兽药饲料公司";
 

@@ -10,8 +10,8 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Sales orders and their lines, stock-taking plans and counted lines (issue 11).</summary>
-    public class Issue11SaleTests
+    /// <summary>Sales orders and their lines, stock-taking plans and counted lines.</summary>
+    public class SaleTests
     {
         const int PenSows = 1;          // 妊娠舍1, holds S001 and B001
         const int PenFarrow = 2;        // 产房1

@@ -7,8 +7,8 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Faults found by running the jobs from the menu (issue 16); the others are in the jobs' own tests.</summary>
-    public class Issue16FaultTests
+    /// <summary>Faults found by running the jobs from the menu; the others are in the jobs' own tests.</summary>
+    public class FaultTests
     {
         static T Open<T>(T f) where T : Form
         {

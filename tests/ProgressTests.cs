@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>A message shown while a form's progress window is open, on a display with a window manager (issue 19).</summary>
-    public class Issue19ProgressTests
+    /// <summary>A message shown while a form's progress window is open, on a display with a window manager.</summary>
+    public class ProgressTests
     {
         [DllImport("libX11.so.6")]
         static extern IntPtr XOpenDisplay(IntPtr name);
@@ -55,7 +55,7 @@ namespace Tests
             {
                 frmMain main = Farm.LoginForm();
                 Form list = Farm.FromMenu(main, "5", "frmFeedTower");
-                string number = Farm.Unique("i19塔");
+                string number = Farm.Unique("塔");
                 var plus = UI.Field<SystemPlus>(main, "myPlus");
                 Assert.Equal("", new PigFarm2.SRFeedTower.SFeedTowerClient().Inserts(plus.StaffID, plus.CorpID, plus.DeptID, number, ""));
 

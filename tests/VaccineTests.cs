@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Vaccines, immunisation programmes, due vaccinations and consumables (issue 10).</summary>
-    public class Issue10VaccineTests
+    /// <summary>Vaccines, immunisation programmes, due vaccinations and consumables.</summary>
+    public class VaccineTests
     {
         static string Unique(string prefix)
         {

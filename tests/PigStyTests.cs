@@ -9,8 +9,8 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Pens, feed towers, trading partners, the staff picker and the DataCheck helpers (issue 4).</summary>
-    public class Issue4PigStyTests
+    /// <summary>Pens, feed towers, trading partners, the staff picker and the DataCheck helpers.</summary>
+    public class PigStyTests
     {
         static int serial;
 
@@ -88,7 +88,7 @@ namespace Tests
                 var f = new frmPigSty(plus);
                 f.Show();
                 UI.Settle();
-                string prefix = Unique("i4舍");
+                string prefix = Unique("舍");
                 string number = prefix + "7";
 
                 string generated = null;
@@ -169,7 +169,7 @@ namespace Tests
                 Assert.Single(Rows(f, "PigstyNumber", "妊娠舍1"));
 
                 // a pen that only a transfer record names
-                string number = Unique("i4转");
+                string number = Unique("转");
                 var client = new PigFarm2.SRPigSty.SPigStyClient();
                 Assert.Equal("", client.Inserts(plus.StaffID, 0, 0, "", number, 8, plus.DeptID, plus.CorpID, 0, 0, 0));
                 int id = client.GetPigStyByNumber(plus.CorpID, plus.DeptID, number).ID;
@@ -252,7 +252,7 @@ namespace Tests
                 var f = new frmFeedTower(plus);
                 f.Show();
                 UI.Settle();
-                string number = Unique("i4塔");
+                string number = Unique("塔");
                 Script<EditFeedTower>(e =>
                 {
                     UI.Set(e, "txtFeedTowerNumber", number);
@@ -295,7 +295,7 @@ namespace Tests
             UI.Run(() =>
             {
                 SystemPlus plus = Farm.Plus();
-                string number = Unique("i4塔");
+                string number = Unique("塔");
                 var towers = new PigFarm2.SRFeedTower.SFeedTowerClient();
                 Assert.Equal("", towers.Inserts(plus.StaffID, plus.CorpID, plus.DeptID, number, ""));
                 Assert.Equal("塔号已存在", towers.Inserts(plus.StaffID, plus.CorpID, plus.DeptID, number, ""));
@@ -336,7 +336,7 @@ namespace Tests
                 SystemPlus plus = Farm.Plus();
                 var search = new SearchPigSale(plus);
                 search.Show();
-                string name = Unique("i4单位");
+                string name = Unique("单位");
                 int found = -1;
                 Script<CompanyList>(c =>
                 {
@@ -374,7 +374,7 @@ namespace Tests
             UI.Run(() =>
             {
                 SystemPlus plus = Farm.Plus();
-                string name = Unique("i4单位");
+                string name = Unique("单位");
                 var client = new PigFarm2.SRCompany.SCompanyClient();
                 Assert.Equal(0, client.Insert(plus.StaffID, plus.CorpID, name, "", "", "", ""));
                 var search = new SearchPigSale(plus);
@@ -445,7 +445,7 @@ namespace Tests
                 Assert.Equal("妊娠舍1", DataCheck.GetPigStyNumberByID(plus.CorpID, plus.DeptID, 1));
 
                 // a sow moved from 妊娠舍1 to 产房1 ten days ago
-                string ear = Unique("i4S");
+                string ear = Unique("S");
                 PigService.Db.Exec("insert into Breeder (CorpID, DeptID, EarNumber, DraneraCodd_Sex, PigstyID) values (@p0, @p1, @p2, '1', 2)", plus.CorpID, plus.DeptID, ear);
                 PigService.Db.Exec("insert into MoveSty (CorpID, DeptID, MoveTime, PigStyID, IntoPigStyID, EarNumber, Amount) values (@p0, @p1, @p2, 1, 2, @p3, 1)",
                     plus.CorpID, plus.DeptID, DateTime.Today.AddDays(-10).AddHours(9), "X1," + ear);
