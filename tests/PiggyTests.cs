@@ -309,7 +309,7 @@ namespace Tests
                 {
                     UI.Settle();
                     var g = UI.Find<DataGridView>(l, "dataGridView1");
-                    Assert.Equal(new[] { ear1, ear2 }, Table(g).Rows.Cast<DataRow>().Select(x => x["EarNumber"].ToString()).OrderBy(x => x));
+                    Assert.Equal(new[] { ear1, ear2 }.OrderBy(x => x), Table(g).Rows.Cast<DataRow>().Select(x => x["EarNumber"].ToString()).OrderBy(x => x));
                     foreach (DataGridViewRow row in g.Rows)
                         row.Cells[0].Value = true;
                     UI.Click(l, "button2");
@@ -317,7 +317,7 @@ namespace Tests
                 ClickPicture(e, "pictureBoxEarNumber");
                 Check();
                 string ears = UI.Find<TextBox>(e, "txtEarNumber").Text;
-                Assert.Equal(new[] { ear1, ear2 }, ears.Split(',').OrderBy(x => x));
+                Assert.Equal(new[] { ear1, ear2 }.OrderBy(x => x), ears.Split(',').OrderBy(x => x));
                 Assert.Equal("2", UI.Find<TextBox>(e, "txtAmount").Text);
                 Assert.Equal(2.75m, decimal.Parse(UI.Find<TextBox>(e, "txtWeight").Text));
                 e.Close();
