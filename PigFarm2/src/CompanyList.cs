@@ -232,11 +232,6 @@ namespace PigFarm2
         {
 
 
-            if (worker != null && worker.IsBusy)
-            {
-                return;
-            }
-
             ProgressForm Pform = new ProgressForm();
             Pform.Show();
             panel1.Enabled = false;
