@@ -154,9 +154,14 @@ namespace PigFarm2
         {
             ConsumablesBuy consumablesBuy = new ConsumablesBuy();
             // Every text has single quotes doubled and equals signs removed before use. The hidden
-            // id box must hold an integer, so int.Parse throws unless an item was picked or
-            // loaded.
+            // id box is empty until an item is picked or loaded, and the save stops with a
+            // message.
             string strDraneraID_Consumables_ConsumablesName = txtDraneraID_Consumables_ConsumablesName.Text.ToString().Replace("'", "''").Replace("=", "");
+            if (strDraneraID_Consumables_ConsumablesName == "")
+            {
+                MessageBox.Show("请选择易耗品", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             int DraneraID_Consumables_ConsumablesName = int.Parse(strDraneraID_Consumables_ConsumablesName);
             consumablesBuy.DraneraID_Consumables_ConsumablesName = DraneraID_Consumables_ConsumablesName;
             string strBuyTime = dTPBuyTime.Value.ToShortDateString();
@@ -191,8 +196,12 @@ namespace PigFarm2
             }
             consumablesBuy.Money = Money;
             string strDraneraID_Company_CompanyName = txtDraneraID_Company_CompanyName.Text.ToString().Replace("'", "''").Replace("=", "");
-            // As with the item id, a supplier must have been chosen, or int.Parse throws before
-            // any request is sent.
+            // As with the item id, a supplier must have been chosen before any request is sent.
+            if (strDraneraID_Company_CompanyName == "")
+            {
+                MessageBox.Show("请选择供应商", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             int DraneraID_Company_CompanyName = int.Parse(strDraneraID_Company_CompanyName);
             consumablesBuy.DraneraID_Company_CompanyName = DraneraID_Company_CompanyName;
             string Remark = txtRemark.Text.ToString().Replace("'", "''").Replace("=", "");

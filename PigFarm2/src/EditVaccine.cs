@@ -52,6 +52,11 @@ namespace PigFarm2
         private void button1_Click(object sender, EventArgs e)
         {
             Vaccine Vaccine = new Vaccine();
+            if (cbDraneraCodu_VaccineClass.SelectedValue == null)
+            {
+                MessageBox.Show("请选择类别", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             string strVaccineClass = cbDraneraCodu_VaccineClass.SelectedValue.ToString();
             Vaccine.DraneraCodu_VaccineClass = strVaccineClass;
             string strVaccineName = txtVaccineName.Text.ToString().Replace("'", "''").Replace("=", "");

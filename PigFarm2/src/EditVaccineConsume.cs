@@ -155,8 +155,18 @@ namespace PigFarm2
 
 
             PigStyID = txtPigStyID.Text.ToString();
+            if (!Common.IsNumberic(PigStyID))
+            {
+                MessageBox.Show("请选择猪舍", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             vaccineConsume.PigStyID = Int32.Parse(PigStyID);
             string strDraneraID_Vaccine_VaccineName = txtDraneraID_Vaccine_VaccineName.Text.ToString().Replace("'", "''").Replace("=", "");
+            if (!Common.IsNumberic(strDraneraID_Vaccine_VaccineName))
+            {
+                MessageBox.Show("请选择疫苗", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             Int32 DraneraID_Vaccine_VaccineName = Convert.ToInt32(strDraneraID_Vaccine_VaccineName);
             vaccineConsume.DraneraID_Vaccine_VaccineName = DraneraID_Vaccine_VaccineName;
             string strConsumeTime;

@@ -671,6 +671,11 @@ namespace PigFarm2
             Wean m_w = new Wean();
 
             PigStyID = txtPigStyID.Text.ToString();
+            if (PigStyID == "")
+            {
+                MessageBox.Show("请选择猪舍", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             m_w.PigStyID = int.Parse(PigStyID);
 
             string WeanTime0 = dTPWeanTime.Value.ToShortDateString();
