@@ -139,7 +139,7 @@ namespace PigFarm2
 
             string SowEarNumber = txtSowEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
             _Mating.SowEarNumber = SowEarNumber;
-            if (SowEarNumber == "" && Dr != null)
+            if (SowEarNumber == "")
             {
                 MessageBox.Show("请输入母猪耳号", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txtSowEarNumber.Focus();
