@@ -98,7 +98,7 @@ namespace PigFarm2
             //猪舍对象
             PigSty PigSty = new PigSty();
             //上游猪舍编号
-            string ParentID = "0";
+            string ParentID = txtParentID.Text.ToString().Replace("'", "''").Replace("=", "");
             int intParentID = 0;
             //猪舍编号
             string PigstyNumber;
