@@ -26,7 +26,7 @@ namespace PigFarm2
 
         private void pictureBoxEarNumber_Click(object sender, EventArgs e)
         {
-            BreederList fP = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");//公猪的信息
+            BreederList fP = new BreederList(myPlus, " and DraneraCodd_Sex = '1' ");//公猪的信息
             fP.Owner = this;
             fP.ShowDialog();
             txtEarNumber.Text = _strValue;

@@ -36,7 +36,7 @@ namespace PigFarm2
 
         private void pictureBoxBoarEarNumber_Click(object sender, EventArgs e)
         {//公猪
-            BreederList f = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
+            BreederList f = new BreederList(myPlus, " and DraneraCodd_Sex = '1' ");
             f.Owner = this;
             f.ShowDialog();
             txtBoarEarNumber.Text = _strValue;
@@ -44,7 +44,7 @@ namespace PigFarm2
 
         private void pictureBoxBoarEarNumber1_Click(object sender, EventArgs e)
         {//公猪
-            BreederList f = new BreederList(myPlus, " and DraneraCodd_Sex = '0' ");
+            BreederList f = new BreederList(myPlus, " and DraneraCodd_Sex = '1' ");
             f.Owner = this;
             f.ShowDialog();
             txtBoarEarNumber1.Text = _strValue;
