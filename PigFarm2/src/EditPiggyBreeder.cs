@@ -320,6 +320,7 @@ namespace PigFarm2
         private DataTable DtSow;
         private void txtSowEarNumber_Leave(object sender, EventArgs e)
         {
+            if (DtSow == null) return;
             string _sowearnumber = txtSowEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");//判断是否存在这个耳号
             int _sowinstynumber = int.Parse(DtSow.Compute("Count(ID)", " EarNumber = '" + _sowearnumber + "'").ToString());
             if (_sowinstynumber == 0)
