@@ -423,7 +423,7 @@ namespace PigFarm2
             {
                 cbIsOut1.Checked = false;
             }
-            string ws = "";
+            string ws = cbIsOut1.Checked || cbIsOut0.Checked ? "" : " and DraneraCodd_Sex = '0' and DraneraCodd_OnlineStatus = '1' ";
             if (cbIsOut1.Checked == true)
             {
                 ws += " and DraneraCodd_IsOut='0'" +
@@ -456,7 +456,7 @@ namespace PigFarm2
             {
                 cbIsOut1.Checked = false;
             }
-            string ws = "";
+            string ws = cbIsOut1.Checked || cbIsOut0.Checked ? "" : " and DraneraCodd_Sex = '0' and DraneraCodd_OnlineStatus = '1' ";
             if (cbIsOut1.Checked == true)
             {
                 ws += " and DraneraCodd_IsOut='0'" +

@@ -393,7 +393,7 @@ namespace PigFarm2
             {
                 cbIsOut1.Checked = false;
             }
-            string nn_where = "";
+            string nn_where = cbIsOut1.Checked || cbIsOut0.Checked ? "" : " and DraneraCodd_Sex = '1'  and DraneraCodd_OnlineStatus = '1'";
             if (cbIsOut1.Checked == true)
             {
                 nn_where += " and DraneraCodd_IsOut='0' and DraneraCodd_Sex = '1'   and DraneraCodd_OnlineStatus = '1' ";
@@ -420,7 +420,7 @@ namespace PigFarm2
             {
                 cbIsOut1.Checked = false;
             }
-            string nn_where = "";
+            string nn_where = cbIsOut1.Checked || cbIsOut0.Checked ? "" : " and DraneraCodd_Sex = '1'  and DraneraCodd_OnlineStatus = '1'";
 
             if (cbIsOut1.Checked == true)
             {
