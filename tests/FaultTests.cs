@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using PigFarm2;
@@ -7,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Faults found by running the jobs from the menu; the others are in the jobs' own tests.</summary>
+    /// <summary>Faults found by running the jobs' forms; the others are in the jobs' own tests.</summary>
     public class FaultTests
     {
         static T Open<T>(T f) where T : Form
@@ -62,24 +63,132 @@ namespace Tests
             });
         }
 
+        /// <summary>Opens the list's dialog of type T with its tool button; returns the ear numbers each of its pickers lists.</summary>
+        static string[][] EarsPicked<T>(Form list, string tool, params string[] pictureBoxes) where T : Form
+        {
+            string[][] listed = null;
+            UI.OnShown<T>(d =>
+            {
+                listed = pictureBoxes.Select(p => Picked<BreederList>(d, p, "EarNumber")).ToArray();
+                d.Close();
+            });
+            UI.Tool(list, tool);
+            UI.Settle();
+            return listed;
+        }
+
         [Fact]
-        public void MatingBoarPickersListTheBoarsOnTheFarm()
+        public void BoarPickersOfMatingAndBoarCheckListTheBoarsOnTheFarm()
         {
             UI.Run(() =>
             {
-                var f = Open(new frmMating(Farm.Plus()));
+                SystemPlus plus = Farm.Plus();
+                var f = Open(new frmMating(plus));
                 string boar = Farm.Breeder("1", 1);
-                string[] first = null, second = null;
-                UI.OnShown<EditMating>(e =>
+                var listed = EarsPicked<EditMating>(f, "new", "pictureBoxBoarEarNumber", "pictureBoxBoarEarNumber1")
+                    .Concat(EarsPicked<SearchMating>(f, "find", "pictureBoxBoarEarNumber", "pictureBoxBoarEarNumber1"))
+                    .Concat(EarsPicked<SearchBoarCheck>(Open(new frmBoarCheck(plus)), "find", "pictureBoxEarNumber")).ToList();
+                Assert.Equal(5, listed.Count);
+                Assert.All(listed, ears => Assert.Contains(boar, ears));
+            });
+        }
+
+        /// <summary>Presses 保存 on the list's new form of type T, and once more after the id box is given the id.</summary>
+        static void SaveNew<T>(Form list, string idBox = null, string id = null) where T : Form
+        {
+            UI.OnShown<T>(e =>
+            {
+                UI.Click(e, "button1");
+                if (idBox != null)
                 {
-                    first = Picked<BreederList>(e, "pictureBoxBoarEarNumber", "EarNumber");
-                    second = Picked<BreederList>(e, "pictureBoxBoarEarNumber1", "EarNumber");
+                    UI.Set(e, idBox, id);
+                    UI.Click(e, "button1");
+                }
+                e.Close();
+            });
+            UI.Tool(list, "new");
+            UI.Settle();
+        }
+
+        [Fact]
+        public void SavingWithoutAPickedPenItemSupplierOrClassIsRefusedWithAMessage()
+        {
+            UI.Run(() =>
+            {
+                SystemPlus plus = Farm.Plus();
+                UI.Messages.Clear();
+                // a consumables purchase without its item, then without its supplier
+                SaveNew<EditConsumablesBuy>(Open(new frmConsumablesBuy(plus)), "txtDraneraID_Consumables_ConsumablesName", "1");
+                // a vaccination without its pen, then without its vaccine
+                SaveNew<EditVaccineConsume>(Open(new frmVaccineConsume(plus)), "txtPigStyID", "1");
+                // a weaning without its pen
+                SaveNew<EditWean>(Open(new frmWean(plus)));
+                // a vaccine while the farm has no vaccine class
+                Db.Exec("update CorpCode set CodeTypeCode = 'NoVaccineClass' where CodeTypeCode = 'VaccineClass'");
+                try
+                {
+                    var list = Open(new VaccineList(plus));
+                    UI.OnShown<EditVaccine>(v =>
+                    {
+                        UI.Set(v, "txtVaccineName", Farm.Unique("苗"));
+                        UI.Click(v, "button1");
+                        v.Close();
+                    });
+                    UI.Click(list, "button3");
+                    UI.Settle();
+                }
+                finally
+                {
+                    Db.Exec("update CorpCode set CodeTypeCode = 'VaccineClass' where CodeTypeCode = 'NoVaccineClass'");
+                }
+                Assert.Equal(new[] { "请选择易耗品", "请选择供应商", "请选择猪舍", "请选择疫苗", "请选择猪舍", "请选择类别" }, UI.Messages);
+            });
+        }
+
+        [Fact]
+        public void PigletSowEarBoxLeftBeforeAPenIsPickedIsNoError()
+        {
+            UI.Run(() =>
+            {
+                SystemPlus plus = Farm.Plus();
+                var piglets = Open(new frmPiggyBreeder(plus));
+                bool asked = false;
+                UI.OnShown<EditPiggyBreeder>(e =>
+                {
+                    UI.Messages.Clear();
+                    UI.Find<TextBox>(e, "txtSowEarNumber").Focus();
+                    UI.Find<TextBox>(e, "txtEarNumber").Focus();
+                    UI.Settle();
+                    asked = UI.Messages.Contains("请选择猪舍");
                     e.Close();
                 });
-                UI.Tool(f, "new");
+                UI.Tool(piglets, "new");
                 UI.Settle();
-                Assert.Contains(boar, first);
-                Assert.Contains(boar, second);
+                Assert.True(asked);
+            });
+        }
+
+        [Fact]
+        public void SowAndBoarListsWithNoStatusBoxCheckedListTheirOnlineBreeders()
+        {
+            UI.Run(() =>
+            {
+                SystemPlus plus = Farm.Plus();
+                Farm.Breeder("0", 1);
+                Farm.Breeder("1", 1);
+                foreach (var pair in new[] { Tuple.Create((Form)new frmBreeder0(plus), "0"), Tuple.Create((Form)new frmBreeder1(plus), "1") })
+                {
+                    Form f = Open(pair.Item1);
+                    var box = UI.Find<CheckBox>(f, "cbIsOut1");
+                    box.Checked = true;
+                    UI.Settle();
+                    box.Checked = false;
+                    UI.Settle();
+                    DataRow[] rows = UI.Rows(f);
+                    Assert.NotEmpty(rows);
+                    Assert.All(rows, r => Assert.Equal(pair.Item2, r["DraneraCodd_Sex"].ToString()));
+                    Assert.All(rows, r => Assert.Equal("1", r["DraneraCodd_OnlineStatus"].ToString()));
+                }
             });
         }
 
@@ -109,7 +218,7 @@ namespace Tests
         }
 
         [Fact]
-        public void EditingAPenShowsAndKeepsItsFeedTower()
+        public void EditingAPenShowsAndKeepsItsFeedTowerAndUpstreamPen()
         {
             UI.Run(() =>
             {
@@ -122,7 +231,7 @@ namespace Tests
                 // with a tower before it deleted, the kept tower's ID is no position in the list
                 Db.Exec("delete from FeedTower where FeedTowerNumber = @p0", deleted);
                 int tower = Convert.ToInt32(Db.Scalar("select ID from FeedTower where FeedTowerNumber = @p0", kept));
-                Db.Insert("insert into PigSty (PigstyNumber, PigTypeID, ParentID, FeedTowerID, CorpID, DeptID, Layer, Orders, childs) values (@p0, 1, 0, @p1, 'pig01', 2, 1, 1, 0)", pen, tower);
+                Db.Insert("insert into PigSty (PigstyNumber, PigTypeID, ParentID, FeedTowerID, CorpID, DeptID, Layer, Orders, childs) values (@p0, 1, 1, @p1, 'pig01', 2, 2, 1, 0)", pen, tower);
 
                 var f = Open(new frmPigSty(plus));
                 UI.Select(f, "PigstyNumber", pen);
@@ -136,6 +245,7 @@ namespace Tests
                 UI.Settle();
                 Assert.Equal(kept, shown);
                 Assert.Equal(tower, Convert.ToInt32(Db.Scalar("select FeedTowerID from PigSty where PigstyNumber = @p0", pen)));
+                Assert.Equal(1, Convert.ToInt32(Db.Scalar("select ParentID from PigSty where PigstyNumber = @p0", pen)));
             });
         }
 
