@@ -123,6 +123,8 @@ namespace Tests
                 SaveNew<EditVaccineConsume>(Open(new frmVaccineConsume(plus)), "txtPigStyID", "1");
                 // a weaning without its pen
                 SaveNew<EditWean>(Open(new frmWean(plus)));
+                // a pen count without its pen
+                SaveNew<EditPigAmount>(Open(new frmPigAmount(plus, " and PigInventoryID = '0' ", 0, DateTime.Today)));
                 // a vaccine while the farm has no vaccine class
                 Db.Exec("update CorpCode set CodeTypeCode = 'NoVaccineClass' where CodeTypeCode = 'VaccineClass'");
                 try
@@ -141,12 +143,12 @@ namespace Tests
                 {
                     Db.Exec("update CorpCode set CodeTypeCode = 'VaccineClass' where CodeTypeCode = 'NoVaccineClass'");
                 }
-                Assert.Equal(new[] { "请选择易耗品", "请选择供应商", "请选择猪舍", "请选择疫苗", "请选择猪舍", "请选择类别" }, UI.Messages);
+                Assert.Equal(new[] { "请选择易耗品", "请选择供应商", "请选择猪舍", "请选择疫苗", "请选择猪舍", "请选择猪舍", "请选择类别" }, UI.Messages);
             });
         }
 
         [Fact]
-        public void PigletSowEarBoxLeftBeforeAPenIsPickedIsNoError()
+        public void SowEarBoxesLeftBeforeAPenIsPickedAreNoError()
         {
             UI.Run(() =>
             {
@@ -163,6 +165,23 @@ namespace Tests
                     e.Close();
                 });
                 UI.Tool(piglets, "new");
+                UI.Settle();
+                Assert.True(asked);
+
+                // a vaccination's ear number picked before its pen, then its box entered
+                var vaccinations = Open(new frmVaccineConsume(plus));
+                asked = false;
+                UI.OnShown<EditVaccineConsume>(e =>
+                {
+                    UI.Messages.Clear();
+                    UI.Set(e, "txtEarNumber", "S001");
+                    UI.Find<TextBox>(e, "txtEarNumber").Focus();
+                    UI.Find<TextBox>(e, "txtPigAmount").Focus();
+                    UI.Settle();
+                    asked = UI.Messages.Contains("请选择猪舍");
+                    e.Close();
+                });
+                UI.Tool(vaccinations, "new");
                 UI.Settle();
                 Assert.True(asked);
             });

@@ -151,6 +151,11 @@ namespace PigFarm2
             SRBreeder.SBreederClient cBreeder = new SRBreeder.SBreederClient();
             //获得猪舍ID
             PigStyID = txtPigStyID.Text.ToString();
+            if (PigStyID == "")
+            {
+                System.Windows.Forms.MessageBox.Show("请选择猪舍", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             //获得猪舍类型ID
             SRPigSty.SPigStyClient cPigSty = new SRPigSty.SPigStyClient();            
             SRPigSty.PigSty myPigSty = cPigSty.GetPigStyByNumber(myPlus.CorpID, myPlus.DeptID, PigStyNumber);

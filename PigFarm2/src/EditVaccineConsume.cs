@@ -350,6 +350,7 @@ namespace PigFarm2
         private DataTable DtSow;
         private void txtEarNumber_Leave(object sender, EventArgs e)
         {
+            if (DtSow == null) return;
             string strEarNumber = txtEarNumber.Text.ToString().Replace("'", "''").Replace("=", "");
             if (strEarNumber != "")
             {
