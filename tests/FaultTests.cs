@@ -110,6 +110,27 @@ namespace Tests
             UI.Settle();
         }
 
+        /// <summary>Enters the list's new form's ear box (given the ear number, if any), then the next box, and
+        /// tells whether 请选择猪舍 was asked.</summary>
+        static bool PenAskedFor<T>(Form list, string earBox, string nextBox, string ear = null) where T : Form
+        {
+            bool asked = false;
+            UI.OnShown<T>(e =>
+            {
+                UI.Messages.Clear();
+                if (ear != null)
+                    UI.Set(e, earBox, ear);
+                UI.Find<TextBox>(e, earBox).Focus();
+                UI.Find<TextBox>(e, nextBox).Focus();
+                UI.Settle();
+                asked = UI.Messages.Contains("请选择猪舍");
+                e.Close();
+            });
+            UI.Tool(list, "new");
+            UI.Settle();
+            return asked;
+        }
+
         [Fact]
         public void SavingWithoutAPickedPenItemSupplierOrClassIsRefusedWithAMessage()
         {
@@ -153,37 +174,9 @@ namespace Tests
             UI.Run(() =>
             {
                 SystemPlus plus = Farm.Plus();
-                var piglets = Open(new frmPiggyBreeder(plus));
-                bool asked = false;
-                UI.OnShown<EditPiggyBreeder>(e =>
-                {
-                    UI.Messages.Clear();
-                    UI.Find<TextBox>(e, "txtSowEarNumber").Focus();
-                    UI.Find<TextBox>(e, "txtEarNumber").Focus();
-                    UI.Settle();
-                    asked = UI.Messages.Contains("请选择猪舍");
-                    e.Close();
-                });
-                UI.Tool(piglets, "new");
-                UI.Settle();
-                Assert.True(asked);
-
+                Assert.True(PenAskedFor<EditPiggyBreeder>(Open(new frmPiggyBreeder(plus)), "txtSowEarNumber", "txtEarNumber"));
                 // a vaccination's ear number picked before its pen, then its box entered
-                var vaccinations = Open(new frmVaccineConsume(plus));
-                asked = false;
-                UI.OnShown<EditVaccineConsume>(e =>
-                {
-                    UI.Messages.Clear();
-                    UI.Set(e, "txtEarNumber", "S001");
-                    UI.Find<TextBox>(e, "txtEarNumber").Focus();
-                    UI.Find<TextBox>(e, "txtPigAmount").Focus();
-                    UI.Settle();
-                    asked = UI.Messages.Contains("请选择猪舍");
-                    e.Close();
-                });
-                UI.Tool(vaccinations, "new");
-                UI.Settle();
-                Assert.True(asked);
+                Assert.True(PenAskedFor<EditVaccineConsume>(Open(new frmVaccineConsume(plus)), "txtEarNumber", "txtPigAmount", "S001"));
             });
         }
 
